@@ -1,0 +1,23 @@
+namespace JALDAREL.Common.API
+{
+    /// <summary>
+    /// Struct containing the API endpoints of the eValidation service
+    /// </summary>
+    public struct EValidationEndPoints
+    {
+        /// <summary>
+        /// Endpoint for sending transactions to eStamp Tax
+        /// </summary>
+        public static string TransactionsEndPoint { get; } = EndPoints.EValidationAPIUrl + "/v1/transactions";
+
+        /// <summary>
+        /// Endpoint for sending exit point info to eStamp Tax
+        /// </summary>
+        public static string ExitPointsEndPoint { get; } = EndPoints.EValidationAPIUrl + "/v1/exitpoints";
+
+        /// <summary>
+        /// Endpoint for receiving transaction results from eStamp Tax
+        /// </summary>
+        public static string WssTransactionResultEndPoint { get; } = EndPoints.IsTesting ? "wss://test.estamp.tax/ws" : "wss://estamp.tax/ws";
+    }
+}

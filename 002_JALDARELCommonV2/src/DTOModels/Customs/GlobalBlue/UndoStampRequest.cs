@@ -1,0 +1,16 @@
+using JALDAREL.Common.V2.Abstractions;
+using System.ComponentModel.DataAnnotations;
+
+namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
+{
+    /// <summary>
+    /// Undoes the stamp on a single transaction, identified by id.
+    /// </summary>
+    public class UndoStampRequest : IDTFDTOBaseEntity
+    {
+        [Required]
+        [StringLength(50)] 
+        /// transaction to undo stamping 
+        public string TransactionId { get; set; }
+    }
+}

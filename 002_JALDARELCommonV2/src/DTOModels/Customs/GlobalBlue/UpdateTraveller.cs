@@ -1,0 +1,18 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
+{
+    /// <summary>
+    /// Traveller with contact details added for updates.
+    /// </summary>
+    public class UpdateTraveller : Traveller
+    {
+        [MaxLength(20)]
+        /// Mobile phone number of the tourist 
+        public string MobilePhoneNumber { get; set; }
+        
+        [MaxLength(100)]
+        /// Email address of the tourist 
+        public string EMail { get; set; }
+    }
+}

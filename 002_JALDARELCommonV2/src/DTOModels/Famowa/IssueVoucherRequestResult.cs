@@ -1,0 +1,12 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace JALDAREL.Common.V2.DTOModels.Famowa
+{
+    /// <summary>
+    /// Holds the issued voucher as an HTML template.
+    /// </summary>
+    public class IssueVoucherRequestResult
+    {
+        public string HtmlTemplate { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace JALDAREL.Common.V2.DTOModels.Garderen
+{
+    /// <summary>
+    /// Result of issuing a voucher, carrying rendered HTML.
+    /// </summary>
+    public class IssueVoucherRequestResult
+    {
+        public string HtmlTemplate { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace JALDAREL.Common.V2.DTOModels.Secupay
+{
+    /// <summary>
+    /// Carries the voucher rendered as HTML.
+    /// </summary>
+    public class IssueVoucherRequestResult
+    {
+        public string HtmlTemplate { get; set; }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace JALDAREL.Common.V2.DTOModels.SportsRental
+{
+    /// <summary>
+    /// SportsRental voucher request. TillNumber and the tourist's details are optional here, unlike
+    /// the StrongPoint request.
+    /// </summary>
+    public class IssueVoucherRequest
+    {
+
+        [Required]
+        public string TaxNumber { get; set; }
+        public string TillNumber { get; set; }
+        [Required]
+        public string StoreId { get; set; }
+        public string FirstName { get; set; }
+        public string LastName { get; set; }
+        public string Street { get; set; }
+        public string HouseNo { get; set; }
+        public string ZIP { get; set; }
+        public string City { get; set; }
+        public string PassportNumber { get; set; }
+        public string CountryISO3 { get; set; }
+
+        public string JALDARELCustomerId { get; set; }
+        /// <summary>
+        /// Not marked Required, so it can arrive null and must be checked before it is enumerated.
+        /// </summary>
+        public IEnumerable<SalesAmountModel> Amounts { get; set; }
+        [Required]
+        public DateTime ReceiptDate { get; set; }
+        [Required]
+        public string ReceiptNumber { get; set; }
+    }
+}

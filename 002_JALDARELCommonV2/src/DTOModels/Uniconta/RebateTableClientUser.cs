@@ -1,0 +1,21 @@
+using JALDAREL.Common.V2.Abstractions;
+using Uniconta.ClientTools.DataModel;
+using Uniconta.DataModel;
+
+namespace JALDAREL.Common.V2.DTOModels.Uniconta
+{
+    /// <summary>
+    /// User-defined table bound to the table id 100003. This id must match the table defined in the
+    /// company.
+    /// </summary>
+    public class RebateTableClientUser : TableDataWithKey
+    {
+        public override int UserDefinedId
+        {
+            get
+            {
+                return 100003;
+            }
+        }
+    }
+}

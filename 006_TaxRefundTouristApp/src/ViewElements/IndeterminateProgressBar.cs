@@ -1,0 +1,43 @@
+using Xamarin.Forms;
+
+namespace TaxRefund_TouristApp.ViewElements
+{
+    public class IndeterminateProgressBar : ProgressBar
+    {
+        /// <summary>
+        /// The default is false. Every change, including setting it back to false, reruns
+        /// Initialize.
+        /// </summary>
+        public static readonly BindableProperty IsIndeterminateProperty = BindableProperty.Create(nameof(IsIndeterminate), typeof(bool), typeof(IndeterminateProgressBar), false, propertyChanged: OnPropertyChanged);
+
+        public bool IsIndeterminate
+        {
+            get { return (bool)GetValue(IsIndeterminateProperty); }
+            set { SetValue(IsIndeterminateProperty, value); }
+        }
+
+        private static void OnPropertyChanged(BindableObject bindable, object oldValue, object newValue)
+        {
+            ProgressBar.OnPropertyChanged(bindable, oldValue, newValue);
+            ((IndeterminateProgressBar)bindable).Initialize();
+        }
+        public override void Initialize()
+        {
+            // Calls base.Initialize with NumberOfCurrentNode set to each node index in turn. When
+            // NumberOfNodes is zero or less, nothing runs.
+            for (int i = 0; i < NumberOfNodes; i++)
+            {
+                // Check if it's last animation node of segment
+                NumberOfCurrentNode = i;
+
+                base.Initialize();
+
+                if (i == NumberOfNodes - 1)
+                {
+                    // Return animation to first node
+                    i = 0;
+                }
+            }
+        }
+    }
+}

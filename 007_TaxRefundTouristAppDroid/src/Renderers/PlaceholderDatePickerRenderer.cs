@@ -1,0 +1,29 @@
+using Android.Content;
+using Android.Runtime;
+using Xamarin.Forms.Platform.Android;
+using Pal = TaxRefund_TouristApp.ContentViews.PlaceholderDatePicker;
+using DatePickerRenderer = Xamarin.Forms.Platform.Android.DatePickerRenderer;
+
+namespace TaxRefund_TouristApp.Droid.Renderers
+{
+    /// <summary>
+    /// Shows the element's placeholder instead of a date when the control is first created.
+    /// </summary>
+    public class PlaceholderDatePickerRenderer : DatePickerRenderer
+    {
+        public PlaceholderDatePickerRenderer(Context context) : base(context)
+        {
+        }
+
+        protected override void OnElementChanged(ElementChangedEventArgs<Xamarin.Forms.DatePicker> e)
+        {
+            base.OnElementChanged(e);
+            if (Control != null)
+            {
+                // The cast throws if the element is not a PlaceholderDatePicker.
+                var pal = (Pal)e.NewElement;
+                Control.Text = pal.Placeholder;
+            }
+        }
+    }
+}
