@@ -57,8 +57,8 @@ namespace JALDAREL.Common.Extensions
             var claim = ((ClaimsIdentity)identity).FindFirst("UserType");
 
             // Enum.TryParse also accepts numeric strings. An absent or unparsable value maps to
-            // Other.
-            return (claim != null && Enum.TryParse(claim.Value, out UserTypeEnum userType)) ? userType : UserTypeEnum.Other;
+            // None.
+            return (claim != null && Enum.TryParse(claim.Value, out UserTypeEnum userType)) ? userType : UserTypeEnum.None;
         }
 
         public static string GetPhoneNumber(this IIdentity identity)

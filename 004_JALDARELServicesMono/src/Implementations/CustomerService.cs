@@ -1,8 +1,6 @@
 using JALDAREL.Common.API;
 using JALDAREL.Common.DTOModels;
 using JALDAREL.Common.DTOModels.Customer;
-using JALDAREL.Common.DTOModels.Responses;
-using JALDAREL.Common.DTOModels.Responses.CustomerUsers;
 using JALDAREL.Common.Models;
 using JALDAREL.Services.Mono.Interfaces;
 using System;

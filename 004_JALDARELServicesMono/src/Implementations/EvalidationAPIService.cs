@@ -50,7 +50,7 @@ namespace JALDAREL.Services.Mono.Implementations
             {
                 stopWatch.Restart();
                 if (logger != null)
-                    logger.LogInfo("[Start Get] " + url);
+                    logger.Log("[Start Get] " + url);
                 var requestUrl = AddAPIKeyToUrl(url);
                 var httpRequestMessage = new HttpRequestMessage
                 {
@@ -90,13 +90,13 @@ namespace JALDAREL.Services.Mono.Implementations
                 // Logging happens only on success; the full response body and the serialized
                 // request go into the log.
                 if (logger != null)
-                    logger.LogInfo("[END Get] (" + url + ") Response - " + responseString + " - in " + stopWatch.Elapsed.TotalMilliseconds + " ms.");
+                    logger.Log("[END Get] (" + url + ") Response - " + responseString + " - in " + stopWatch.Elapsed.TotalMilliseconds + " ms.");
                 return result;
             }
             catch (Exception ex)
             {
                 if (logger != null)
-                    logger.LogInfo("[Get Exception] " + url + " - " + ex.ToString());
+                    logger.Log("[Get Exception] " + url + " - " + ex.ToString());
                 throw;
             }
         }
@@ -109,7 +109,7 @@ namespace JALDAREL.Services.Mono.Implementations
 
 
                 if (logger != null)
-                    logger.LogInfo("[Start POST] " + url + " - Request - " + JsonConvert.SerializeObject(sendObj));
+                    logger.Log("[Start POST] " + url + " - Request - " + JsonConvert.SerializeObject(sendObj));
 
                 var requestUrl = AddAPIKeyToUrl(url);
 
@@ -146,13 +146,13 @@ namespace JALDAREL.Services.Mono.Implementations
                 }
 
                 if (logger != null)
-                    logger.LogInfo("[END POST] (" + url + ") ((" + JsonConvert.SerializeObject(sendObj) + ")) Response - " + responseString + " - in " + stopWatch.Elapsed.TotalMilliseconds + " ms.");
+                    logger.Log("[END POST] (" + url + ") ((" + JsonConvert.SerializeObject(sendObj) + ")) Response - " + responseString + " - in " + stopWatch.Elapsed.TotalMilliseconds + " ms.");
                 return result;
             }
             catch (Exception ex)
             {
                 if (logger != null)
-                    logger.LogInfo("[POST exception] " + url + " - Request - " + JsonConvert.SerializeObject(sendObj) + "  " + ex.ToString());
+                    logger.Log("[POST exception] " + url + " - Request - " + JsonConvert.SerializeObject(sendObj) + "  " + ex.ToString());
                 throw;
             }
         }
@@ -164,7 +164,7 @@ namespace JALDAREL.Services.Mono.Implementations
                 stopWatch.Restart();
 
                 if (logger != null)
-                    logger.LogInfo("[Start PUT] " + url + " - Request - " + JsonConvert.SerializeObject(updateObj));
+                    logger.Log("[Start PUT] " + url + " - Request - " + JsonConvert.SerializeObject(updateObj));
 
                 var requestUrl = AddAPIKeyToUrl(url);
 
@@ -200,13 +200,13 @@ namespace JALDAREL.Services.Mono.Implementations
                 }
 
                 if (logger != null)
-                    logger.LogInfo("[END PUT] (" + url + ") ((" + JsonConvert.SerializeObject(updateObj) + ")) Response - " + responseString + " - in " + stopWatch.Elapsed.TotalMilliseconds + " ms.");
+                    logger.Log("[END PUT] (" + url + ") ((" + JsonConvert.SerializeObject(updateObj) + ")) Response - " + responseString + " - in " + stopWatch.Elapsed.TotalMilliseconds + " ms.");
                 return result;
             }
             catch (Exception ex)
             {
                 if (logger != null)
-                    logger.LogInfo("[Put Exception] " + url + " - Request - " + JsonConvert.SerializeObject(updateObj) + "  " + ex.ToString());
+                    logger.Log("[Put Exception] " + url + " - Request - " + JsonConvert.SerializeObject(updateObj) + "  " + ex.ToString());
                 throw;
             }
         }

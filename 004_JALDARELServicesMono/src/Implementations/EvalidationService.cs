@@ -1,5 +1,4 @@
 using JALDAREL.Common.API;
-using JALDAREL.Common.Constants;
 using JALDAREL.Common.DTOModels.EValidation;
 using JALDAREL.Services.Mono.Interfaces;
 using System;

@@ -3,7 +3,6 @@ using JALDAREL.Common.DTOModels;
 using JALDAREL.Common.DTOModels.Provider;
 using JALDAREL.Common.Models;
 using JALDAREL.Services.Mono.Interfaces;
-using JALDAREL.Services.Mono.Models;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;

@@ -159,11 +159,11 @@ namespace JALDAREL.Services.Mono.Implementations
                     if (result.isSuccessful)
                     {
                         // The agent sent on the queue is the one returned by the API, not a local
-                        // copy. It is sent as UPDATE with flow IN.
+                        // copy. It is sent as Update with flow FromJALDARELToUniconta.
                         await queueService.Enqueue(JsonConvert.SerializeObject(new QueueObject<RefundAgentQueueObject>
                         {
-                            Action = ActionsEnum.UPDATE,
-                            Flow = FlowEnum.IN,
+                            Action = ActionsEnum.Update,
+                            Flow = FlowEnum.FromJALDARELToUniconta,
                             Object = new RefundAgentQueueObject { RefundAgent = result.result }
                         }));
                     }
@@ -193,14 +193,14 @@ namespace JALDAREL.Services.Mono.Implementations
                 try
                 {
                     var result = await httpClient.GetAsync<RefundAgent>(RefundAgentAPIEndPoints.MakeRefundAgentInactiveEndPoint + id.ToString());
-                    // Same rule as activation: only a successful response is queued, as an UPDATE
+                    // Same rule as activation: only a successful response is queued, as an Update
                     // of the returned agent.
                     if (result.isSuccessful)
                     {
                         await queueService.Enqueue(JsonConvert.SerializeObject(new QueueObject<RefundAgentQueueObject>
                         {
-                            Action = ActionsEnum.UPDATE,
-                            Flow = FlowEnum.IN,
+                            Action = ActionsEnum.Update,
+                            Flow = FlowEnum.FromJALDARELToUniconta,
                             Object = new RefundAgentQueueObject { RefundAgent = result.result }
                         }));
                     }
@@ -281,8 +281,8 @@ namespace JALDAREL.Services.Mono.Implementations
                         // Queued as CREATE, so consumers can tell new agents apart from updates.
                         await queueService.Enqueue(JsonConvert.SerializeObject(new QueueObject<RefundAgentQueueObject>
                         {
-                            Action = ActionsEnum.CREATE,
-                            Flow = FlowEnum.IN,
+                            Action = ActionsEnum.Create,
+                            Flow = FlowEnum.FromJALDARELToUniconta,
                             Object = new RefundAgentQueueObject { RefundAgent = result.result.RefundAgent }
                         }));
                     }
@@ -319,8 +319,8 @@ namespace JALDAREL.Services.Mono.Implementations
                     {
                         await queueService.Enqueue(JsonConvert.SerializeObject(new QueueObject<RefundAgentQueueObject>
                         {
-                            Action = ActionsEnum.UPDATE,
-                            Flow = FlowEnum.IN,
+                            Action = ActionsEnum.Update,
+                            Flow = FlowEnum.FromJALDARELToUniconta,
                             Object = new RefundAgentQueueObject { RefundAgent = result.result }
                         }));
                     }
@@ -359,8 +359,8 @@ namespace JALDAREL.Services.Mono.Implementations
                         // still receive the removed agent's data.
                         await queueService.Enqueue(JsonConvert.SerializeObject(new QueueObject<RefundAgentQueueObject>
                         {
-                            Action = ActionsEnum.DELETE,
-                            Flow = FlowEnum.IN,
+                            Action = ActionsEnum.Delete,
+                            Flow = FlowEnum.FromJALDARELToUniconta,
                             Object = new RefundAgentQueueObject { RefundAgent = result.result }
                         }));
                     }

@@ -1,4 +1,3 @@
-using JALDAREL.Common.Interfaces;
 using System;
 using System.Threading.Tasks;
 using Twilio;

@@ -2,7 +2,6 @@ using JALDAREL.Common.Models;
 using JALDAREL.Services.Mono.Interfaces;
 using System;
 using System.Threading.Tasks;
-using Uniconta.API.DebtorCreditor;
 using Uniconta.API.Service;
 using Uniconta.API.System;
 using Uniconta.Common;

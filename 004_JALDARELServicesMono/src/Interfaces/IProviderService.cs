@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using JALDAREL.Common.DTOModels;
 using JALDAREL.Common.DTOModels.Provider;
 using JALDAREL.Common.Models;
-using Uniconta.API.DebtorCreditor;
 using Provider = JALDAREL.Common.DTOModels.Provider.Provider;
 
 namespace JALDAREL.Services.Mono.Interfaces

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using JALDAREL.Common.Enums.Country;
-using JALDAREL.Common.Attributes;
 
 namespace JALDAREL.Common.DTOModels.Country
 {

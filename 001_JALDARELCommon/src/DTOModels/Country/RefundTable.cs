@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
-using JALDAREL.Common.Attributes;
 using JALDAREL.Common.Enums.Country;
 using NCalc;
 using static JALDAREL.Common.Helpers.NumberHelpers;

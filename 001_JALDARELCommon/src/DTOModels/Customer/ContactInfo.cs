@@ -1,4 +1,3 @@
-using JALDAREL.Common.Attributes;
 using JALDAREL.Common.Enums.Customer;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using JALDAREL.Common.Attributes;
 using JALDAREL.Common.Enums.Customer;
 using JALDAREL.Common.Enums.Country;
 

@@ -10,5 +10,10 @@ namespace JALDAREL.Common.DTOModels.EValidation
     {
         [JsonProperty("errorCode")]
         public List<string> ErrorCode { get; set; }
+
+        /// <summary>
+        /// Error replies collected by the client when a reply does not read as this type.
+        /// </summary>
+        public List<APIResultError> Errors { get; set; } = new List<APIResultError>();
     }
 }

@@ -158,7 +158,7 @@ namespace JALDAREL.Common.DTOModels.RefundAgent
     }
     public class RefundAgentUserQueueObject
     {
-        public ContactInfo ContactInfo { get; set; }
+        public JALDAREL.Common.DTOModels.Customer.ContactInfo ContactInfo { get; set; }
     }
     /// <summary>
     /// Pairs a receipt with its vouchers for display on a terminal.

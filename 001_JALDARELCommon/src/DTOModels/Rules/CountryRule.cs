@@ -87,8 +87,8 @@ namespace JALDAREL.Common.DTOModels.Rules
                         if (DateHelpers.MonthDifference(issueDateTime, dateToCheck) > ExportWithIn)
                             result = false;
                     break;
-                case ExportWithInFromEnum.MonthsFromEOM:
-                case ExportWithInFromEnum.MonthsFromEOD:
+                case ExportWithInFromEnum.PurchMonth:
+                case ExportWithInFromEnum.RunMonthFromDOS:
                     // Both end-of-month variants count from the last day of the issue month, e.g.
                     // issued 10 Jan, counted from 31 Jan.
                     DateTime issueEndOfMonth = new DateTime(issueDateTime.Year, issueDateTime.Month, DateTime.DaysInMonth(issueDateTime.Year, issueDateTime.Month));

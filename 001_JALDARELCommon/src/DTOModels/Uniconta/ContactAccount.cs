@@ -17,7 +17,7 @@ namespace JALDAREL.Common.DTOModels.Uniconta
         /// Builds a contact under the given master record; the account is the first 13 characters
         /// of AttachedToId.
         /// </summary>
-        public ContactAccount(ContactInfo contactInfo, UnicontaBaseEntity master)
+        public ContactAccount(JALDAREL.Common.DTOModels.Customer.ContactInfo contactInfo, UnicontaBaseEntity master)
         {
             this.SetMaster(master);
             this.Name = contactInfo.FirstName + " " + contactInfo.LastName;

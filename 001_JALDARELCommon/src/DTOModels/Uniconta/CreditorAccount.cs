@@ -39,7 +39,7 @@ namespace JALDAREL.Common.DTOModels.Uniconta
             this.RefundBankAcc = refundAgent.RefundBankAccountNumber; 
             this.CommissionsBankAcc = refundAgent.CommissionBankAccountNumber;
             // Any type other than HeadOffice is recorded as Branch.
-            this.AccountType = refundAgent.Type == AccountTypeEnum.HeadOffice ? "HeadOffice" : "Branch";
+            this.AccountType = refundAgent.Type == JALDAREL.Common.Enums.RefundAgent.RefundAgentTypeEnum.HeadOffice ? "HeadOffice" : "Branch";
             this.Deposit = refundAgent.Deposit;
             this.ActiveFromDate = refundAgent.ActiveFromDate;
             this.InactiveFromDate = refundAgent.InactiveFromDate;

@@ -64,13 +64,13 @@ namespace JALDAREL.Common.DTOModels.Uniconta
         }
 
         /// <summary>
-        /// Builds a new debtor from a customer; the account is the provider number for providers,
+        /// Builds a new debtor from a customer; the account is the provider number for head offices,
         /// otherwise the head-office number.
         /// </summary>
-        public DebtorAccount(Customer customer, int companyId, string productCategory, string username, string refundTable, int headOfficeId)
+        public DebtorAccount(JALDAREL.Common.DTOModels.Customer.Customer customer, int companyId, string productCategory, string username, string refundTable, int headOfficeId)
         {
             this.CompanyId = companyId;
-            this.Account = customer.AccountType == JALDAREL.Common.Enums.Customer.AccountTypeEnum.Provider ? customer.NumberInProvider.ToString() : customer.NumberInHO.ToString();
+            this.Account = customer.AccountType == JALDAREL.Common.Enums.Customer.CustAccountTypeEnum.HeadOffice ? customer.NumberInProvider.ToString() : customer.NumberInHO.ToString();
             this.Address1 = customer.Street1;
             this.Address2 = customer.Street2;
             this.ZipCode = customer.ZipCode;
@@ -103,8 +103,8 @@ namespace JALDAREL.Common.DTOModels.Uniconta
                 this.VatZone = "Domestic";
             }
             // User-field slots 4 to 9 must match the slots read in the copy constructor above.
-            this.SetUserFieldString(4, customer.AccountType == JALDAREL.Common.Enums.Customer.AccountTypeEnum.Provider ? "Head Office" : "Branch");
-            this.SetUserFieldString(5, customer.SalesType == JALDAREL.Common.Enums.Customer.SalesTypeEnum.Single ? "Single" : "Double");
+            this.SetUserFieldString(4, customer.AccountType == JALDAREL.Common.Enums.Customer.CustAccountTypeEnum.HeadOffice ? "Head Office" : "Branch");
+            this.SetUserFieldString(5, customer.SalesType == JALDAREL.Common.Enums.Country.SalesTypesEnum.Single ? "Single" : "Double");
             this.SetUserFieldString(6, customer.LineOfBusiness.ToString());
             this.SetUserFieldString(7, customer.DeviceSetup == JALDAREL.Common.Enums.Customer.DeviceSetupEnum.HeadOffice ? "Head Office" : "Provider");
             this.SetUserFieldString(8, username);

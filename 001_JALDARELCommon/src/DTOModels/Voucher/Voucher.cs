@@ -141,7 +141,7 @@ namespace JALDAREL.Common.DTOModels.Voucher
         public DateTime Tourist_BirthDate { get; set; }
         public DateTime Tourist_IdentityDocumentExpirationDate { get; set; }
         public int Tourist_DocumentIssuedByCountryId { get; set; }
-        public RefundMethodEnum Tourist_RefundMethod { get; set; }
+        public JALDAREL.Common.Enums.Voucher.RefundMethodEnum Tourist_RefundMethod { get; set; }
         public string Tourist_RefundMethod_FirstName { get; set; }
         public string Tourist_RefundMethod_LastName { get; set; }
         public DocumentTypeEnum Tourist_DocumentType { get; set; }

@@ -19,7 +19,7 @@ namespace JALDAREL.Services.Mono.Implementations
     /// Sends JSON requests with a bearer token to the authority named in each URL. It wraps every
     /// outcome in HttpRequestResult rather than throwing for HTTP errors.
     /// </summary>
-    public class HttpClientRestSharpService : IHttpClientService
+    public class HttpClientService : IHttpClientService
     {
         private static readonly Lazy<HttpClient>? httpClientlazy = new Lazy<HttpClient>(() => new HttpClient { Timeout = TimeSpan.FromMinutes(2) });
 		public static HttpClient? HttpClient => httpClientlazy?.Value;
@@ -29,7 +29,7 @@ namespace JALDAREL.Services.Mono.Implementations
         /// </summary>
         public static bool IsAccessTokenProviderRequired { get; set; } = true;
         public static IAccessTokenProvider? accessTokenProvider { get; set; }
-        private static readonly Lazy<IHttpClientService?> lazy = new Lazy<IHttpClientService?>(() => new HttpClientRestSharpService());
+        private static readonly Lazy<IHttpClientService?> lazy = new Lazy<IHttpClientService?>(() => new HttpClientService());
         public static IHttpClientService? Instance => lazy?.Value;
         /// <summary>
         /// This receives the 1-based retry number and the client that got the 401. It runs once
@@ -46,7 +46,8 @@ namespace JALDAREL.Services.Mono.Implementations
         /// exactly one attempt, and a 401 comes back as an ordinary failure.
         /// </summary>
         public static bool HasPolly => UnauthorizedAction != null;
-        public HttpClientRestSharpService()
+        public static ILoggerService? logger { get; set; }
+        public HttpClientService()
         {
             // Throws unless a token provider is set or IsAccessTokenProviderRequired is false.
             // Instance builds this lazily, so configure the provider before Instance is first

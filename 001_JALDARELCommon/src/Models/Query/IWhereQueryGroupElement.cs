@@ -1,0 +1,9 @@
+namespace JALDAREL.Common.Models.Query
+{
+    /// <summary>
+    /// An element that can stand inside a WhereQueryElementGroup: a single comparison or a nested group.
+    /// </summary>
+    public interface IWhereQueryGroupElement : IQueryElement
+    {
+    }
+}
