@@ -29,13 +29,13 @@ namespace JALDAREL.Services.Common.V2.Implementations
         public async Task<IResponse<IdentityDocumentReadingExternalResponse>> RecognizeAsync(IdentityDocumentReadingExternalRequest request)
         {
             if ((request.FrontImage == null) || (request.FrontImage.Length == 0))
-                return new Response<IdentityDocumentReadingExternalResponse>(ErrorCodesEnum.InvalidRequest, "Front image is not provided");
+                return new JALDAREL.Common.V2.Models.Response<IdentityDocumentReadingExternalResponse>(ErrorCodesEnum.InvalidRequest, "Front image is not provided");
 
             var imageAnalysisOperation = await _documentAnalysisClient.AnalyzeDocumentAsync(WaitUntil.Completed, "prebuilt-idDocument", new MemoryStream(request.FrontImage));
             // A failed or empty front analysis is reported with the service's HTTP reason phrase,
             // and the back image is never sent.
             if ((!imageAnalysisOperation.HasCompleted) || (!imageAnalysisOperation.HasValue))
-                return new Response<IdentityDocumentReadingExternalResponse>(ErrorCodesEnum.UnexpectedError, imageAnalysisOperation.GetRawResponse().ReasonPhrase);
+                return new JALDAREL.Common.V2.Models.Response<IdentityDocumentReadingExternalResponse>(ErrorCodesEnum.UnexpectedError, imageAnalysisOperation.GetRawResponse().ReasonPhrase);
 
             var imageAnalysisResult = imageAnalysisOperation.Value;
             // Only the first recognised document in the image is used.
@@ -84,7 +84,7 @@ namespace JALDAREL.Services.Common.V2.Implementations
                 }
             }
 
-            return new Response<IdentityDocumentReadingExternalResponse>(response);
+            return new JALDAREL.Common.V2.Models.Response<IdentityDocumentReadingExternalResponse>(response);
         }
 
         /// <summary>

@@ -86,7 +86,7 @@ namespace JALDAREL.Services.Common.V2.Implementations
             // taken and a refresh is left to UnauthorizedAction.
             if (_accessTokenProvider is not null)
             {
-                AccessToken token = await _accessTokenProvider.GetAccessTokenAsync(forceUpdate: false);
+                AccessToken token = await _accessTokenProvider.GetAccessTokenAsync(refresh: false);
                 restClient.Authenticator = new JwtAuthenticator(token.Token);
             }
 

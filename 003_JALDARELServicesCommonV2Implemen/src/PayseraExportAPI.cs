@@ -154,7 +154,7 @@ namespace JALDAREL.Services.Common.V2.Implementations
 
                 // Switzerland and Liechtenstein count as EU here whatever their Region value,
                 // while Norway and the United Kingdom are always non-EU.
-                bool euRegion = (receivingCountry.Region == RegionEnum.EuropeanUnion || receivingCountry.ISO2 == "CH" || receivingCountry.ISO2 == "LI") && receivingCountry.ISO2 != "NO" && receivingCountry.ISO2 != "GB";
+                bool euRegion = (receivingCountry.Region == RegionEnum.EU || receivingCountry.ISO2 == "CH" || receivingCountry.ISO2 == "LI") && receivingCountry.ISO2 != "NO" && receivingCountry.ISO2 != "GB";
 
                 if (euRegion)
                     enrichedEULines.Add(enrichedLine);
@@ -187,7 +187,7 @@ namespace JALDAREL.Services.Common.V2.Implementations
                 enrichedLines.Add(new KeyValuePair<string, string>(NonEUKey, String.Join(Environment.NewLine, enrichedNonEULines)));
 
             // Any single error discards every built file, so the export is all or nothing.
-            return errors.Any() ? new Response<IEnumerable<KeyValuePair<string, string>>>(ErrorCodesEnum.ValidationError, errors) : new Response<IEnumerable<KeyValuePair<string, string>>>(enrichedLines);
+            return errors.Any() ? new Response<IEnumerable<KeyValuePair<string, string>>>(ErrorCodesEnum.ValidationErrors, errors) : new Response<IEnumerable<KeyValuePair<string, string>>>(enrichedLines);
         }
     }
 }

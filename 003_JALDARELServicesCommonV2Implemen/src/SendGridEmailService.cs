@@ -7,6 +7,7 @@ using JALDAREL.Common.V2.Models;
 using JALDAREL.Services.Common.V2.Interfaces;
 using SendGrid;
 using SendGrid.Helpers.Mail;
+using Response = JALDAREL.Common.V2.Models.Response;
 
 namespace JALDAREL.Services.Common.V2.Implementations
 {
@@ -39,7 +40,7 @@ namespace JALDAREL.Services.Common.V2.Implementations
             if (ccEmailAddressList != null && ccEmailAddressList.Any())
                 message.AddCcs(ccEmailAddressList.Select(x => new EmailAddress(x)).ToList());
 
-            Response result = await _client.SendEmailAsync(message);
+            SendGrid.Response result = await _client.SendEmailAsync(message);
             if(!result.IsSuccessStatusCode)
             {
                 string statusMessage = result.StatusCode.ToString();
@@ -58,7 +59,7 @@ namespace JALDAREL.Services.Common.V2.Implementations
             // receiver carry no display names here.
             SendGridMessage message = MailHelper.CreateSingleTemplateEmail(new EmailAddress(fromEmailAddress), new EmailAddress(toEmailAddress), templateId, templateParameters);
             
-            Response result = await _client.SendEmailAsync(message);
+            SendGrid.Response result = await _client.SendEmailAsync(message);
             if (!result.IsSuccessStatusCode)
             {
                 string statusMessage = result.StatusCode.ToString();

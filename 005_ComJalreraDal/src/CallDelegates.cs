@@ -49,3 +49,7 @@ internal delegate void _JniMarshal_PPLJB_V (IntPtr jnienv, IntPtr klass, IntPtr 
 
 
 internal delegate bool _JniMarshal_PPLLILLZ_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, int p2, IntPtr p3, IntPtr p4, bool p5);
+
+internal delegate void _JniMarshal_PPBBBBLLL_V (nint jnienv, nint klass, sbyte p0, sbyte p1, sbyte p2, sbyte p3, nint p4, nint p5, nint p6);
+
+internal delegate nint _JniMarshal_PPBBBI_L (nint jnienv, nint klass, sbyte p0, sbyte p1, sbyte p2, int p3);

@@ -16,6 +16,15 @@ namespace JALDAREL.Common.V2.Enums
         UsernameOrPasswordIsIncorrect,
         NetworkError,
         HttpError,
-        NoSuccess
+        NoSuccess,
+        ExternalError,
+        General_AuthenticatorIsMissing,
+        InternalError,
+        InvalidOperation,
+        InvalidRequest,
+        MissingImportantData,
+        ServiceError,
+        Technical,
+        UnexpectedError
     }
 }

@@ -55,8 +55,8 @@ namespace JALDAREL.Common.V2.Extensions
         {
             var claimsIdentity = (ClaimsIdentity)identity;
             var claim = claimsIdentity.FindFirst("UserType");
-            // A missing or unparseable user type maps to Undefined.
-            return claim != null && Enum.TryParse(claim.Value, out UserTypeEnum userType) ? userType : UserTypeEnum.Undefined;
+            // A missing or unparseable user type maps to None.
+            return claim != null && Enum.TryParse(claim.Value, out UserTypeEnum userType) ? userType : UserTypeEnum.None;
         }
 
         public static string GetPhoneNumber(this IIdentity identity)

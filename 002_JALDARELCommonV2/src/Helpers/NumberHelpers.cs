@@ -8,7 +8,7 @@ namespace JALDAREL.Common.V2.Helpers
         /// Math.Round without a mode uses banker's rounding, so 2.5 gives 2. Use RoundUp for 2.5 to
         /// give 3.
         /// </summary>
-        public static double Round(double input, int numberOfDigits) 
+        public static double Round(this double input, int numberOfDigits) 
         {
             return Math.Round(input, numberOfDigits);
         }

@@ -19,7 +19,7 @@ namespace JALDAREL.Common.V2.DTOModels.EValidation
         /// Builds the merchant from a customer record. Both arguments must be non-null, or a
         /// NullReferenceException is thrown.
         /// </summary>
-        public Merchant(Customer customer,Country country)
+        public Merchant(Models.Customer.Customer customer,Country country)
         {
             ExternalID = customer.Id.ToString();
             // String.Join writes null as empty, so a missing Street2 still leaves a trailing

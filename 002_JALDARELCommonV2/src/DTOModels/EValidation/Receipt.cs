@@ -16,7 +16,7 @@ namespace JALDAREL.Common.V2.DTOModels.EValidation
 
         }
 
-        public Receipt(Voucher voucher)
+        public Receipt(Models.Voucher.Voucher voucher)
         {
             Number = voucher.ReceiptNumber;
             // IssueDateTime must have a value, or .Value throws InvalidOperationException. The

@@ -22,7 +22,7 @@ namespace JALDAREL.Common.V2.DTOModels.EValidation
         /// The voucher and touristCountry must be non-null. Nationality and Country are both set
         /// from the same ISO2 code.
         /// </summary>
-        public Tourist(Voucher voucher, Country touristCountry)
+        public Tourist(Models.Voucher.Voucher voucher, Country touristCountry)
         {
             Name = voucher.Tourist_FirstName;
             Surname = voucher.Tourist_LastName;

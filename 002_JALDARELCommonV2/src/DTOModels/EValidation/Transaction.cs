@@ -21,7 +21,7 @@ namespace JALDAREL.Common.V2.DTOModels.EValidation
         /// Builds all three parts from stored records. A null argument, or a voucher without an
         /// IssueDateTime, throws during construction.
         /// </summary>
-        public Transaction(Voucher voucher, Customer customer, Country touristCountry,Country customerCountry)
+        public Transaction(Models.Voucher.Voucher voucher, Models.Customer.Customer customer, Country touristCountry,Country customerCountry)
         {
             // The transaction ID from the voucher serves as the external ID.
             ExternalID = voucher.TransactionId;

@@ -17,6 +17,6 @@ namespace JALDAREL.Common.V2.DTOModels.Monex
         [Required]
         public string UserId { get; set; }
         [Required]
-        public IEnumerable<Voucher> Forms { get; set; }
+        public IEnumerable<Models.Voucher.Voucher> Forms { get; set; }
     }
 }

@@ -8,6 +8,6 @@ namespace JALDAREL.Common.V2.DTOModels.Partner
     public class PartnerCommissionCalculationRequest
     {
         public int PartnerCommissionTableId { get; set; }
-        public Voucher Form { get; set; }
+        public Models.Voucher.Voucher Form { get; set; }
     }
 }

@@ -9,6 +9,6 @@ namespace JALDAREL.Common.V2.DTOModels.Partner
     public class PartnerCommissionsCalculationRequest
     {
         public int PartnerCommissionTableId { get; set; }
-        public IEnumerable<Voucher> Forms { get; set; }
+        public IEnumerable<Models.Voucher.Voucher> Forms { get; set; }
     }
 }

@@ -14,10 +14,10 @@ namespace JALDAREL.Common.V2.DTOModels.Queue
         /// </summary>
         public FormsFillForTouristObject()
         {
-            FormsToBeLifted = new List<Voucher>();
+            FormsToBeLifted = new List<Models.Voucher.Voucher>();
         }
         public String TouristPhoneNumber { get; set; }
-        public Voucher OriginalVoucher { get; set; }
-        public List<Voucher> FormsToBeLifted { get; set; }
+        public Models.Voucher.Voucher OriginalVoucher { get; set; }
+        public List<Models.Voucher.Voucher> FormsToBeLifted { get; set; }
     }
 }

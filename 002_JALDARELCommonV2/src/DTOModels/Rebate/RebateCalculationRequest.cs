@@ -8,7 +8,7 @@ namespace JALDAREL.Common.V2.DTOModels.Rebate
     public class RebateCalculationRequest
     {
         public int RebateTableId { get; set; }
-        public Voucher Form { get; set; }
+        public Models.Voucher.Voucher Form { get; set; }
         /// <summary>
         /// Tells the calculation whether the form was confirmed on the day of the calculation.
         /// </summary>

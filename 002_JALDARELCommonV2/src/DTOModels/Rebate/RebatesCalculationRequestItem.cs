@@ -8,7 +8,7 @@ namespace JALDAREL.Common.V2.DTOModels.Rebate
     public class RebatesCalculationRequestItem
     {
         public int RebateTableId { get; set; }
-        public Voucher Form { get; set; }
+        public Models.Voucher.Voucher Form { get; set; }
         public bool IsConfirmedToday { get; set; }
     }
 }

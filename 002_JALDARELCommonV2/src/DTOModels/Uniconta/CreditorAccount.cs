@@ -15,7 +15,7 @@ namespace JALDAREL.Common.V2.DTOModels.Uniconta
         /// <summary>
         /// Maps a refund agent onto a supplier record in the given company.
         /// </summary>
-        public CreditorAccount(RefundAgent refundAgent, Company company)
+        public CreditorAccount(Models.RefundAgent.RefundAgent refundAgent, Company company)
         {
             // The master company is set first, before any field is assigned.
             SetMaster(company);

@@ -72,12 +72,12 @@ namespace JALDAREL.Common.V2.DTOModels.Uniconta
         /// Builds a new debtor from a customer record. The user fields are written through
         /// SetUserFieldString, not through the mirror properties.
         /// </summary>
-        public DebtorAccount(Customer customer, int companyId, string productCategory, string username, string refundTable, int headOfficeId)
+        public DebtorAccount(Models.Customer.Customer customer, int companyId, string productCategory, string username, string refundTable, int headOfficeId)
         {
             CompanyId = companyId;
             // Head offices are keyed by their number in the provider, and branches by their number
             // in the head office.
-            Account = (int)customer.AccountType == (int)JALDAREL.Common.V2.Enums.Customer.AccountTypeEnum.HeadOffice ? customer.NumberInProvider.ToString() : customer.NumberInHO.ToString();
+            Account = (int)customer.AccountType == (int)JALDAREL.Common.V2.Enums.Customer.CustAccountTypeEnum.HeadOffice ? customer.NumberInProvider.ToString() : customer.NumberInHO.ToString();
             Address1 = customer.Street1;
             Address2 = customer.Street2;
             ZipCode = customer.ZipCode;
@@ -113,8 +113,8 @@ namespace JALDAREL.Common.V2.DTOModels.Uniconta
             }
             // User fields are stored as display text, not enum numbers, so readers must compare
             // against these exact strings.
-            SetUserFieldString((int)CustomerUserFields.AccountType, (int)customer.AccountType == (int)JALDAREL.Common.V2.Enums.Customer.AccountTypeEnum.HeadOffice ? "Head Office" : "Branch");
-            SetUserFieldString((int)CustomerUserFields.SalesType, (int)customer.SalesType == (int)JALDAREL.Common.V2.Enums.Customer.SalesTypeEnum.Single ? "Single" : "Double");
+            SetUserFieldString((int)CustomerUserFields.AccountType, (int)customer.AccountType == (int)JALDAREL.Common.V2.Enums.Customer.CustAccountTypeEnum.HeadOffice ? "Head Office" : "Branch");
+            SetUserFieldString((int)CustomerUserFields.SalesType, (int)customer.SalesType == (int)JALDAREL.Common.V2.Enums.Country.SalesTypeEnum.Single ? "Single" : "Double");
             SetUserFieldString((int)CustomerUserFields.LineOfBuissness, customer.LineOfBusiness.ToString());
             SetUserFieldString((int)CustomerUserFields.DeviceSetup, customer.DeviceSetup == JALDAREL.Common.V2.Enums.Customer.DeviceSetupEnum.HeadOffice ? "Head Office" : "Provider");
             SetUserFieldString((int)CustomerUserFields.Username, username);

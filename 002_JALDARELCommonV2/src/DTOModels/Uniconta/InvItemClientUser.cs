@@ -19,7 +19,7 @@ namespace JALDAREL.Common.V2.DTOModels.Uniconta
         /// <summary>
         /// Maps a voucher onto an item record. IssueDateTime must have a value, or .Value throws.
         /// </summary>
-        public InvItemClientUser(Voucher voucher)
+        public InvItemClientUser(Models.Voucher.Voucher voucher)
         {
             #region Uniconta compatibility
             // TransID must be set before Item, because Item is copied from it further down.

@@ -8,7 +8,7 @@ namespace JALDAREL.Common.V2.DTOModels.VIP
     /// </summary>
     public class TouristAsVIP : IDTFDTOBaseEntity
     {
-        public Tourist Tourist { get; set; }
+        public Models.Tourist.Tourist Tourist { get; set; }
         public string DeviceId { get; set; }
 
         public string CustomerId { get; set; }

@@ -90,9 +90,9 @@ namespace JALDAREL.Common.V2.Models.CountryRule
 
             switch (ExportWithinFrom)
             {
-                case Enums.CountryRule.ExportWithInFromEnum.DayFromDOS:
-                case Enums.CountryRule.ExportWithInFromEnum.HoursFromDOS:
-                    // DayFromDOS and HoursFromDOS both count from the last calendar day of the
+                case Enums.CountryRule.ExportWithInFromEnum.RunMonthFromDOS:
+                case Enums.CountryRule.ExportWithInFromEnum.PurchMonth:
+                    // RunMonthFromDOS and PurchMonth both count from the last calendar day of the
                     // issue month, at midnight, so the issue time of day is dropped. For example,
                     // issued 2024-03-10 with 90 Days gives 2024-03-31 plus 90 days, which is
                     // 2024-06-29.
@@ -130,8 +130,8 @@ namespace JALDAREL.Common.V2.Models.CountryRule
 
             switch (ExportWithinFrom)
             {
-                case Enums.CountryRule.ExportWithInFromEnum.DayFromDOS:
-                case Enums.CountryRule.ExportWithInFromEnum.HoursFromDOS:
+                case Enums.CountryRule.ExportWithInFromEnum.RunMonthFromDOS:
+                case Enums.CountryRule.ExportWithInFromEnum.PurchMonth:
                     DateTime lastDateOfDOSMonth = new DateTime(issueDateTime.Year, issueDateTime.Month, DateTime.DaysInMonth(issueDateTime.Year, issueDateTime.Month));
                     if (ExportTimeUnit == Enums.CountryRule.ExportTimeEnum.Days)
                         if ((dateToCheck - lastDateOfDOSMonth).TotalDays > ExportWithIn) isValid = false;

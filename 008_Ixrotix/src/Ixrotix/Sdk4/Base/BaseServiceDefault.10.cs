@@ -38,6 +38,7 @@ namespace Ixrotix.Sdk4.Base {
             return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
         }
 
+        static Delegate cb_mini_decodeStopScan;
         static Delegate GetMini_decodeStopScanHandler ()
         {
             // The delegate is created once and cached in a static field. This keeps it alive for
@@ -65,6 +66,7 @@ namespace Ixrotix.Sdk4.Base {
             return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
         }
 
+        static Delegate cb_onDestroy;
         static Delegate GetOnDestroyHandler ()
         {
             if (cb_onDestroy == null)
@@ -88,6 +90,7 @@ namespace Ixrotix.Sdk4.Base {
             return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
         }
 
+        static Delegate cb_openCloseCardReader_II;
         static Delegate GetOpenCloseCardReader_IIHandler ()
         {
             if (cb_openCloseCardReader_II == null)
@@ -112,6 +115,7 @@ namespace Ixrotix.Sdk4.Base {
             return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
         }
 
+        static Delegate cb_openCloseIDCardReader_II;
         static Delegate GetOpenCloseIDCardReader_IIHandler ()
         {
             if (cb_openCloseIDCardReader_II == null)
@@ -135,6 +139,7 @@ namespace Ixrotix.Sdk4.Base {
             return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
         }
 
+        static Delegate cb_openFelica;
         static Delegate GetOpenFelicaHandler ()
         {
             if (cb_openFelica == null)
@@ -155,6 +160,7 @@ namespace Ixrotix.Sdk4.Base {
             return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
         }
 
+        static Delegate cb_openFlashLED;
         static Delegate GetOpenFlashLEDHandler ()
         {
             if (cb_openFlashLED == null)
@@ -177,6 +183,7 @@ namespace Ixrotix.Sdk4.Base {
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
         }
 
+        static Delegate cb_piccDetect;
         static Delegate GetPiccDetectHandler ()
         {
             if (cb_piccDetect == null)
@@ -199,6 +206,7 @@ namespace Ixrotix.Sdk4.Base {
             return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
         }
 
+        static Delegate cb_piccGetCardSN_arrayBarrayI;
         static Delegate GetPiccGetCardSN_arrayBarrayIHandler ()
         {
             if (cb_piccGetCardSN_arrayBarrayI == null)
@@ -265,6 +273,7 @@ namespace Ixrotix.Sdk4.Base {
             }
         }
 
+        static Delegate cb_pictureSend_arrayBI;
         static Delegate GetPictureSend_arrayBIHandler ()
         {
             if (cb_pictureSend_arrayBI == null)
@@ -307,6 +316,7 @@ namespace Ixrotix.Sdk4.Base {
             }
         }
 
+        static Delegate cb_pinPadRotation;
         static Delegate GetPinPadRotationHandler ()
         {
             if (cb_pinPadRotation == null)
@@ -327,6 +337,7 @@ namespace Ixrotix.Sdk4.Base {
             return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
         }
 
+        static Delegate cb_print2StringInLine_Ljava_lang_String_Ljava_lang_String_FIIIZZZ;
         static Delegate GetPrint2StringInLine_Ljava_lang_String_Ljava_lang_String_FIIIZZZHandler ()
         {
             if (cb_print2StringInLine_Ljava_lang_String_Ljava_lang_String_FIIIZZZ == null)
@@ -377,6 +388,7 @@ namespace Ixrotix.Sdk4.Base {
             }
         }
 
+        static Delegate cb_printBarCode_Ljava_lang_String_IZ;
         static Delegate GetPrintBarCode_Ljava_lang_String_IZHandler ()
         {
             if (cb_printBarCode_Ljava_lang_String_IZ == null)
@@ -409,6 +421,7 @@ namespace Ixrotix.Sdk4.Base {
             }
         }
 
+        static Delegate cb_printBarCodeBase_Ljava_lang_String_IIII;
         static Delegate GetPrintBarCodeBase_Ljava_lang_String_IIIIHandler ()
         {
             if (cb_printBarCodeBase_Ljava_lang_String_IIII == null)
@@ -443,6 +456,7 @@ namespace Ixrotix.Sdk4.Base {
             }
         }
 
+        static Delegate cb_printFinish;
         static Delegate GetPrintFinishHandler ()
         {
             if (cb_printFinish == null)
@@ -463,6 +477,7 @@ namespace Ixrotix.Sdk4.Base {
             return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
         }
 
+        static Delegate cb_printImage_Landroid_graphics_Bitmap_II;
         static Delegate GetPrintImage_Landroid_graphics_Bitmap_IIHandler ()
         {
             if (cb_printImage_Landroid_graphics_Bitmap_II == null)
@@ -500,6 +515,7 @@ namespace Ixrotix.Sdk4.Base {
             }
         }
 
+        static Delegate cb_printImageBase_Landroid_graphics_Bitmap_IIII;
         static Delegate GetPrintImageBase_Landroid_graphics_Bitmap_IIIIHandler ()
         {
             if (cb_printImageBase_Landroid_graphics_Bitmap_IIII == null)
@@ -534,6 +550,7 @@ namespace Ixrotix.Sdk4.Base {
             }
         }
 
+        static Delegate cb_printInit;
         static Delegate GetPrintInitHandler ()
         {
             if (cb_printInit == null)
@@ -555,6 +572,7 @@ namespace Ixrotix.Sdk4.Base {
             return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
         }
 
+        static Delegate cb_printMultiseriateString_arrayIarrayLjava_lang_String_IIZZ;
         static Delegate GetPrintMultiseriateString_arrayIarrayLjava_lang_String_IIZZHandler ()
         {
             if (cb_printMultiseriateString_arrayIarrayLjava_lang_String_IIZZ == null)
@@ -612,6 +630,7 @@ namespace Ixrotix.Sdk4.Base {
             }
         }
 
+        static Delegate cb_printPDF417_Ljava_lang_String_III;
         static Delegate GetPrintPDF417_Ljava_lang_String_IIIHandler ()
         {
             if (cb_printPDF417_Ljava_lang_String_III == null)

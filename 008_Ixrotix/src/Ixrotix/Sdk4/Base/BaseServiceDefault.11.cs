@@ -1,10 +1,12 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Ixrotix.Sdk4.Base {
 	public partial class BaseServiceDefault : global::Java.Lang.Object, global::Ixrotix.Sdk4.Base.IBaseService, global::Android.OS.IInterface {
 
+		static Delegate cb_printPDF417WithSpace_Ljava_lang_String_IIII;
 		/// <summary>
 		/// Returns the callback that Java calls when it invokes printPDF417WithSpace on an object
 		/// that overrides it in .NET. The delegate is built once and cached in the field, so later
@@ -61,6 +63,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_printPaper_I;
 		/// <summary>
 		/// This caches the callback for printPaper the same way as the other handlers, so the
 		/// delegate is created only on the first lookup.
@@ -91,6 +94,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __rm;
 		}
 
+		static Delegate cb_printPaper_trade_II;
 		static Delegate GetPrintPaper_trade_IIHandler ()
 		{
 			if (cb_printPaper_trade_II == null)
@@ -115,6 +119,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __rm;
 		}
 
+		static Delegate cb_printPhoto_Landroid_graphics_Bitmap_IIII;
 		static Delegate GetPrintPhoto_Landroid_graphics_Bitmap_IIIIHandler ()
 		{
 			if (cb_printPhoto_Landroid_graphics_Bitmap_IIII == null)
@@ -157,6 +162,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_printQRCode_Ljava_lang_String_;
 		static Delegate GetPrintQRCode_Ljava_lang_String_Handler ()
 		{
 			if (cb_printQRCode_Ljava_lang_String_ == null)
@@ -186,6 +192,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_printQRCodeByWH_Ljava_lang_String_Ljava_lang_String_II;
 		static Delegate GetPrintQRCodeByWH_Ljava_lang_String_Ljava_lang_String_IIHandler ()
 		{
 			if (cb_printQRCodeByWH_Ljava_lang_String_Ljava_lang_String_II == null)
@@ -227,6 +234,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_printQRCodeEx_Ljava_lang_String_Ljava_lang_String_IIZ;
 		static Delegate GetPrintQRCodeEx_Ljava_lang_String_Ljava_lang_String_IIZHandler ()
 		{
 			if (cb_printQRCodeEx_Ljava_lang_String_Ljava_lang_String_IIZ == null)
@@ -268,6 +276,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_printString_Ljava_lang_String_IIZZ;
 		static Delegate GetPrintString_Ljava_lang_String_IIZZHandler ()
 		{
 			if (cb_printString_Ljava_lang_String_IIZZ == null)
@@ -301,6 +310,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_printStringBase_Ljava_lang_String_IFFIIZZZ;
 		static Delegate GetPrintStringBase_Ljava_lang_String_IFFIIZZZHandler ()
 		{
 			if (cb_printStringBase_Ljava_lang_String_IFFIIZZZ == null)
@@ -344,6 +354,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_printStringExt_Ljava_lang_String_IFFIIIZZZ;
 		static Delegate GetPrintStringExt_Ljava_lang_String_IFFIIIZZZHandler ()
 		{
 			if (cb_printStringExt_Ljava_lang_String_IFFIIIZZZ == null)
@@ -384,6 +395,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_printStringExtBTW_Ljava_lang_String_IIZZZ;
 		static Delegate GetPrintStringExtBTW_Ljava_lang_String_IIZZZHandler ()
 		{
 			if (cb_printStringExtBTW_Ljava_lang_String_IIZZZ == null)
@@ -418,6 +430,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_printStringWithScaleX_Ljava_lang_String_IFFFIIIZZZ;
 		static Delegate GetPrintStringWithScaleX_Ljava_lang_String_IFFFIIIZZZHandler ()
 		{
 			if (cb_printStringWithScaleX_Ljava_lang_String_IFFFIIIZZZ == null)
@@ -458,6 +471,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_printString_TypeFace_arrayB;
 		static Delegate GetPrintString_TypeFace_arrayBHandler ()
 		{
 			if (cb_printString_TypeFace_arrayB == null)
@@ -503,6 +517,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_printerControl_IIarrayB;
 		static Delegate GetPrinterControl_IIarrayBHandler ()
 		{
 			if (cb_printerControl_IIarrayB == null)
@@ -550,6 +565,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_readCard_BIIarrayBarrayILjava_lang_String_;
 		/// <summary>
 		/// This caches the callback for readCard. Its signature takes a byte, two ints, a byte
 		/// array, an int array and a string, and returns an int.

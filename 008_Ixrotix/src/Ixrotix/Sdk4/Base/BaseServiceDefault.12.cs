@@ -128,6 +128,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 	}
 
+	static Delegate cb_readCardIndex_BIIarrayBarrayIIII;
 #pragma warning disable 0169
 	/// <summary>
 	/// The delegate is created once and cached in a static field. The runtime keeps calling it
@@ -200,6 +201,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 	}
 
+	static Delegate cb_readCardms_BIIarrayBarrayILjava_lang_String_;
 #pragma warning disable 0169
 	/// <summary>
 	/// This handler shares the marshal shape _JniMarshal_PPBIILLL_I with readIDCard, because the
@@ -264,6 +266,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 	}
 
+	static Delegate cb_readContactlessInfo_arrayBarrayI;
 #pragma warning disable 0169
 	/// <summary>
 	/// The cached delegate is shared with readSN's marshal shape (PPLL_I), which is two references
@@ -321,6 +324,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 	}
 
+	static Delegate cb_readDataFromSecurityChip_Ljava_lang_String_Z;
 #pragma warning disable 0169
 	static Delegate GetReadDataFromSecurityChip_Ljava_lang_String_ZHandler ()
 	{
@@ -364,6 +368,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 	}
 
+	static Delegate cb_readDataFromSecurityChipByID_Ljava_lang_String_IZ;
 #pragma warning disable 0169
 	static Delegate GetReadDataFromSecurityChipByID_Ljava_lang_String_IZHandler ()
 	{
@@ -421,6 +426,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 	}
 
+	static Delegate cb_readIDCard_BIIarrayBarrayILjava_lang_String_;
 #pragma warning disable 0169
 	static Delegate GetReadIDCard_BIIarrayBarrayILjava_lang_String_Handler ()
 	{
@@ -480,6 +486,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 	}
 
+	static Delegate cb_readSN_arrayBarrayI;
 #pragma warning disable 0169
 	static Delegate GetReadSN_arrayBarrayIHandler ()
 	{
@@ -540,6 +547,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 	}
 
+	static Delegate cb_rfAnticoll_IIarrayBarrayI;
 #pragma warning disable 0169
 	static Delegate GetRfAnticoll_IIarrayBarrayIHandler ()
 	{
@@ -601,6 +609,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 	}
 
+	static Delegate cb_rfRequst_IZIarrayBarrayI;
 #pragma warning disable 0169
 	static Delegate GetRfRequst_IZIarrayBarrayIHandler ()
 	{
@@ -627,6 +636,7 @@ namespace Ixrotix.Sdk4.Base {
 	}
 #pragma warning restore 0169
 
+	static Delegate cb_rfSelect_arrayBIarrayBarrayI;
 #pragma warning disable 0169
 	/// <summary>
 	/// The cached delegate for the rfSelect callback. Its shape PPLILL_I is: reference, int, two

@@ -5,6 +5,7 @@ using Java.Interop;
 namespace Ixrotix.Sdk4.Base
 {
 	public partial class BaseServiceDefault : Java.Lang.Object, global::Ixrotix.Sdk4.Base.IBaseService {
+		static Delegate cb_scanDisable;
 #pragma warning disable 0169
 		/// <summary>
 		/// Binds the terminal's Java base service. Each Java method has three parts: a cached
@@ -46,6 +47,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_scanEnable;
 #pragma warning disable 0169
 		static Delegate GetScanEnableHandler ()
 		{
@@ -70,6 +72,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_scanSingle_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetScanSingle_arrayBarrayIHandler ()
 		{
@@ -137,6 +140,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_sendAPDU_IarrayBIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetSendAPDU_IarrayBIarrayBarrayIHandler ()
 		{
@@ -210,6 +214,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_sendApdu_IarrayBIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetSendApdu_IarrayBIarrayBarrayIHandler ()
 		{
@@ -273,6 +278,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_sendCustomerSystemFlag_II;
 #pragma warning disable 0169
 		static Delegate GetSendCustomerSystemFlag_IIHandler ()
 		{
@@ -304,6 +310,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_sendMultiAPDU_IarrayBIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetSendMultiAPDU_IarrayBIarrayBarrayIHandler ()
 		{
@@ -365,6 +372,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_setCardTypeValidity_II;
 #pragma warning disable 0169
 		static Delegate GetSetCardTypeValidity_IIHandler ()
 		{
@@ -396,6 +404,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_setCheckPackageName_Z;
 #pragma warning disable 0169
 		static Delegate GetSetCheckPackageName_ZHandler ()
 		{
@@ -425,6 +434,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_setDateTime_arrayB;
 #pragma warning disable 0169
 		static Delegate GetSetDateTime_arrayBHandler ()
 		{
@@ -465,6 +475,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_setEnableLog_Z;
 #pragma warning disable 0169
 		static Delegate GetSetEnableLog_ZHandler ()
 		{
@@ -491,6 +502,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_setPackageName_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPackageName_Ljava_lang_String_Handler ()
 		{
@@ -524,6 +536,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_setPrintLineSpacing_I;
 #pragma warning disable 0169
 		static Delegate GetSetPrintLineSpacing_IHandler ()
 		{
@@ -550,6 +563,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_setPrintPaperType_I;
 #pragma warning disable 0169
 		static Delegate GetSetPrintPaperType_IHandler ()
 		{
@@ -576,6 +590,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_setPrintPaperWide_I;
 #pragma warning disable 0169
 		static Delegate GetSetPrintPaperWide_IHandler ()
 		{
@@ -602,6 +617,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_setPrintType_I;
 #pragma warning disable 0169
 		static Delegate GetSetPrintType_IHandler ()
 		{
@@ -628,6 +644,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_setSPParam_arrayB;
 #pragma warning disable 0169
 		static Delegate GetSetSPParam_arrayBHandler ()
 		{

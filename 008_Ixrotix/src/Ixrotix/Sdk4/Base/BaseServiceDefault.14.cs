@@ -23,6 +23,7 @@ namespace Ixrotix.Sdk4.Base
             return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
         }
 
+        static Delegate cb_setScanMode_I;
         /// <summary>
         /// The delegate is built once and kept in a static field. The runtime hands its native
         /// entry point to Java, so the delegate must stay reachable for as long as Java may call
@@ -69,6 +70,7 @@ namespace Ixrotix.Sdk4.Base
             }
         }
 
+        static Delegate cb_setScannerCallback_Lixrotix_sdk4_base_IScannerCallback_;
         private static Delegate GetSetScannerCallback_Lixrotix_sdk4_base_IScannerCallback_Handler ()
         {
             if (cb_setScannerCallback_Lixrotix_sdk4_base_IScannerCallback_ == null)
@@ -97,6 +99,7 @@ namespace Ixrotix.Sdk4.Base
             return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
         }
 
+        static Delegate cb_setSupportSM_Z;
         private static Delegate GetSetSupportSM_ZHandler ()
         {
             if (cb_setSupportSM_Z == null)
@@ -168,6 +171,7 @@ namespace Ixrotix.Sdk4.Base
             }
         }
 
+        static Delegate cb_spUpdate_IIIIarrayBarrayBarrayI;
         private static Delegate GetSpUpdate_IIIIarrayBarrayBarrayIHandler ()
         {
             if (cb_spUpdate_IIIIarrayBarrayBarrayI == null)
@@ -222,6 +226,7 @@ namespace Ixrotix.Sdk4.Base
             }
         }
 
+        static Delegate cb_speech_Ljava_lang_String_Lixrotix_sdk4_base_ICommonCallback_;
         private static Delegate GetSpeech_Ljava_lang_String_Lixrotix_sdk4_base_ICommonCallback_Handler ()
         {
             if (cb_speech_Ljava_lang_String_Lixrotix_sdk4_base_ICommonCallback_ == null)
@@ -260,6 +265,7 @@ namespace Ixrotix.Sdk4.Base
             }
         }
 
+        static Delegate cb_speechInit_Ljava_util_Map_;
         private static Delegate GetSpeechInit_Ljava_util_Map_Handler ()
         {
             if (cb_speechInit_Ljava_util_Map_ == null)
@@ -285,6 +291,7 @@ namespace Ixrotix.Sdk4.Base
             return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
         }
 
+        static Delegate cb_speechStop;
         private static Delegate GetSpeechStopHandler ()
         {
             if (cb_speechStop == null)
@@ -321,6 +328,7 @@ namespace Ixrotix.Sdk4.Base
             }
         }
 
+        static Delegate cb_startPanOrDataInput_IIIILixrotix_sdk4_base_ICallbackListener_;
         private static Delegate GetStartPanOrDataInput_IIIILixrotix_sdk4_base_ICallbackListener_Handler ()
         {
             if (cb_startPanOrDataInput_IIIILixrotix_sdk4_base_ICallbackListener_ == null)
@@ -386,6 +394,7 @@ namespace Ixrotix.Sdk4.Base
             }
         }
 
+        static Delegate cb_startPinInput_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
         private static Delegate GetStartPinInput_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_Handler ()
         {
             if (cb_startPinInput_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_ == null)
@@ -457,6 +466,7 @@ namespace Ixrotix.Sdk4.Base
             }
         }
 
+        static Delegate cb_startPinInputDelay_IIIIIarrayBIarrayBILixrotix_sdk4_base_ICallbackListener_;
         private static Delegate GetStartPinInputDelay_IIIIIarrayBIarrayBILixrotix_sdk4_base_ICallbackListener_Handler ()
         {
             if (cb_startPinInputDelay_IIIIIarrayBIarrayBILixrotix_sdk4_base_ICallbackListener_ == null)
@@ -525,6 +535,7 @@ namespace Ixrotix.Sdk4.Base
             }
         }
 
+        static Delegate cb_startPinInputForIPEK_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
         private static Delegate GetStartPinInputForIPEK_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_Handler ()
         {
             if (cb_startPinInputForIPEK_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_ == null)
@@ -548,6 +559,7 @@ namespace Ixrotix.Sdk4.Base
             return __rm;
         }
 
+        static Delegate cb_startPinInputForIPEKEx_IIIIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
         /// <summary>
         /// The handler follows the same caching pattern: the delegate is created once and kept in a
         /// static field so its native entry point stays valid while Java can call it.

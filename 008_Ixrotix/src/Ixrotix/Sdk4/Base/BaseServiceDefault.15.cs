@@ -91,6 +91,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_startPinInputInAccessibilityMode_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The marshalling delegate is created once and kept in a static field. Every registration
@@ -158,6 +159,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_startPinInputOff_IIIIIarrayBLixrotix_sdk4_base_ICallbackListener_IarrayBarrayB;
 #pragma warning disable 0169
 		static Delegate GetStartPinInputOff_IIIIIarrayBLixrotix_sdk4_base_ICallbackListener_IarrayBarrayBHandler ()
 		{
@@ -229,6 +231,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_startPinInputOffForPinBlock_IIIIIarrayBIarrayBarrayILixrotix_sdk4_base_ICallbackListener_;
 #pragma warning disable 0169
 		static Delegate GetStartPinInputOffForPinBlock_IIIIIarrayBIarrayBarrayILixrotix_sdk4_base_ICallbackListener_Handler ()
 		{
@@ -305,6 +308,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_startScan;
 #pragma warning disable 0169
 		static Delegate GetStartScanHandler ()
 		{
@@ -329,6 +333,7 @@ namespace Ixrotix.Sdk4.Base
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("startScan.()I", this, null);
 		}
 
+		static Delegate cb_startTrigger;
 #pragma warning disable 0169
 		static Delegate GetStartTriggerHandler ()
 		{
@@ -352,6 +357,7 @@ namespace Ixrotix.Sdk4.Base
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("startTrigger.()I", this, null);
 		}
 
+		static Delegate cb_status_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetStatus_arrayBarrayIHandler ()
 		{
@@ -408,6 +414,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_stopScan;
 #pragma warning disable 0169
 		static Delegate GetStopScanHandler ()
 		{
@@ -431,6 +438,7 @@ namespace Ixrotix.Sdk4.Base
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("stopScan.()I", this, null);
 		}
 
+		static Delegate cb_stopScanSingle;
 #pragma warning disable 0169
 		static Delegate GetStopScanSingleHandler ()
 		{
@@ -454,6 +462,7 @@ namespace Ixrotix.Sdk4.Base
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("stopScanSingle.()I", this, null);
 		}
 
+		static Delegate cb_stopTrigger;
 #pragma warning disable 0169
 		static Delegate GetStopTriggerHandler ()
 		{
@@ -477,6 +486,7 @@ namespace Ixrotix.Sdk4.Base
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("stopTrigger.()I", this, null);
 		}
 
+		static Delegate cb_test;
 #pragma warning disable 0169
 		static Delegate GetTestHandler ()
 		{
@@ -500,6 +510,7 @@ namespace Ixrotix.Sdk4.Base
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("test.()I", this, null);
 		}
 
+		static Delegate cb_testSerialPort_ILjava_util_List_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetTestSerialPort_ILjava_util_List_arrayBarrayIHandler ()
 		{
@@ -558,6 +569,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_transmitFelicaCmd_arrayBIIarrayBarrayI;
 #pragma warning disable 0169
 		/// <summary>
 		/// This getter caches its delegate in the same way as the other handler getters.

@@ -89,6 +89,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_transmitPSAM_IarrayBIarrayBarrayI;
 #pragma warning disable 0169
 		/// <summary>
 		/// The marshalling delegate is created once and stored in a static field, so it stays alive
@@ -161,6 +162,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_triggerDisable;
 #pragma warning disable 0169
 		static Delegate GetTriggerDisableHandler ()
 		{
@@ -186,6 +188,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __ret;
 		}
 
+		static Delegate cb_triggerEnable;
 #pragma warning disable 0169
 		static Delegate GetTriggerEnableHandler ()
 		{
@@ -210,6 +213,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __ret;
 		}
 
+		static Delegate cb_updateResult_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetUpdateResult_arrayBarrayIHandler ()
 		{
@@ -263,6 +267,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_updateStart_arrayBI;
 #pragma warning disable 0169
 		static Delegate GetUpdateStart_arrayBIHandler ()
 		{
@@ -306,6 +311,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_updatesp_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetUpdatesp_Ljava_lang_String_Handler ()
 		{
@@ -341,6 +347,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_version_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetVersion_arrayBarrayIHandler ()
 		{
@@ -394,6 +401,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_waitCard_IIarrayBIIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetWaitCard_IIarrayBIIarrayBarrayIHandler ()
 		{
@@ -463,6 +471,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_wifiProbeClose;
 #pragma warning disable 0169
 		static Delegate GetWifiProbeCloseHandler ()
 		{
@@ -487,6 +496,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __ret;
 		}
 
+		static Delegate cb_wifiProbeGetVersion;
 #pragma warning disable 0169
 		static Delegate GetWifiProbeGetVersionHandler ()
 		{
@@ -516,6 +526,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __ret;
 		}
 
+		static Delegate cb_wifiProbeOpen;
 #pragma warning disable 0169
 		static Delegate GetWifiProbeOpenHandler ()
 		{
@@ -540,6 +551,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __ret;
 		}
 
+		static Delegate cb_wifiProbeSetRate_I;
 #pragma warning disable 0169
 		static Delegate GetWifiProbeSetRate_IHandler ()
 		{
@@ -568,6 +580,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __ret;
 		}
 
+		static Delegate cb_wifiProbeStartSearch_Lixrotix_sdk4_base_IWifiProbeListener_;
 #pragma warning disable 0169
 		static Delegate GetWifiProbeStartSearch_Lixrotix_sdk4_base_IWifiProbeListener_Handler ()
 		{
@@ -606,6 +619,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_wifiProbeStopSearch;
 #pragma warning disable 0169
 		static Delegate GetWifiProbeStopSearchHandler ()
 		{
@@ -630,6 +644,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __ret;
 		}
 
+		static Delegate cb_writeCallBackData_arrayBI;
 #pragma warning disable 0169
 		static Delegate GetWriteCallBackData_arrayBIHandler ()
 		{
@@ -673,6 +688,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_writeCallBackDataWithCommandID_IarrayBI;
 #pragma warning disable 0169
 		static Delegate GetWriteCallBackDataWithCommandID_IarrayBIHandler ()
 		{

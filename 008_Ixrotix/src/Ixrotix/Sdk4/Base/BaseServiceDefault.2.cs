@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace Ixrotix.Sdk4.Base {
 	public partial class BaseServiceDefault : global::Java.Lang.Object, global::Ixrotix.Sdk4.Base.IBaseService {
+		static Delegate cb_DesFire_CreatValueFile_IIIarrayBarrayBarrayBarrayBIarrayBarrayI;
 		static Delegate GetDesFire_CreatValueFile_IIIarrayBarrayBarrayBarrayBIarrayBarrayIHandler ()
 		{
 			// The cache check is not locked, so two threads may each build a delegate, and the
@@ -127,6 +128,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_DesFire_DelFile_IarrayBarrayBarrayI;
 		/// <summary>
 		/// Same caching pattern as above. PPILLL_I stands for fileType plus three array references.
 		/// </summary>
@@ -189,6 +191,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_DesFire_GetCardInfo_IIarrayBarrayI;
 		/// <summary>
 		/// PPIILL_I stands for mode and id followed by the two output arrays.
 		/// </summary>
@@ -241,6 +244,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_DesFire_ISO7816_arrayBarrayBarrayI;
 		/// <summary>
 		/// PPLLL_I means three array references and no int parameters.
 		/// </summary>
@@ -302,6 +306,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_DesFire_ReadFile_IIIIarrayBarrayI;
 		/// <summary>
 		/// PPIIIILL_I stands for four ints (fileType, fileId, offset, readLen) and then the two
 		/// output arrays.
@@ -357,6 +362,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_DesFire_SelApp_IarrayBarrayBarrayI;
 		/// <summary>
 		/// PPILLL_I has the same shape as DelFile, but this delegate belongs to SelApp and its
 		/// cache field is separate.
@@ -419,6 +425,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_DesFire_ValueFileOpr_IIarrayBarrayBarrayI;
 		/// <summary>
 		/// PPIILLL_I stands for fileType, fileId and then three array references.
 		/// </summary>
@@ -481,6 +488,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_DesFire_WriteFile_IIIIarrayBarrayBarrayI;
 		/// <summary>
 		/// PPIIIILLL_I stands for four ints followed by writeData, outData and outDataLen.
 		/// </summary>
@@ -545,6 +553,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_EmvLib_GetPrintStatus_arrayBarrayI;
 		/// <summary>
 		/// This caches the delegate for the print status callback. PPLL_I stands for two array
 		/// references and an int result.

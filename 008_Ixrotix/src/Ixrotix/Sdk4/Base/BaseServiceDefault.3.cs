@@ -8,6 +8,7 @@ namespace Ixrotix.Sdk4.Base
         // ---------------------------------------------------------------
         // L1_Contactless_wupa
         // ---------------------------------------------------------------
+        static Delegate cb_L1_Contactless_wupa;
         private static global::System.Delegate GetL1_Contactless_wupaHandler()
         {
             // The delegate is built once and kept in a static field, so it stays reachable for as
@@ -123,6 +124,7 @@ namespace Ixrotix.Sdk4.Base
         // ---------------------------------------------------------------
         // Felica_Open
         // ---------------------------------------------------------------
+        static Delegate cb_Felica_Open_IIIarrayIarrayBarrayI;
         private static global::System.Delegate GetFelica_Open_IIIarrayIarrayBarrayIHandler()
         {
             if (cb_Felica_Open_IIIarrayIarrayBarrayI is null)
@@ -216,6 +218,7 @@ namespace Ixrotix.Sdk4.Base
         // ---------------------------------------------------------------
         // Felica_Transmit
         // ---------------------------------------------------------------
+        static Delegate cb_Felica_Transmit_arrayBIarrayBarrayI;
         private static global::System.Delegate GetFelica_Transmit_arrayBIarrayBarrayIHandler()
         {
             if (cb_Felica_Transmit_arrayBIarrayBarrayI is null)
@@ -303,6 +306,7 @@ namespace Ixrotix.Sdk4.Base
         // ---------------------------------------------------------------
         // GetSPLog
         // ---------------------------------------------------------------
+        static Delegate cb_GetSPLog_IIarrayIarrayB;
         private static global::System.Delegate GetGetSPLog_IIarrayIarrayBHandler()
         {
             if (cb_GetSPLog_IIarrayIarrayB is null)
@@ -378,6 +382,7 @@ namespace Ixrotix.Sdk4.Base
         // ---------------------------------------------------------------
         // Get_ClearPrinterMileage
         // ---------------------------------------------------------------
+        static Delegate cb_Get_ClearPrinterMileage_IarrayB;
         private static global::System.Delegate GetGet_ClearPrinterMileage_IarrayBHandler()
         {
             if (cb_Get_ClearPrinterMileage_IarrayB is null)
@@ -433,6 +438,7 @@ namespace Ixrotix.Sdk4.Base
         // ---------------------------------------------------------------
         // Get_KeySign
         // ---------------------------------------------------------------
+        static Delegate cb_Get_KeySign_IIIarrayBIarrayBarrayB;
         private static global::System.Delegate GetGet_KeySign_IIIarrayBIarrayBarrayBHandler()
         {
             if (cb_Get_KeySign_IIIarrayBIarrayBarrayB is null)
@@ -524,6 +530,7 @@ namespace Ixrotix.Sdk4.Base
         // ---------------------------------------------------------------
         // Logic_I2C
         // ---------------------------------------------------------------
+        static Delegate cb_Logic_I2C_IarrayBarrayB;
         private static global::System.Delegate GetLogic_I2C_IarrayBarrayBHandler()
         {
             if (cb_Logic_I2C_IarrayBarrayB is null)
@@ -595,6 +602,7 @@ namespace Ixrotix.Sdk4.Base
         // ---------------------------------------------------------------
         // Logic_ModifyPW
         // ---------------------------------------------------------------
+        static Delegate cb_Logic_ModifyPW_IarrayB;
         private static global::System.Delegate GetLogic_ModifyPW_IarrayBHandler()
         {
             if (cb_Logic_ModifyPW_IarrayB is null)
@@ -651,6 +659,7 @@ namespace Ixrotix.Sdk4.Base
         // ---------------------------------------------------------------
         // Logic_ReadPWDegree
         // ---------------------------------------------------------------
+        static Delegate cb_Logic_ReadPWDegree_arrayB;
         private static global::System.Delegate GetLogic_ReadPWDegree_arrayBHandler()
         {
             if (cb_Logic_ReadPWDegree_arrayB is null)
@@ -706,6 +715,7 @@ namespace Ixrotix.Sdk4.Base
         // ---------------------------------------------------------------
         // M0CardKeyAuth
         // ---------------------------------------------------------------
+        static Delegate cb_M0CardKeyAuth_arrayBIarrayBarrayI;
         private static global::System.Delegate GetM0CardKeyAuth_arrayBIarrayBarrayIHandler()
         {
             if (cb_M0CardKeyAuth_arrayBIarrayBarrayI is null)
@@ -792,6 +802,7 @@ namespace Ixrotix.Sdk4.Base
         // ---------------------------------------------------------------
         // M0GetSignData
         // ---------------------------------------------------------------
+        static Delegate cb_M0GetSignData_IarrayBarrayI;
         private static global::System.Delegate GetM0GetSignData_IarrayBarrayIHandler()
         {
             if (cb_M0GetSignData_IarrayBarrayI is null)

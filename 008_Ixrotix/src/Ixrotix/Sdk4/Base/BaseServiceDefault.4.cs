@@ -9,6 +9,7 @@ namespace Ixrotix.Sdk4.Base {
 	/// </summary>
 	public partial class BaseServiceDefault : Java.Lang.Object, global::Ixrotix.Sdk4.Base.IBaseService {
 
+		static Delegate cb_MifareULCAuthenticate_arrayBI;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the delegate that Java calls when it reaches a C# override of
@@ -45,6 +46,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_NFCTagReadBlock_IarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetNFCTagReadBlock_IarrayBarrayIHandler ()
 		{
@@ -75,6 +77,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_NFCTagWriteBlock_IarrayB;
 #pragma warning disable 0169
 		static Delegate GetNFCTagWriteBlock_IarrayBHandler ()
 		{
@@ -98,6 +101,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_ReadData_Dock_arrayBI;
 #pragma warning disable 0169
 		static Delegate GetReadData_Dock_arrayBIHandler ()
 		{
@@ -117,6 +121,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_ReadLogicCardData_IIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetReadLogicCardData_IIarrayBarrayIHandler ()
 		{
@@ -139,6 +144,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_ResumeUsbList_Dock;
 #pragma warning disable 0169
 		static Delegate GetResumeUsbList_DockHandler ()
 		{
@@ -158,6 +164,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_SDK_Printer_Test;
 #pragma warning disable 0169
 		static Delegate GetSDK_Printer_TestHandler ()
 		{
@@ -173,6 +180,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_SDK_ReadData_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetSDK_ReadData_arrayBarrayIHandler ()
 		{
@@ -195,6 +203,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_SDK_ReadData_unlock_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetSDK_ReadData_unlock_arrayBarrayIHandler ()
 		{
@@ -217,6 +226,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_SDK_SendData_arrayBI;
 #pragma warning disable 0169
 		static Delegate GetSDK_SendData_arrayBIHandler ()
 		{
@@ -236,6 +246,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_SDK_SendData_unlock_arrayBI;
 #pragma warning disable 0169
 		static Delegate GetSDK_SendData_unlock_arrayBIHandler ()
 		{
@@ -255,6 +266,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_ScrdGetVersion_arrayBarrayIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetScrdGetVersion_arrayBarrayIarrayBarrayIHandler ()
 		{
@@ -290,6 +302,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_SerailDebugPort_II;
 #pragma warning disable 0169
 		static Delegate GetSerailDebugPort_IIHandler ()
 		{
@@ -305,6 +318,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_SetCollectionCycleTime_I;
 #pragma warning disable 0169
 		static Delegate GetSetCollectionCycleTime_IHandler ()
 		{
@@ -320,6 +334,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_SetConfig_Dock_IIII;
 #pragma warning disable 0169
 		static Delegate GetSetConfig_Dock_IIIIHandler ()
 		{

@@ -17,6 +17,7 @@ namespace Ixrotix.Sdk4.Base {
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("checkHardwareScannerSupported.()I", this, null);
 		}
 
+		static Delegate cb_checkSpeechServiceInstall;
 		static Delegate GetCheckSpeechServiceInstallHandler ()
 		{
 			// The delegate is created once and kept in a static field, so the pointer handed to
@@ -41,6 +42,7 @@ namespace Ixrotix.Sdk4.Base {
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("checkSpeechServiceInstall.()I", this, null);
 		}
 
+		static Delegate cb_clearPrintDataCache;
 		static Delegate GetClearPrintDataCacheHandler ()
 		{
 			if (cb_clearPrintDataCache == null)
@@ -60,6 +62,7 @@ namespace Ixrotix.Sdk4.Base {
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("clearPrintDataCache.()I", this, null);
 		}
 
+		static Delegate cb_clearTamperStatus;
 		static Delegate GetClearTamperStatusHandler ()
 		{
 			if (cb_clearTamperStatus == null)
@@ -79,6 +82,7 @@ namespace Ixrotix.Sdk4.Base {
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("clearTamperStatus.()I", this, null);
 		}
 
+		static Delegate cb_closeCard_I;
 		static Delegate GetCloseCard_IHandler ()
 		{
 			if (cb_closeCard_I == null)
@@ -101,6 +105,7 @@ namespace Ixrotix.Sdk4.Base {
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("closeCard.(I)I", this, __args);
 		}
 
+		static Delegate cb_closeFlashLED;
 		static Delegate GetCloseFlashLEDHandler ()
 		{
 			if (cb_closeFlashLED == null)
@@ -122,6 +127,7 @@ namespace Ixrotix.Sdk4.Base {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("closeFlashLED.()V", this, null);
 		}
 
+		static Delegate cb_config8BINsSupport_arrayB;
 		static Delegate GetConfig8BINsSupport_arrayBHandler ()
 		{
 			if (cb_config8BINsSupport_arrayB == null)
@@ -168,6 +174,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_cutPaper;
 		static Delegate GetCutPaperHandler ()
 		{
 			if (cb_cutPaper == null)
@@ -187,6 +194,7 @@ namespace Ixrotix.Sdk4.Base {
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("cutPaper.()I", this, null);
 		}
 
+		static Delegate cb_dataEnDecrypt_arrayBIarrayBarrayI;
 		static Delegate GetDataEnDecrypt_arrayBIarrayBarrayIHandler ()
 		{
 			if (cb_dataEnDecrypt_arrayBIarrayBarrayI == null)
@@ -253,6 +261,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_dataEnDecryptDeviceEx_BIIIIarrayBIarrayBIarrayBarrayI;
 		static Delegate GetDataEnDecryptDeviceEx_BIIIIarrayBIarrayBIarrayBarrayIHandler ()
 		{
 			if (cb_dataEnDecryptDeviceEx_BIIIIarrayBIarrayBIarrayBarrayI == null)
@@ -332,6 +341,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_dataEnDecryptEx_IILjava_lang_String_IIarrayBIarrayBIarrayBarrayI;
 		static Delegate GetDataEnDecryptEx_IILjava_lang_String_IIarrayBIarrayBIarrayBarrayIHandler ()
 		{
 			if (cb_dataEnDecryptEx_IILjava_lang_String_IIarrayBIarrayBIarrayBarrayI == null)
@@ -409,6 +419,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_dataEnDecryptExIndex_IIIIIarrayBIarrayBIarrayBarrayI;
 		static Delegate GetDataEnDecryptExIndex_IIIIIarrayBIarrayBIarrayBarrayIHandler ()
 		{
 			if (cb_dataEnDecryptExIndex_IIIIIarrayBIarrayBIarrayBarrayI == null)
@@ -484,6 +495,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_dataEnDecryptForAesDukpt_IILjava_lang_String_IIarrayBIarrayBIarrayBarrayI;
 		static Delegate GetDataEnDecryptForAesDukpt_IILjava_lang_String_IIarrayBIarrayBIarrayBarrayIHandler ()
 		{
 			if (cb_dataEnDecryptForAesDukpt_IILjava_lang_String_IIarrayBIarrayBIarrayBarrayI == null)

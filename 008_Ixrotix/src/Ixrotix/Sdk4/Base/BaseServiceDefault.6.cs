@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace Ixrotix.Sdk4.Base {
 	public partial class BaseServiceDefault : global::Java.Lang.Object {
+		static Delegate cb_dataEnDecryptForIPEK_IILjava_lang_String_IIarrayBIarrayBIarrayBarrayI;
 		/// <summary>
 		/// Returns the handler named in the RegisterAttribute of DataEnDecryptForIPEK. Renaming it
 		/// would break registration of Java overrides.
@@ -46,6 +47,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __ret;
 		}
 
+		static Delegate cb_dataEnDecryptForIPEKEx_IIIIIarrayBIarrayBIarrayBarrayI;
 		static Delegate GetDataEnDecryptForIPEKEx_IIIIIarrayBIarrayBIarrayBarrayIHandler ()
 		{
 			if (cb_dataEnDecryptForIPEKEx_IIIIIarrayBIarrayBIarrayBarrayI == null)
@@ -76,6 +78,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __ret;
 		}
 
+		static Delegate cb_decodeInit_Lixrotix_sdk4_base_config_ScanConfig_Lixrotix_sdk4_base_IDecodeCallback_;
 		static Delegate GetDecodeInit_Lixrotix_sdk4_base_config_ScanConfig_Lixrotix_sdk4_base_IDecodeCallback_Handler ()
 		{
 			if (cb_decodeInit_Lixrotix_sdk4_base_config_ScanConfig_Lixrotix_sdk4_base_IDecodeCallback_ == null)
@@ -287,6 +290,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_deleteDataFromSecurityChip;
 		static Delegate GetDeleteDataFromSecurityChipHandler ()
 		{
 			if (cb_deleteDataFromSecurityChip == null)
@@ -313,6 +317,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __rm;
 		}
 
+		static Delegate cb_deleteDataFromSecurityChipByID_I;
 		static Delegate GetDeleteDataFromSecurityChipByID_IHandler ()
 		{
 			if (cb_deleteDataFromSecurityChipByID_I == null)
@@ -339,6 +344,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __rm;
 		}
 
+		static Delegate cb_emvGuiHalt;
 		static Delegate GetEmvGuiHaltHandler ()
 		{
 			if (cb_emvGuiHalt == null)
@@ -361,6 +367,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __rm;
 		}
 
+		static Delegate cb_enableAutoCheckCard_II;
 		static Delegate GetEnableAutoCheckCard_IIHandler ()
 		{
 			if (cb_enableAutoCheckCard_II == null)
@@ -390,6 +397,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __rm;
 		}
 
+		static Delegate cb_enableTamper_arrayBarrayI;
 		static Delegate GetEnableTamper_arrayBarrayIHandler ()
 		{
 			if (cb_enableTamper_arrayBarrayI == null)
@@ -443,6 +451,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_genereateRandomNum_IarrayB;
 		/// <summary>
 		/// The misspelled name "genereate" matches the Java method name in the registration and
 		/// must stay as it is.
@@ -489,6 +498,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_getBatteryLevel_arrayB;
 		static Delegate GetGetBatteryLevel_arrayBHandler ()
 		{
 			if (cb_getBatteryLevel_arrayB == null)
@@ -528,6 +538,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_getCardSNFunction_arrayBarrayI;
 		static Delegate GetGetCardSNFunction_arrayBarrayIHandler ()
 		{
 			if (cb_getCardSNFunction_arrayBarrayI == null)
@@ -577,6 +588,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_getCardTypeValidity_I;
 		static Delegate GetGetCardTypeValidity_IHandler ()
 		{
 			if (cb_getCardTypeValidity_I == null)

@@ -101,6 +101,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __ret;
 		}
 
+		static Delegate cb_getMacForIPEK_Ljava_lang_String_IIarrayBIarrayBIarrayBarrayI;
 		/// <summary>
 		/// Creates the callback delegate once and caches it in a static field. The cache also keeps
 		/// the delegate reachable while native code may still call it.
@@ -205,6 +206,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __ret;
 		}
 
+		static Delegate cb_getMacForIPEKEx_IIIarrayBIarrayBIarrayBarrayI;
 		static Delegate GetGetMacForIPEKEx_IIIarrayBIarrayBIarrayBarrayIHandler ()
 		{
 			if (cb_getMacForIPEKEx_IIIarrayBIarrayBIarrayBarrayI == null)
@@ -277,6 +279,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __ret;
 		}
 
+		static Delegate cb_getMacWithAlgorithm_Ljava_lang_String_IIarrayBIarrayBIarrayBarrayI;
 		static Delegate GetGetMacWithAlgorithm_Ljava_lang_String_IIarrayBIarrayBIarrayBarrayIHandler ()
 		{
 			if (cb_getMacWithAlgorithm_Ljava_lang_String_IIarrayBIarrayBIarrayBarrayI == null)
@@ -347,6 +350,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __ret;
 		}
 
+		static Delegate cb_getOfflinePINTryCounter_IarrayBarrayI;
 		static Delegate GetGetOfflinePINTryCounter_IarrayBarrayIHandler ()
 		{
 			if (cb_getOfflinePINTryCounter_IarrayBarrayI == null)
@@ -395,6 +399,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __ret;
 		}
 
+		static Delegate cb_getPrinterStatus_arrayI;
 		static Delegate GetGetPrinterStatus_arrayIHandler ()
 		{
 			if (cb_getPrinterStatus_arrayI == null)
@@ -439,6 +444,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __ret;
 		}
 
+		static Delegate cb_getSPKernelVersion_arrayBarrayI;
 		static Delegate GetGetSPKernelVersion_arrayBarrayIHandler ()
 		{
 			if (cb_getSPKernelVersion_arrayBarrayI == null)
@@ -488,6 +494,7 @@ namespace Ixrotix.Sdk4.Base {
 			return __ret;
 		}
 
+		static Delegate cb_getScanModuleVersion_arrayBarrayI;
 		static Delegate GetGetScanModuleVersion_arrayBarrayIHandler ()
 		{
 			if (cb_getScanModuleVersion_arrayBarrayI == null)
@@ -520,6 +527,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_getSpID_arrayBarrayI;
 		/// <summary>
 		/// Same lazy caching as the other handler getters. _JniMarshal_PPLL_I fits a method taking
 		/// two reference handles and returning int.

@@ -6,6 +6,7 @@ using Java.Interop;
 namespace Ixrotix.Sdk4.Base
 {
 	public partial class BaseServiceDefault : global::Java.Lang.Object, global::Ixrotix.Sdk4.Base.IBaseService {
+		static Delegate cb_getStatus;
 #pragma warning disable 0169
 		/// <summary>
 		/// Each Java method appears twice in this class. The virtual method calls into the Java
@@ -105,6 +106,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_getTamper_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetGetTamper_arrayBarrayIHandler ()
 		{
@@ -159,6 +161,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_iDCardReaderDetact_IIIarrayBarrayILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetIDCardReaderDetact_IIIarrayBarrayILjava_lang_String_Handler ()
 		{
@@ -226,6 +229,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_iccDetect;
 #pragma warning disable 0169
 		static Delegate GetIccDetectHandler ()
 		{
@@ -256,6 +260,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_icsLotPower_IIIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetIcsLotPower_IIIarrayBarrayIHandler ()
 		{
@@ -313,6 +318,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_idcDetect;
 #pragma warning disable 0169
 		static Delegate GetIdcDetectHandler ()
 		{
@@ -340,6 +346,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_isMitec;
 #pragma warning disable 0169
 		static Delegate GetIsMitecHandler ()
 		{
@@ -367,6 +374,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_led_IIIII;
 #pragma warning disable 0169
 		static Delegate GetLed_IIIIIHandler ()
 		{
@@ -405,6 +413,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_ledExpand_III;
 #pragma warning disable 0169
 		static Delegate GetLedExpand_IIIHandler ()
 		{
@@ -437,6 +446,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_ledFlash_IIIIIII;
 #pragma warning disable 0169
 		static Delegate GetLedFlash_IIIIIIIHandler ()
 		{
@@ -477,6 +487,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_m1CardKeyAuth_IIIarrayBIarrayBarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetM1CardKeyAuth_IIIarrayBIarrayBarrayBarrayIHandler ()
 		{
@@ -559,6 +570,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_m1CardKeyAuthAndReadBlockData_IIIarrayBIarrayBIIIarrayIarrayBarrayIarrayBarrayIarrayB;
 #pragma warning disable 0169
 		static Delegate GetM1CardKeyAuthAndReadBlockData_IIIarrayBIarrayBIIIarrayIarrayBarrayIarrayBarrayIarrayBHandler ()
 		{

@@ -96,6 +96,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_m1CardReadBlockData_IarrayBarrayI;
 #pragma warning disable 0169
 		/// <summary>
 		/// This connector is named by the third Register argument and is reached only through that
@@ -169,6 +170,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_m1CardValueOperation_IIIIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetM1CardValueOperation_IIIIarrayBarrayIHandler ()
 		{
@@ -228,6 +230,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_m1CardValueOperationAndReadBlockData_IIIIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetM1CardValueOperationAndReadBlockData_IIIIarrayBarrayIHandler ()
 		{
@@ -285,6 +288,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_m1CardWriteAndReadBlockData_IIarrayBarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetM1CardWriteAndReadBlockData_IIarrayBarrayBarrayIHandler ()
 		{
@@ -358,6 +362,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_m1CardWriteBlockData_IIarrayBarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetM1CardWriteBlockData_IIarrayBarrayBarrayIHandler ()
 		{
@@ -425,6 +430,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_mini_decodeCameraId_I;
 #pragma warning disable 0169
 		static Delegate GetMini_decodeCameraId_IHandler ()
 		{
@@ -455,6 +461,7 @@ namespace Ixrotix.Sdk4.Base
 			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		}
 
+		static Delegate cb_mini_decodeClose;
 #pragma warning disable 0169
 		static Delegate GetMini_decodeCloseHandler ()
 		{
@@ -480,6 +487,7 @@ namespace Ixrotix.Sdk4.Base
 			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 		}
 
+		static Delegate cb_mini_decodeInit_Lixrotix_sdk4_base_IDecodeCallback_;
 #pragma warning disable 0169
 		static Delegate GetMini_decodeInit_Lixrotix_sdk4_base_IDecodeCallback_Handler ()
 		{
@@ -515,6 +523,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_mini_decodeSetLightsMode_I;
 #pragma warning disable 0169
 		static Delegate GetMini_decodeSetLightsMode_IHandler ()
 		{
@@ -543,6 +552,7 @@ namespace Ixrotix.Sdk4.Base
 			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		}
 
+		static Delegate cb_mini_decodeSetMaxMultiReadCount_I;
 #pragma warning disable 0169
 		static Delegate GetMini_decodeSetMaxMultiReadCount_IHandler ()
 		{
@@ -569,6 +579,7 @@ namespace Ixrotix.Sdk4.Base
 			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		}
 
+		static Delegate cb_mini_decodeStartContinuousScan_I;
 #pragma warning disable 0169
 		static Delegate GetMini_decodeStartContinuousScan_IHandler ()
 		{
@@ -596,6 +607,7 @@ namespace Ixrotix.Sdk4.Base
 			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		}
 
+		static Delegate cb_mini_decodeStartMultiScan_I;
 #pragma warning disable 0169
 		static Delegate GetMini_decodeStartMultiScan_IHandler ()
 		{
@@ -622,6 +634,7 @@ namespace Ixrotix.Sdk4.Base
 			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		}
 
+		static Delegate cb_mini_decodeStartSingleScan_I;
 #pragma warning disable 0169
 		static Delegate GetMini_decodeStartSingleScan_IHandler ()
 		{

@@ -1,7 +1,6 @@
 using System;
 
 namespace Ixrotix.Sdk4.Base {
-	[global::Android.Runtime.Register ("ixrotix/sdk4/base/IBaseService$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BaseServiceStub : global::Android.OS.Binder, global::Ixrotix.Sdk4.Base.IBaseService {
 
 		/// <summary>

@@ -269,8 +269,6 @@ namespace Ixrotix.Sdk4.Base
 			return __this.StopScanSingle ();
 		}
 #pragma warning restore 0169
-
-		static Delegate? cb_waitCard_IIarrayBIIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetWaitCard_IIarrayBIIarrayBarrayIHandler ()
 		{
@@ -313,8 +311,6 @@ namespace Ixrotix.Sdk4.Base
 			return __this.Test ();
 		}
 #pragma warning restore 0169
-
-		static Delegate? cb_testSerialPort_ILjava_util_List_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetTestSerialPort_ILjava_util_List_arrayBarrayIHandler ()
 		{
@@ -396,8 +392,6 @@ namespace Ixrotix.Sdk4.Base
 			return __ret;
 		}
 #pragma warning restore 0169
-
-		static Delegate? cb_startPinInputOff_IIIIIarrayBLixrotix_sdk4_base_ICallbackListener_IarrayBarrayB;
 #pragma warning disable 0169
 		static Delegate GetStartPinInputOff_IIIIIarrayBLixrotix_sdk4_base_ICallbackListener_IarrayBarrayBHandler ()
 		{
@@ -488,8 +482,6 @@ namespace Ixrotix.Sdk4.Base
 			return __this.WifiProbeClose ();
 		}
 #pragma warning restore 0169
-
-		static Delegate? cb_wifiProbeGetVersion;
 #pragma warning disable 0169
 		static Delegate GetWifiProbeGetVersionHandler ()
 		{

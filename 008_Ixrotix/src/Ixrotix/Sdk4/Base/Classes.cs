@@ -26,6 +26,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ixrotix.sdk4.base']/interface[@name='IBaseService']/method[@name='getDateTime' and count(parameter)=1 and parameter[1][@type='byte[]']]"
+		static Delegate cb_getDateTime_arrayB;
 #pragma warning disable 0169
 		static Delegate GetGetDateTime_arrayBHandler ()
 		{
@@ -94,6 +95,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ixrotix.sdk4.base']/interface[@name='IBaseService']/method[@name='getDelayPinBlock' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='byte[]']]"
+		static Delegate cb_getDelayPinBlock_Ljava_lang_String_IarrayB;
 #pragma warning disable 0169
 		static Delegate GetGetDelayPinBlock_Ljava_lang_String_IarrayBHandler ()
 		{
@@ -154,6 +156,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ixrotix.sdk4.base']/interface[@name='IBaseService']/method[@name='getDeviceStatus' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='int[]']]"
+		static Delegate cb_getDeviceStatus_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetGetDeviceStatus_arrayBarrayIHandler ()
 		{
@@ -215,6 +218,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ixrotix.sdk4.base']/interface[@name='IBaseService']/method[@name='getDevicesVersion' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='int[]']]"
+		static Delegate cb_getDevicesVersion_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetGetDevicesVersion_arrayBarrayIHandler ()
 		{
@@ -274,6 +278,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ixrotix.sdk4.base']/interface[@name='IBaseService']/method[@name='getDevicesVersionSTM' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='int[]']]"
+		static Delegate cb_getDevicesVersionSTM_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetGetDevicesVersionSTM_arrayBarrayIHandler ()
 		{
@@ -329,6 +334,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ixrotix.sdk4.base']/interface[@name='IBaseService']/method[@name='getGMStatus' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='int[]']]"
+		static Delegate cb_getGMStatus_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetGetGMStatus_arrayBarrayIHandler ()
 		{
@@ -384,6 +390,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ixrotix.sdk4.base']/interface[@name='IBaseService']/method[@name='getMac' and count(parameter)=4 and parameter[1][@type='byte[]'] and parameter[2][@type='int'] and parameter[3][@type='byte[]'] and parameter[4][@type='int[]']]"
+		static Delegate cb_getMac_arrayBIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetGetMac_arrayBIarrayBarrayIHandler ()
 		{
@@ -459,6 +466,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ixrotix.sdk4.base']/interface[@name='IBaseService']/method[@name='getMacEx' and count(parameter)=8 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='byte[]'] and parameter[4][@type='int'] and parameter[5][@type='byte[]'] and parameter[6][@type='int'] and parameter[7][@type='byte[]'] and parameter[8][@type='int[]']]"
+		static Delegate cb_getMacEx_Ljava_lang_String_IarrayBIarrayBIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetGetMacEx_Ljava_lang_String_IarrayBIarrayBIarrayBarrayIHandler ()
 		{
@@ -548,6 +556,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ixrotix.sdk4.base']/interface[@name='IBaseService']/method[@name='getMacExIndex' and count(parameter)=9 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='byte[]'] and parameter[5][@type='int'] and parameter[6][@type='byte[]'] and parameter[7][@type='int'] and parameter[8][@type='byte[]'] and parameter[9][@type='int[]']]"
+		static Delegate cb_getMacExIndex_IIIarrayBIarrayBIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetGetMacExIndex_IIIarrayBIarrayBIarrayBarrayIHandler ()
 		{
@@ -634,6 +643,7 @@ namespace Ixrotix.Sdk4.Base {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ixrotix.sdk4.base']/interface[@name='IBaseService']/method[@name='getMacForAesDukpt' and count(parameter)=9 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='byte[]'] and parameter[5][@type='int'] and parameter[6][@type='byte[]'] and parameter[7][@type='int'] and parameter[8][@type='byte[]'] and parameter[9][@type='int[]']]"
+		static Delegate cb_getMacForAesDukpt_Ljava_lang_String_IIarrayBIarrayBIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetGetMacForAesDukpt_Ljava_lang_String_IIarrayBIarrayBIarrayBarrayIHandler ()
 		{

@@ -5,8 +5,7 @@ using Android.Runtime;
 namespace Ixrotix.Sdk4.Base
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='ixrotix.sdk4.base']/interface[@name='IBaseService']"
-	[Register ("ixrotix/sdk4/base/IBaseService", "", "Ixrotix.Sdk4.Base.IBaseServiceInvoker")]
-	public interface IBaseService : global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+	public partial interface IBaseService : global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 
 		/// <java-name>version</java-name>
@@ -45,14 +44,6 @@ namespace Ixrotix.Sdk4.Base
 		[Register ("ReadData_Dock", "([BI)I", "GetReadData_Dock_arrayBIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int ReadData_Dock (byte[] p0, int p1);
 
-		/// <java-name>WriteData_Dock</java-name>
-		[Register ("WriteData_Dock", "([BI)I", "GetWriteData_Dock_arrayBIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int WriteData_Dock (byte[] p0, int p1);
-
-		/// <java-name>SerailDebugPort</java-name>
-		[Register ("SerailDebugPort", "(II)I", "GetSerailDebugPort_IIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int SerailDebugPort (int p0, int p1);
-
 		/// <java-name>getSpID</java-name>
 		[Register ("getSpID", "([B[I)I", "GetGetSpID_arrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int GetSpID (byte[] p0, int[] p1);
@@ -68,10 +59,6 @@ namespace Ixrotix.Sdk4.Base
 		/// <java-name>transmitPSAM</java-name>
 		[Register ("transmitPSAM", "(I[BI[B[I)I", "GetTransmitPSAM_IarrayBIarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int TransmitPSAM (int p0, byte[] p1, int p2, byte[] p3, int[] p4);
-
-		/// <java-name>SetKernel</java-name>
-		[Register ("SetKernel", "(III)I", "GetSetKernel_IIIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int SetKernel (int p0, int p1, int p2);
 
 		/// <java-name>readCard</java-name>
 		[Register ("readCard", "(BII[B[ILjava/lang/String;)I", "GetReadCard_BIIarrayBarrayILjava_lang_String_Handler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
@@ -175,14 +162,6 @@ namespace Ixrotix.Sdk4.Base
 		[Register ("sendMultiAPDU", "(I[BI[B[I)I", "GetSendMultiAPDU_IarrayBIarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int SendMultiAPDU (int p0, byte[] p1, int p2, byte[] p3, int[] p4);
 
-		/// <java-name>printFinish</java-name>
-		[Register ("printFinish", "()I", "GetPrintFinishHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int PrintFinish ();
-
-		/// <java-name>printImage</java-name>
-		[Register ("printImage", "(Landroid/graphics/Bitmap;II)I", "GetPrintImage_Landroid_graphics_Bitmap_IIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int PrintImage (global::Android.Graphics.Bitmap p0, int p1, int p2);
-
 		/// <java-name>printImageBase</java-name>
 		[Register ("printImageBase", "(Landroid/graphics/Bitmap;IIII)I", "GetPrintImageBase_Landroid_graphics_Bitmap_IIIIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int PrintImageBase (global::Android.Graphics.Bitmap p0, int p1, int p2, int p3, int p4);
@@ -194,10 +173,6 @@ namespace Ixrotix.Sdk4.Base
 		/// <java-name>printMultiseriateString</java-name>
 		[Register ("printMultiseriateString", "([I[Ljava/lang/String;IIZZ)I", "GetPrintMultiseriateString_arrayIarrayLjava_lang_String_IIZZHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int PrintMultiseriateString (int[] p0, string[] p1, int p2, int p3, bool p4, bool p5);
-
-		/// <java-name>printBarCode</java-name>
-		[Register ("printBarCode", "(Ljava/lang/String;IZ)I", "GetPrintBarCode_Ljava_lang_String_IZHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int PrintBarCode (string p0, int p1, bool p2);
 
 		/// <java-name>printBarCodeBase</java-name>
 		[Register ("printBarCodeBase", "(Ljava/lang/String;IIII)I", "GetPrintBarCodeBase_Ljava_lang_String_IIIIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
@@ -247,37 +222,9 @@ namespace Ixrotix.Sdk4.Base
 		[Register ("printString_TypeFace", "([B)V", "GetPrintString_TypeFace_arrayBHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		void PrintString_TypeFace (byte[] p0);
 
-		/// <java-name>print2StringInLine</java-name>
-		[Register ("print2StringInLine", "(Ljava/lang/String;Ljava/lang/String;FIIIZZZ)I", "GetPrint2StringInLine_Ljava_lang_String_Ljava_lang_String_FIIIZZZHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int Print2StringInLine (string p0, string p1, float p2, int p3, int p4, int p5, bool p6, bool p7, bool p8);
-
-		/// <java-name>buzzerEx2</java-name>
-		[Register ("buzzerEx2", "(III)I", "GetBuzzerEx2_IIIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int BuzzerEx2 (int p0, int p1, int p2);
-
-		/// <java-name>buzzer</java-name>
-		[Register ("buzzer", "()I", "GetBuzzerHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int Buzzer ();
-
-		/// <java-name>buzzerEx</java-name>
-		[Register ("buzzerEx", "(I)I", "GetBuzzerEx_IHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int BuzzerEx (int p0);
-
-		/// <java-name>buzzerFrequencyEx</java-name>
-		[Register ("buzzerFrequencyEx", "(III)I", "GetBuzzerFrequencyEx_IIIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int BuzzerFrequencyEx (int p0, int p1, int p2);
-
-		/// <java-name>cardReaderDetact</java-name>
-		[Register ("cardReaderDetact", "(III[B[ILjava/lang/String;)I", "GetCardReaderDetact_IIIarrayBarrayILjava_lang_String_Handler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int CardReaderDetact (int p0, int p1, int p2, byte[] p3, int[] p4, string p5);
-
 		/// <java-name>openCloseCardReader</java-name>
 		[Register ("openCloseCardReader", "(II)I", "GetOpenCloseCardReader_IIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int OpenCloseCardReader (int p0, int p1);
-
-		/// <java-name>closeCard</java-name>
-		[Register ("closeCard", "(I)I", "GetCloseCard_IHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int CloseCard (int p0);
 
 		/// <java-name>iDCardReaderDetact</java-name>
 		[Register ("iDCardReaderDetact", "(III[B[ILjava/lang/String;)I", "GetIDCardReaderDetact_IIIarrayBarrayILjava_lang_String_Handler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
@@ -339,10 +286,6 @@ namespace Ixrotix.Sdk4.Base
 		[Register ("idcDetect", "()I", "GetIdcDetectHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int IdcDetect ();
 
-		/// <java-name>piccDetect</java-name>
-		[Register ("piccDetect", "()I", "GetPiccDetectHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int PiccDetect ();
-
 		/// <java-name>waitCard</java-name>
 		[Register ("waitCard", "(II[BII[B[I)I", "GetWaitCard_IIarrayBIIarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int WaitCard (int p0, int p1, byte[] p2, int p3, int p4, byte[] p5, int[] p6);
@@ -354,10 +297,6 @@ namespace Ixrotix.Sdk4.Base
 		/// <java-name>readContactlessInfo</java-name>
 		[Register ("readContactlessInfo", "([B[I)I", "GetReadContactlessInfo_arrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int ReadContactlessInfo (byte[] p0, int[] p1);
-
-		/// <java-name>openFelica</java-name>
-		[Register ("openFelica", "()I", "GetOpenFelicaHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int OpenFelica ();
 
 		/// <java-name>transmitFelicaCmd</java-name>
 		[Register ("transmitFelicaCmd", "([BII[B[I)I", "GetTransmitFelicaCmd_arrayBIIarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
@@ -435,10 +374,6 @@ namespace Ixrotix.Sdk4.Base
 		[Register ("MifareULCAuthenticate", "([BI)I", "GetMifareULCAuthenticate_arrayBIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int MifareULCAuthenticate (byte[] p0, int p1);
 
-		/// <java-name>m1CardKeyAuth</java-name>
-		[Register ("m1CardKeyAuth", "(III[BI[B[B[I)I", "GetM1CardKeyAuth_IIIarrayBIarrayBarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int M1CardKeyAuth (int p0, int p1, int p2, byte[] p3, int p4, byte[] p5, byte[] p6, int[] p7);
-
 		/// <java-name>m1CardKeyAuthAndReadBlockData</java-name>
 		[Register ("m1CardKeyAuthAndReadBlockData", "(III[BI[BIII[I[B[I[B[I[B)I", "GetM1CardKeyAuthAndReadBlockData_IIIarrayBIarrayBIIIarrayIarrayBarrayIarrayBarrayIarrayBHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int M1CardKeyAuthAndReadBlockData (int p0, int p1, int p2, byte[] p3, int p4, byte[] p5, int p6, int p7, int p8, int[] p9, byte[] p10, int[] p11, byte[] p12, int[] p13, byte[] p14);
@@ -451,21 +386,9 @@ namespace Ixrotix.Sdk4.Base
 		[Register ("m1CardValueOperation", "(IIII[B[I)I", "GetM1CardValueOperation_IIIIarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int M1CardValueOperation (int p0, int p1, int p2, int p3, byte[] p4, int[] p5);
 
-		/// <java-name>m1CardValueOperationAndReadBlockData</java-name>
-		[Register ("m1CardValueOperationAndReadBlockData", "(IIII[B[I)I", "GetM1CardValueOperationAndReadBlockData_IIIIarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int M1CardValueOperationAndReadBlockData (int p0, int p1, int p2, int p3, byte[] p4, int[] p5);
-
-		/// <java-name>m1CardWriteAndReadBlockData</java-name>
-		[Register ("m1CardWriteAndReadBlockData", "(II[B[B[I)I", "GetM1CardWriteAndReadBlockData_IIarrayBarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int M1CardWriteAndReadBlockData (int p0, int p1, byte[] p2, byte[] p3, int[] p4);
-
 		/// <java-name>m1CardWriteBlockData</java-name>
 		[Register ("m1CardWriteBlockData", "(II[B[B[I)I", "GetM1CardWriteBlockData_IIarrayBarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int M1CardWriteBlockData (int p0, int p1, byte[] p2, byte[] p3, int[] p4);
-
-		/// <java-name>onDestroy</java-name>
-		[Register ("onDestroy", "()I", "GetOnDestroyHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int OnDestroy ();
 
 		/// <java-name>NFCTagReadBlock</java-name>
 		[Register ("NFCTagReadBlock", "(I[B[I)I", "GetNFCTagReadBlock_IarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
@@ -499,10 +422,6 @@ namespace Ixrotix.Sdk4.Base
 		[Register ("genereateRandomNum", "(I[B)I", "GetGenereateRandomNum_IarrayBHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int GenereateRandomNum (int p0, byte[] p1);
 
-		/// <java-name>cutPaper</java-name>
-		[Register ("cutPaper", "()I", "GetCutPaperHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int CutPaper ();
-
 		/// <java-name>printPaper</java-name>
 		[Register ("printPaper", "(I)I", "GetPrintPaper_IHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int PrintPaper (int p0);
@@ -514,14 +433,6 @@ namespace Ixrotix.Sdk4.Base
 		/// <java-name>printPhoto</java-name>
 		[Register ("printPhoto", "(Landroid/graphics/Bitmap;IIII)I", "GetPrintPhoto_Landroid_graphics_Bitmap_IIIIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int PrintPhoto (global::Android.Graphics.Bitmap p0, int p1, int p2, int p3, int p4);
-
-		/// <java-name>openFlashLED</java-name>
-		[Register ("openFlashLED", "()V", "GetOpenFlashLEDHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		void OpenFlashLED ();
-
-		/// <java-name>closeFlashLED</java-name>
-		[Register ("closeFlashLED", "()V", "GetCloseFlashLEDHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		void CloseFlashLED ();
 
 		/// <java-name>led</java-name>
 		[Register ("led", "(IIIII)I", "GetLed_IIIIIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
@@ -539,10 +450,6 @@ namespace Ixrotix.Sdk4.Base
 		[Register ("ControlLedFlash", "(IIII)I", "GetControlLedFlash_IIIIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int ControlLedFlash (int p0, int p1, int p2, int p3);
 
-		/// <java-name>SetGrayLevel</java-name>
-		[Register ("SetGrayLevel", "(I)I", "GetSetGrayLevel_IHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int SetGrayLevel (int p0);
-
 		/// <java-name>setPrintType</java-name>
 		[Register ("setPrintType", "(I)I", "GetSetPrintType_IHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int SetPrintType (int p0);
@@ -559,22 +466,6 @@ namespace Ixrotix.Sdk4.Base
 		[Register ("printerControl", "(II[B)I", "GetPrinterControl_IIarrayBHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int PrinterControl (int p0, int p1, byte[] p2);
 
-		/// <java-name>SDK_SendData</java-name>
-		[Register ("SDK_SendData", "([BI)I", "GetSDK_SendData_arrayBIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int SDK_SendData (byte[] p0, int p1);
-
-		/// <java-name>SDK_ReadData</java-name>
-		[Register ("SDK_ReadData", "([B[I)I", "GetSDK_ReadData_arrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int SDK_ReadData (byte[] p0, int[] p1);
-
-		/// <java-name>SDK_SendData_unlock</java-name>
-		[Register ("SDK_SendData_unlock", "([BI)I", "GetSDK_SendData_unlock_arrayBIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int SDK_SendData_unlock (byte[] p0, int p1);
-
-		/// <java-name>SDK_ReadData_unlock</java-name>
-		[Register ("SDK_ReadData_unlock", "([B[I)I", "GetSDK_ReadData_unlock_arrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int SDK_ReadData_unlock (byte[] p0, int[] p1);
-
 		/// <java-name>SDK_Printer_Test</java-name>
 		[Register ("SDK_Printer_Test", "()I", "GetSDK_Printer_TestHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int SDK_Printer_Test ();
@@ -586,10 +477,6 @@ namespace Ixrotix.Sdk4.Base
 		/// <java-name>writeCallBackDataWithCommandID</java-name>
 		[Register ("writeCallBackDataWithCommandID", "(I[BI)I", "GetWriteCallBackDataWithCommandID_IarrayBIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int WriteCallBackDataWithCommandID (int p0, byte[] p1, int p2);
-
-		/// <java-name>pictureSend</java-name>
-		[Register ("pictureSend", "([BI)I", "GetPictureSend_arrayBIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int PictureSend (byte[] p0, int p1);
 
 		/// <java-name>setSPParam</java-name>
 		[Register ("setSPParam", "([B)I", "GetSetSPParam_arrayBHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
@@ -619,10 +506,6 @@ namespace Ixrotix.Sdk4.Base
 		[Register ("Get_ClearPrinterMileage", "(I[B)I", "GetGet_ClearPrinterMileage_IarrayBHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int Get_ClearPrinterMileage (int p0, byte[] p1);
 
-		/// <java-name>dataEnDecrypt</java-name>
-		[Register ("dataEnDecrypt", "([BI[B[I)I", "GetDataEnDecrypt_arrayBIarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int DataEnDecrypt (byte[] p0, int p1, byte[] p2, int[] p3);
-
 		/// <java-name>dataEnDecryptDeviceEx</java-name>
 		[Register ("dataEnDecryptDeviceEx", "(BIIII[BI[BI[B[I)I", "GetDataEnDecryptDeviceEx_BIIIIarrayBIarrayBIarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int DataEnDecryptDeviceEx (sbyte p0, int p1, int p2, int p3, int p4, byte[] p5, int p6, byte[] p7, int p8, byte[] p9, int[] p10);
@@ -647,25 +530,13 @@ namespace Ixrotix.Sdk4.Base
 		[Register ("getMacExIndex", "(III[BI[BI[B[I)I", "GetGetMacExIndex_IIIarrayBIarrayBIarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int GetMacExIndex (int p0, int p1, int p2, byte[] p3, int p4, byte[] p5, int p6, byte[] p7, int[] p8);
 
-		/// <java-name>SetCollectionCycleTime</java-name>
-		[Register ("SetCollectionCycleTime", "(I)I", "GetSetCollectionCycleTime_IHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int SetCollectionCycleTime (int p0);
-
 		/// <java-name>CollectionWIFIInfo</java-name>
 		[Register ("CollectionWIFIInfo", "([B[I)I", "GetCollectionWIFIInfo_arrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int CollectionWIFIInfo (byte[] p0, int[] p1);
 
-		/// <java-name>StopCollection</java-name>
-		[Register ("StopCollection", "()I", "GetStopCollectionHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int StopCollection ();
-
 		/// <java-name>testSerialPort</java-name>
 		[Register ("testSerialPort", "(ILjava/util/List;[B[I)I", "GetTestSerialPort_ILjava_util_List_arrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int TestSerialPort (int p0, global::System.Collections.Generic.IList<string> p1, byte[] p2, int[] p3);
-
-		/// <java-name>breakOffCommand</java-name>
-		[Register ("breakOffCommand", "()I", "GetBreakOffCommandHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int BreakOffCommand ();
 
 		/// <java-name>Get_KeySign</java-name>
 		[Register ("Get_KeySign", "(III[BI[B[B)I", "GetGet_KeySign_IIIarrayBIarrayBarrayBHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
@@ -718,10 +589,6 @@ namespace Ixrotix.Sdk4.Base
 		/// <java-name>status</java-name>
 		[Register ("status", "([B[I)I", "GetStatus_arrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int Status (byte[] p0, int[] p1);
-
-		/// <java-name>checkSpeechServiceInstall</java-name>
-		[Register ("checkSpeechServiceInstall", "()I", "GetCheckSpeechServiceInstallHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int CheckSpeechServiceInstall ();
 
 		/// <java-name>speech</java-name>
 		[Register ("speech", "(Ljava/lang/String;Lixrotix/sdk4/base/ICommonCallback;)I", "GetSpeech_Ljava_lang_String_Lixrotix_sdk4_base_ICommonCallback_Handler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
@@ -831,17 +698,9 @@ namespace Ixrotix.Sdk4.Base
 		[Register ("mini_decodeClose", "()I", "GetMini_decodeCloseHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int Mini_decodeClose ();
 
-		/// <java-name>WriteLogicCardData</java-name>
-		[Register ("WriteLogicCardData", "([BII[B[B[I)I", "GetWriteLogicCardData_arrayBIIarrayBarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int WriteLogicCardData (byte[] p0, int p1, int p2, byte[] p3, byte[] p4, int[] p5);
-
 		/// <java-name>ReadLogicCardData</java-name>
 		[Register ("ReadLogicCardData", "(II[B[I)I", "GetReadLogicCardData_IIarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int ReadLogicCardData (int p0, int p1, byte[] p2, int[] p3);
-
-		/// <java-name>VerifyLogicCardPwd</java-name>
-		[Register ("VerifyLogicCardPwd", "([B[B[I)I", "GetVerifyLogicCardPwd_arrayBarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int VerifyLogicCardPwd (byte[] p0, byte[] p1, int[] p2);
 
 		/// <java-name>setScanMode</java-name>
 		[Register ("setScanMode", "(I)I", "GetSetScanMode_IHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
@@ -879,10 +738,6 @@ namespace Ixrotix.Sdk4.Base
 		[Register ("getScanModuleVersion", "([B[I)I", "GetGetScanModuleVersion_arrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int GetScanModuleVersion (byte[] p0, int[] p1);
 
-		/// <java-name>config8BINsSupport</java-name>
-		[Register ("config8BINsSupport", "([B)V", "GetConfig8BINsSupport_arrayBHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		void Config8BINsSupport (byte[] p0);
-
 		/// <java-name>dataEnDecryptForAesDukpt</java-name>
 		[Register ("dataEnDecryptForAesDukpt", "(IILjava/lang/String;II[BI[BI[B[I)I", "GetDataEnDecryptForAesDukpt_IILjava_lang_String_IIarrayBIarrayBIarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int DataEnDecryptForAesDukpt (int p0, int p1, string p2, int p3, int p4, byte[] p5, int p6, byte[] p7, int p8, byte[] p9, int[] p10);
@@ -918,10 +773,6 @@ namespace Ixrotix.Sdk4.Base
 		/// <java-name>getTamper</java-name>
 		[Register ("getTamper", "([B[I)I", "GetGetTamper_arrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int GetTamper (byte[] p0, int[] p1);
-
-		/// <java-name>clearTamperStatus</java-name>
-		[Register ("clearTamperStatus", "()I", "GetClearTamperStatusHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int ClearTamperStatus ();
 
 		/// <java-name>getDateTime</java-name>
 		[Register ("getDateTime", "([B)I", "GetGetDateTime_arrayBHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
@@ -959,26 +810,6 @@ namespace Ixrotix.Sdk4.Base
 		[Register ("ResumeUsbList_Dock", "()Z", "GetResumeUsbList_DockHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		bool ResumeUsbList_Dock ();
 
-		/// <java-name>UsbFeatureSupported_Dock</java-name>
-		[Register ("UsbFeatureSupported_Dock", "()Z", "GetUsbFeatureSupported_DockHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		bool UsbFeatureSupported_Dock ();
-
-		/// <java-name>SetConfig_Dock</java-name>
-		[Register ("SetConfig_Dock", "(IIII)Z", "GetSetConfig_Dock_IIIIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		bool SetConfig_Dock (int p0, int p1, int p2, int p3);
-
-		/// <java-name>SetTimeOut_Dock</java-name>
-		[Register ("SetTimeOut_Dock", "(II)V", "GetSetTimeOut_Dock_IIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		void SetTimeOut_Dock (int p0, int p1);
-
-		/// <java-name>checkHardwareScannerSupported</java-name>
-		[Register ("checkHardwareScannerSupported", "()I", "GetCheckHardwareScannerSupportedHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int CheckHardwareScannerSupported ();
-
-		/// <java-name>clearPrintDataCache</java-name>
-		[Register ("clearPrintDataCache", "()I", "GetClearPrintDataCacheHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int ClearPrintDataCache ();
-
 		/// <java-name>setPrintPaperType</java-name>
 		[Register ("setPrintPaperType", "(I)I", "GetSetPrintPaperType_IHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int SetPrintPaperType (int p0);
@@ -1006,10 +837,6 @@ namespace Ixrotix.Sdk4.Base
 		[Register ("CLGetVersion", "([B[I[B[I)I", "GetCLGetVersion_arrayBarrayIarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int CLGetVersion (byte[] p0, int[] p1, byte[] p2, int[] p3);
 
-		/// <java-name>ScrdGetVersion</java-name>
-		[Register ("ScrdGetVersion", "([B[I[B[I)I", "GetScrdGetVersion_arrayBarrayIarrayBarrayIHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int ScrdGetVersion (byte[] p0, int[] p1, byte[] p2, int[] p3);
-
 		/// <java-name>Logic_ModifyPW</java-name>
 		[Register ("Logic_ModifyPW", "(I[B)I", "GetLogic_ModifyPW_IarrayBHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int Logic_ModifyPW (int p0, byte[] p1);
@@ -1021,14 +848,6 @@ namespace Ixrotix.Sdk4.Base
 		/// <java-name>Logic_I2C</java-name>
 		[Register ("Logic_I2C", "(I[B[B)I", "GetLogic_I2C_IarrayBarrayBHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
 		int Logic_I2C (int p0, byte[] p1, byte[] p2);
-
-		/// <java-name>blueToothPrintControl</java-name>
-		[Register ("blueToothPrintControl", "(ILixrotix/sdk4/base/ICommonCallback;)I", "GetBlueToothPrintControl_ILixrotix_sdk4_base_ICommonCallback_Handler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int BlueToothPrintControl (int p0, global::Ixrotix.Sdk4.Base.ICommonCallback p1);
-
-		/// <java-name>bluetoothPrintInit</java-name>
-		[Register ("bluetoothPrintInit", "(Landroid/bluetooth/BluetoothDevice;)I", "GetBluetoothPrintInit_Landroid_bluetooth_BluetoothDevice_Handler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]
-		int BluetoothPrintInit (global::Android.Bluetooth.BluetoothDevice p0);
 
 		/// <java-name>BTPrintESCPOS</java-name>
 		[Register ("BTPrintESCPOS", "([B)I", "GetBTPrintESCPOS_arrayBHandler:Ixrotix.Sdk4.Base.IBaseServiceInvoker, NorroLix")]

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Ixrotix.Sdk4.Base {
 
-	[global::Android.Runtime.Register ("ixrotix/sdk4/base/IBaseService", DoNotGenerateAcw=true)]
 	public partial interface IBaseService : global::Android.OS.IInterface {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ixrotix.sdk4.base']/interface[@name='IBaseService']/method[@name='SDK_ReadData' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='int[]']]"
@@ -138,9 +137,5 @@ namespace Ixrotix.Sdk4.Base {
 		// Metadata.xml XPath method reference: path="/api/package[@name='ixrotix.sdk4.base']/interface[@name='IBaseService']/method[@name='dataEnDecrypt' and count(parameter)=4 and parameter[1][@type='byte[]'] and parameter[2][@type='int'] and parameter[3][@type='byte[]'] and parameter[4][@type='int[]']]"
 		[Register ("dataEnDecrypt", "([BI[B[I)I", "GetDataEnDecrypt_arrayBIarrayBarrayIHandler")]
 		int DataEnDecrypt (byte[] p0, int p1, byte[] p2, int[] p3);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='ixrotix.sdk4.base']/interface[@name='IBaseService']/method[@name='dataEnDecryptDeviceEx' and count(parameter)=9 and parameter[1][@type='byte'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int'] and parameter[6][@type='byte[]'] and parameter[7][@type='byte[]'] and parameter[8][@type='int'] and parameter[9][@type='int[]']]"
-		[Register ("dataEnDecryptDeviceEx", "(BIIII[B[BII[I)I", "GetDataEnDecryptDeviceEx_BIIIIarrayBIarrayBIarrayBarrayIHandler")]
-		int DataEnDecryptDeviceEx (sbyte p0, int p1, int p2, int p3, int p4, byte[] p5, byte[] p6, int p7, int p8, int[] p9);
 	}
 }

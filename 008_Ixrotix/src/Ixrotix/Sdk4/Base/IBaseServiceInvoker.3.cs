@@ -250,15 +250,6 @@ namespace Ixrotix.Sdk4.Base
 			return cb_mini_decodeInit_Lixrotix_sdk4_base_IDecodeCallback_;
 		}
 
-		static int n_Mini_decodeInit_Lixrotix_sdk4_base_IDecodeCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			global::Ixrotix.Sdk4.Base.IBaseService __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Base.IBaseService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// p0 is declared nullable and is passed on to the implementation unchanged.
-			global::Ixrotix.Sdk4.Base.IDecodeCallback? p0 = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Base.IDecodeCallback> (native_p0, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.Mini_decodeInit (p0);
-			return __ret;
-		}
-
 		public unsafe int Mini_decodeInit (global::Ixrotix.Sdk4.Base.IDecodeCallback? p0)
 		{
 			if (id_mini_decodeInit_Lixrotix_sdk4_base_IDecodeCallback_ == IntPtr.Zero)
@@ -514,16 +505,6 @@ namespace Ixrotix.Sdk4.Base
 			if (cb_openFlashLED == null)
 				cb_openFlashLED = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OpenFlashLED);
 			return cb_openFlashLED;
-		}
-
-		/// <summary>
-		/// The Java method is void ("()V"), so the handler is created with the _V marshal type and
-		/// returns nothing.
-		/// </summary>
-		static void n_OpenFlashLED (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Ixrotix.Sdk4.Base.IBaseService __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Base.IBaseService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			__this.OpenFlashLED ();
 		}
 
 		public void OpenFlashLED ()

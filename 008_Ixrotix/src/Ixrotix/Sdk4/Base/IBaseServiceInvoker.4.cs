@@ -72,8 +72,6 @@ namespace Ixrotix.Sdk4.Base {
 				id_pinPadRotation = JNIEnv.GetMethodID (class_ref, "pinPadRotation", "()I");
 			return JNIEnv.CallIntMethod (Handle, id_pinPadRotation);
 		}
-
-		static Delegate? cb_print2StringInLine_Ljava_lang_String_Ljava_lang_String_FIIIZZZ;
 #pragma warning disable 0169
 		static Delegate GetPrint2StringInLine_Ljava_lang_String_Ljava_lang_String_FIIIZZZHandler ()
 		{
@@ -137,13 +135,6 @@ namespace Ixrotix.Sdk4.Base {
 				cb_printBarCode_Ljava_lang_String_IZ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIZ_I) n_PrintBarCode_Ljava_lang_String_IZ);
 			return cb_printBarCode_Ljava_lang_String_IZ;
 		}
-
-		static int n_PrintBarCode_Ljava_lang_String_IZ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, bool p2)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Base.IBaseService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			return __this.PrintBarCode (p0!, p1, p2);
-		}
 #pragma warning restore 0169
 
 		public unsafe int PrintBarCode (string p0, int p1, bool p2)
@@ -169,13 +160,6 @@ namespace Ixrotix.Sdk4.Base {
 			if (cb_printBarCodeBase_Ljava_lang_String_IIII == null)
 				cb_printBarCodeBase_Ljava_lang_String_IIII = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIII_I) n_PrintBarCodeBase_Ljava_lang_String_IIII);
 			return cb_printBarCodeBase_Ljava_lang_String_IIII;
-		}
-
-		static int n_PrintBarCodeBase_Ljava_lang_String_IIII (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, int p3, int p4)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Base.IBaseService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			return __this.PrintBarCodeBase (p0!, p1, p2, p3, p4);
 		}
 #pragma warning restore 0169
 
@@ -203,12 +187,6 @@ namespace Ixrotix.Sdk4.Base {
 				cb_printFinish = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_PrintFinish);
 			return cb_printFinish;
 		}
-
-		static int n_PrintFinish (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Base.IBaseService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.PrintFinish ();
-		}
 #pragma warning restore 0169
 
 		public int PrintFinish ()
@@ -225,15 +203,6 @@ namespace Ixrotix.Sdk4.Base {
 			if (cb_printImage_Landroid_graphics_Bitmap_II == null)
 				cb_printImage_Landroid_graphics_Bitmap_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLII_I) n_PrintImage_Landroid_graphics_Bitmap_II);
 			return cb_printImage_Landroid_graphics_Bitmap_II;
-		}
-
-		static int n_PrintImage_Landroid_graphics_Bitmap_II (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Base.IBaseService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The Bitmap wrapper is obtained without taking ownership of the Java object, which
-			// stays owned by the caller.
-			var p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			return __this.PrintImage (p0, p1, p2);
 		}
 #pragma warning restore 0169
 

@@ -161,7 +161,6 @@ namespace Ixrotix.Sdk4.Base {
 		}
 
 		static IntPtr id_startPinInputForIPEK_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
-		static Delegate cb_startPinInputForIPEK_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This caches the delegate for the startPinInputForIPEK callback. The marshal delegate
@@ -233,7 +232,6 @@ namespace Ixrotix.Sdk4.Base {
 		}
 
 		static IntPtr id_startPinInputForIPEKEx_IIIIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
-		static Delegate cb_startPinInputForIPEKEx_IIIIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This caches the delegate for startPinInputForIPEKEx. It differs from the IPEK variant in
@@ -298,7 +296,6 @@ namespace Ixrotix.Sdk4.Base {
 		}
 
 		static IntPtr id_startPinInputInAccessibilityMode_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
-		static Delegate cb_startPinInputInAccessibilityMode_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This caches the delegate for the accessibility-mode callback, which shares the
@@ -372,7 +369,6 @@ namespace Ixrotix.Sdk4.Base {
 		/// methods.
 		/// </summary>
 		static IntPtr id_startPinInputOff_IIIIIarrayBLixrotix_sdk4_base_ICallbackListener_IarrayBarrayB;
-		static Delegate cb_startPinInputOff_IIIIIarrayBLixrotix_sdk4_base_ICallbackListener_IarrayBarrayB;
 #pragma warning disable 0169
 		static Delegate GetStartPinInputOff_IIIIIarrayBLixrotix_sdk4_base_ICallbackListener_IarrayBarrayBHandler ()
 		{
@@ -450,7 +446,6 @@ namespace Ixrotix.Sdk4.Base {
 		/// the only non-byte array in this class.
 		/// </summary>
 		static IntPtr id_startPinInputOffForPinBlock_IIIIIarrayBIarrayBarrayILixrotix_sdk4_base_ICallbackListener_;
-		static Delegate cb_startPinInputOffForPinBlock_IIIIIarrayBIarrayBarrayILixrotix_sdk4_base_ICallbackListener_;
 #pragma warning disable 0169
 		static Delegate GetStartPinInputOffForPinBlock_IIIIIarrayBIarrayBarrayILixrotix_sdk4_base_ICallbackListener_Handler ()
 		{
@@ -522,7 +517,6 @@ namespace Ixrotix.Sdk4.Base {
 		}
 
 		static IntPtr id_startScan;
-		static Delegate cb_startScan;
 #pragma warning disable 0169
 		/// <summary>
 		/// This caches the delegate for the startScan callback, which takes no arguments besides

@@ -5,6 +5,7 @@ using Java.Interop;
 namespace Ixrotix.Sdk4.Base
 {
 	public partial class BaseServiceDefault : global::Java.Lang.Object, global::Ixrotix.Sdk4.Base.IBaseService {
+		static Delegate cb_CLGetVersion_arrayBarrayIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetCLGetVersion_arrayBarrayIarrayBarrayIHandler ()
 		{
@@ -71,6 +72,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_CardActivation_IIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetCardActivation_IIarrayBarrayIHandler ()
 		{
@@ -119,6 +121,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_CloseDevice_Dock;
 #pragma warning disable 0169
 		static Delegate GetCloseDevice_DockHandler ()
 		{
@@ -140,6 +143,7 @@ namespace Ixrotix.Sdk4.Base
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("CloseDevice_Dock.()V", this, null);
 		}
 
+		static Delegate cb_CollectionWIFIInfo_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetCollectionWIFIInfo_arrayBarrayIHandler ()
 		{
@@ -186,6 +190,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_ControlLedFlash_IIII;
 #pragma warning disable 0169
 		static Delegate GetControlLedFlash_IIIIHandler ()
 		{
@@ -213,6 +218,7 @@ namespace Ixrotix.Sdk4.Base
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("ControlLedFlash.(IIII)I", this, __args);
 		}
 
+		static Delegate cb_DesFire_Auth_IIIarrayB;
 #pragma warning disable 0169
 		static Delegate GetDesFire_Auth_IIIarrayBHandler ()
 		{
@@ -252,6 +258,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_DesFire_Comfirm_Cancel_IarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetDesFire_Comfirm_Cancel_IarrayBarrayIHandler ()
 		{
@@ -299,6 +306,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_DesFire_CreatApp_IIIarrayBarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetDesFire_CreatApp_IIIarrayBarrayBarrayIHandler ()
 		{
@@ -358,6 +366,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_DesFire_CreatFile_IIIarrayBarrayBarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetDesFire_CreatFile_IIIarrayBarrayBarrayBarrayIHandler ()
 		{
@@ -427,6 +436,7 @@ namespace Ixrotix.Sdk4.Base
 			}
 		}
 
+		static Delegate cb_DesFire_CreatLine_CycleFile_IIIarrayBarrayBarrayBarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetDesFire_CreatLine_CycleFile_IIIarrayBarrayBarrayBarrayBarrayIHandler ()
 		{

@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace Ixrotix.Sdk4.Base
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='ixrotix.sdk4.base']/class[@name='IBaseService.Stub']"
-	[Register ("ixrotix/sdk4/base/IBaseService$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BaseServiceStub : global::Android.OS.Binder, global::Ixrotix.Sdk4.Base.IBaseService
 	{
 
@@ -578,34 +577,12 @@ namespace Ixrotix.Sdk4.Base
 
 		static Delegate? cb_startPinInputDelay_IIIIIarrayBIarrayBILixrotix_sdk4_base_ICallbackListener_;
 
-		static Delegate? cb_startPinInputForIPEK_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
-
-		static Delegate? cb_startPinInputForIPEKEx_IIIIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
-
-		static Delegate? cb_startPinInputInAccessibilityMode_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
-
 		/// <summary>
 		/// startPinInputOff places the ICallbackListener seventh, not last:
 		/// "(IIIII[BLixrotix/sdk4/base/ICallbackListener;I[B[B)I". Code written against the other
 		/// startPinInput methods cannot assume the callback is the final argument.
 		/// </summary>
 		static Delegate? cb_startPinInputOff_IIIIIarrayBLixrotix_sdk4_base_ICallbackListener_IarrayBarrayB;
-
-		static Delegate? cb_startPinInputOffForPinBlock_IIIIIarrayBIarrayBarrayILixrotix_sdk4_base_ICallbackListener_;
-
-		static Delegate? cb_startScan;
-
-		static Delegate? cb_startTrigger;
-
-		static Delegate? cb_status_arrayBarrayI;
-
-		static Delegate? cb_stopScan;
-
-		static Delegate? cb_stopScanSingle;
-
-		static Delegate? cb_stopTrigger;
-
-		static Delegate? cb_test;
 
 		/// <summary>
 		/// testSerialPort's java.util.List parameter surfaces as IList&lt;string&gt;? p1, and the
@@ -614,37 +591,17 @@ namespace Ixrotix.Sdk4.Base
 		/// </summary>
 		static Delegate? cb_testSerialPort_ILjava_util_List_arrayBarrayI;
 
-		static Delegate? cb_transmitFelicaCmd_arrayBIIarrayBarrayI;
-
-		static Delegate? cb_transmitPSAM_IarrayBIarrayBarrayI;
-
-		static Delegate? cb_triggerDisable;
-
-		static Delegate? cb_triggerEnable;
-
-		static Delegate? cb_updateResult_arrayBarrayI;
-
-		static Delegate? cb_updateStart_arrayBI;
-
-		static Delegate? cb_updatesp_Ljava_lang_String_;
-
-		static Delegate? cb_version_arrayBarrayI;
-
 		/// <summary>
 		/// waitCard's descriptor is "(II[BII[B[I)I": two ints, a byte[], two more ints, a byte[]
 		/// and an int[]. The suffix IIarrayBIIarrayBarrayI follows the same order.
 		/// </summary>
 		static Delegate? cb_waitCard_IIarrayBIIarrayBarrayI;
 
-		static Delegate? cb_wifiProbeClose;
-
 		/// <summary>
 		/// wifiProbeGetVersion returns "Ljava/lang/String;" with no arguments. It surfaces as a
 		/// nullable string return, not through an out buffer like most version calls here.
 		/// </summary>
 		static Delegate? cb_wifiProbeGetVersion;
-
-		static Delegate? cb_wifiProbeOpen;
 
 		static Delegate? cb_wifiProbeSetRate_I;
 

@@ -31,6 +31,7 @@ namespace Ixrotix.Sdk4.Base
             return __rm;
         }
 
+        static Delegate cb_SetGrayLevel_I;
         static Delegate GetSetGrayLevel_IHandler()
         {
             // The delegate is created on the first request and cached in the static field. Every
@@ -50,6 +51,7 @@ namespace Ixrotix.Sdk4.Base
             return __rm;
         }
 
+        static Delegate cb_SetKernel_III;
         static Delegate GetSetKernel_IIIHandler()
         {
             if (cb_SetKernel_III is null)
@@ -68,6 +70,7 @@ namespace Ixrotix.Sdk4.Base
             return __rm;
         }
 
+        static Delegate cb_SetTimeOut_Dock_II;
         static Delegate GetSetTimeOut_Dock_IIHandler()
         {
             if (cb_SetTimeOut_Dock_II is null)
@@ -85,6 +88,7 @@ namespace Ixrotix.Sdk4.Base
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
+        static Delegate cb_StopCollection;
         static Delegate GetStopCollectionHandler()
         {
             if (cb_StopCollection is null)
@@ -100,6 +104,7 @@ namespace Ixrotix.Sdk4.Base
             return __rm;
         }
 
+        static Delegate cb_UsbFeatureSupported_Dock;
         static Delegate GetUsbFeatureSupported_DockHandler()
         {
             if (cb_UsbFeatureSupported_Dock is null)
@@ -114,6 +119,7 @@ namespace Ixrotix.Sdk4.Base
             return __rm;
         }
 
+        static Delegate cb_VerifyLogicCardPwd_arrayBarrayBarrayI;
         static Delegate GetVerifyLogicCardPwd_arrayBarrayBarrayIHandler()
         {
             if (cb_VerifyLogicCardPwd_arrayBarrayBarrayI is null)
@@ -170,6 +176,7 @@ namespace Ixrotix.Sdk4.Base
             }
         }
 
+        static Delegate cb_WriteData_Dock_arrayBI;
         static Delegate GetWriteData_Dock_arrayBIHandler()
         {
             if (cb_WriteData_Dock_arrayBI is null)
@@ -202,6 +209,7 @@ namespace Ixrotix.Sdk4.Base
             }
         }
 
+        static Delegate cb_WriteLogicCardData_arrayBIIarrayBarrayBarrayI;
         static Delegate GetWriteLogicCardData_arrayBIIarrayBarrayBarrayIHandler()
         {
             if (cb_WriteLogicCardData_arrayBIIarrayBarrayBarrayI is null)
@@ -262,6 +270,7 @@ namespace Ixrotix.Sdk4.Base
             }
         }
 
+        static Delegate cb_asBinder;
         static Delegate GetAsBinderHandler()
         {
             if (cb_asBinder is null)
@@ -279,6 +288,7 @@ namespace Ixrotix.Sdk4.Base
             return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate cb_blueToothPrintControl_ILixrotix_sdk4_base_ICommonCallback_;
         static Delegate GetBlueToothPrintControl_ILixrotix_sdk4_base_ICommonCallback_Handler()
         {
             if (cb_blueToothPrintControl_ILixrotix_sdk4_base_ICommonCallback_ is null)
@@ -307,6 +317,7 @@ namespace Ixrotix.Sdk4.Base
             }
         }
 
+        static Delegate cb_bluetoothPrintInit_Landroid_bluetooth_BluetoothDevice_;
         static Delegate GetBluetoothPrintInit_Landroid_bluetooth_BluetoothDevice_Handler()
         {
             if (cb_bluetoothPrintInit_Landroid_bluetooth_BluetoothDevice_ is null)
@@ -334,6 +345,7 @@ namespace Ixrotix.Sdk4.Base
             }
         }
 
+        static Delegate cb_breakOffCommand;
         static Delegate GetBreakOffCommandHandler()
         {
             if (cb_breakOffCommand is null)
@@ -348,6 +360,7 @@ namespace Ixrotix.Sdk4.Base
             return __rm;
         }
 
+        static Delegate cb_buzzer;
         static Delegate GetBuzzerHandler()
         {
             if (cb_buzzer is null)
@@ -362,6 +375,7 @@ namespace Ixrotix.Sdk4.Base
             return __rm;
         }
 
+        static Delegate cb_buzzerEx_I;
         static Delegate GetBuzzerEx_IHandler()
         {
             if (cb_buzzerEx_I is null)
@@ -378,6 +392,7 @@ namespace Ixrotix.Sdk4.Base
             return __rm;
         }
 
+        static Delegate cb_buzzerEx2_III;
         static Delegate GetBuzzerEx2_IIIHandler()
         {
             if (cb_buzzerEx2_III is null)
@@ -396,6 +411,7 @@ namespace Ixrotix.Sdk4.Base
             return __rm;
         }
 
+        static Delegate cb_buzzerFrequencyEx_III;
         static Delegate GetBuzzerFrequencyEx_IIIHandler()
         {
             if (cb_buzzerFrequencyEx_III is null)
@@ -414,6 +430,7 @@ namespace Ixrotix.Sdk4.Base
             return __rm;
         }
 
+        static Delegate cb_cardReaderDetact_IIIarrayBarrayILjava_lang_String_;
         static Delegate GetCardReaderDetact_IIIarrayBarrayILjava_lang_String_Handler()
         {
             if (cb_cardReaderDetact_IIIarrayBarrayILjava_lang_String_ is null)
@@ -462,6 +479,7 @@ namespace Ixrotix.Sdk4.Base
             }
         }
 
+        static Delegate cb_checkHardwareScannerSupported;
         /// <summary>
         /// This handler is cached the same way as the others; its callback forwards to
         /// CheckHardwareScannerSupported on the managed peer.

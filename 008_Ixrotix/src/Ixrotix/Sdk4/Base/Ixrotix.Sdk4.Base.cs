@@ -34,6 +34,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_writeDataToSecurityChip_Ljava_lang_String_ZLixrotix_sdk4_base_config_ChipRecordData_;
 #pragma warning disable 0169
 		static Delegate GetWriteDataToSecurityChip_Ljava_lang_String_ZLixrotix_sdk4_base_config_ChipRecordData_Handler ()
 		{
@@ -79,6 +80,7 @@ namespace Ixrotix.Sdk4.Base {
 			}
 		}
 
+		static Delegate cb_writeSN_arrayBI;
 #pragma warning disable 0169
 		static Delegate GetWriteSN_arrayBIHandler ()
 		{

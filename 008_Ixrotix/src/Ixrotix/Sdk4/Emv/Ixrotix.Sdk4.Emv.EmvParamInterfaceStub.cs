@@ -1034,7 +1034,7 @@ namespace Ixrotix.Sdk4.Emv {
 		/// parameterless constructors.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public EmvParamInterfaceStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EmvParamInterfaceStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The runtime may already have bound a Java instance to this object before this body
 			// runs, when the Java side created the object and is building its managed peer.

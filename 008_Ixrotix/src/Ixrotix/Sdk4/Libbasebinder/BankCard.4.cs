@@ -25,7 +25,6 @@ namespace Ixrotix.Sdk4.Libbasebinder {
 		/// exactly: the JNI environment, this, then one int or handle per Java parameter, returning
 		/// int.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_M1CardKeyAuthAndReadBlockData_IIIarrayBIarrayBIIIarrayIarrayBarrayIarrayBarrayIarrayB (IntPtr jnienv, IntPtr native__this, int keytype, int blocknum, int keylen, IntPtr native_key, int SNlen, IntPtr native_SN, int readblocknum1, int readblocknum2, int readblocknum3, IntPtr native_len_readblocknum1, IntPtr native_data_readblocknum1, IntPtr native_len_readblocknum2, IntPtr native_data_readblocknum2, IntPtr native_len_readblocknum3, IntPtr native_data_readblocknum3)
 		{
 			// This is the entry point used when Java calls m1CardKeyAuthAndReadBlockData on an
@@ -171,7 +170,6 @@ namespace Ixrotix.Sdk4.Libbasebinder {
 			return cb_m1CardReadBlockData_IarrayBarrayI;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_M1CardReadBlockData_IarrayBarrayI (IntPtr jnienv, IntPtr native__this, int blocknum, IntPtr native_outdata, IntPtr native_datalen)
 		{
 			global::Ixrotix.Sdk4.Libbasebinder.BankCard __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Libbasebinder.BankCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -228,7 +226,6 @@ namespace Ixrotix.Sdk4.Libbasebinder {
 			return cb_m1CardValueOperation_IIII;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_M1CardValueOperation_IIII (IntPtr jnienv, IntPtr native__this, int opertype, int operblocknum, int operamount, int operwritblocknum)
 		{
 			global::Ixrotix.Sdk4.Libbasebinder.BankCard __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Libbasebinder.BankCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -261,7 +258,6 @@ namespace Ixrotix.Sdk4.Libbasebinder {
 			return cb_m1CardValueOperationAndReadBlockData_IIIIarrayBarrayI;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_M1CardValueOperationAndReadBlockData_IIIIarrayBarrayI (IntPtr jnienv, IntPtr native__this, int opertype, int operblocknum, int operamount, int operwritblocknum, IntPtr native_outdata, IntPtr native_datalen)
 		{
 			global::Ixrotix.Sdk4.Libbasebinder.BankCard __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Libbasebinder.BankCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -315,7 +311,6 @@ namespace Ixrotix.Sdk4.Libbasebinder {
 			return cb_m1CardWriteAndReadBlockData_IIarrayBarrayBarrayI;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_M1CardWriteAndReadBlockData_IIarrayBarrayBarrayI (IntPtr jnienv, IntPtr native__this, int blocknum, int indatalen, IntPtr native_indata, IntPtr native_outdata, IntPtr native_datalen)
 		{
 			global::Ixrotix.Sdk4.Libbasebinder.BankCard __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Libbasebinder.BankCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -379,7 +374,6 @@ namespace Ixrotix.Sdk4.Libbasebinder {
 			return cb_m1CardWriteBlockData_IIarrayB;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_M1CardWriteBlockData_IIarrayB (IntPtr jnienv, IntPtr native__this, int blocknum, int indatalen, IntPtr native_indata)
 		{
 			global::Ixrotix.Sdk4.Libbasebinder.BankCard __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Libbasebinder.BankCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -423,7 +417,6 @@ namespace Ixrotix.Sdk4.Libbasebinder {
 			return cb_openCloseCardReader_II;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_OpenCloseCardReader_II (IntPtr jnienv, IntPtr native__this, int readertype, int operation)
 		{
 			global::Ixrotix.Sdk4.Libbasebinder.BankCard __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Libbasebinder.BankCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -452,7 +445,6 @@ namespace Ixrotix.Sdk4.Libbasebinder {
 			return cb_openFelica;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_OpenFelica (IntPtr jnienv, IntPtr native__this)
 		{
 			// With no parameters, the only marshalling is resolving the managed peer for the Java
@@ -480,7 +472,6 @@ namespace Ixrotix.Sdk4.Libbasebinder {
 			return cb_parseART_arrayBIarrayBarrayI;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_ParseART_arrayBIarrayBarrayI (IntPtr jnienv, IntPtr native__this, IntPtr native_data, int length, IntPtr native_dataOut, IntPtr native_datalen)
 		{
 			global::Ixrotix.Sdk4.Libbasebinder.BankCard __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Libbasebinder.BankCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -547,7 +538,6 @@ namespace Ixrotix.Sdk4.Libbasebinder {
 			return cb_parseMagnetic_arrayBIarrayBarrayIarrayBarrayIarrayBarrayI;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static int n_ParseMagnetic_arrayBIarrayBarrayIarrayBarrayIarrayBarrayI (IntPtr jnienv, IntPtr native__this, IntPtr native_data, int length, IntPtr native_dataOutStr1, IntPtr native_lenStr1, IntPtr native_dataOutStr2, IntPtr native_lenStr2, IntPtr native_dataOutStr3, IntPtr native_lenStr3)
 		{
 			global::Ixrotix.Sdk4.Libbasebinder.BankCard __this = global::Java.Lang.Object.GetObject<global::Ixrotix.Sdk4.Libbasebinder.BankCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

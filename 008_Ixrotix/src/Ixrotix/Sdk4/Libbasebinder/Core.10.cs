@@ -22,6 +22,7 @@ namespace Ixrotix.Sdk4.Libbasebinder {
                 global::System.GC.KeepAlive (callback);
             }
         }
+        static Delegate cb_setStartPinpadCallbackTimeout_I;
         /// <summary>
         /// The marshalling delegate is created once and cached in a static field. Repeat
         /// registrations then reuse it, and the field keeps the delegate alive while native code
@@ -61,6 +62,7 @@ namespace Ixrotix.Sdk4.Libbasebinder {
             // setStartPinpadCallbackTimeout is the code that runs.
             return _members.InstanceMethods.InvokeVirtualInt32Method ("setStartPinpadCallbackTimeout.(I)I", this, __args);
         }
+        static Delegate cb_setSupportSM_Z;
         static Delegate GetSetSupportSM_ZHandler ()
         {
             if (cb_setSupportSM_Z is null)
@@ -101,6 +103,7 @@ namespace Ixrotix.Sdk4.Libbasebinder {
             // null.
             return (byte[]?) JNIEnv.GetArray (__rm_handle.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
         }
+        static Delegate cb_spUpdate_IIIIarrayBarrayBarrayI;
         static Delegate GetSpUpdate_IIIIarrayBarrayBarrayIHandler ()
         {
             if (cb_spUpdate_IIIIarrayBarrayBarrayI is null)
@@ -178,6 +181,7 @@ namespace Ixrotix.Sdk4.Libbasebinder {
             global::System.GC.KeepAlive (outDataLen);
             }
         }
+        static Delegate cb_speech_Ljava_lang_String_Lixrotix_sdk4_base_ICommonCallback_;
         static Delegate GetSpeech_Ljava_lang_String_Lixrotix_sdk4_base_ICommonCallback_Handler ()
         {
             if (cb_speech_Ljava_lang_String_Lixrotix_sdk4_base_ICommonCallback_ is null)
@@ -214,6 +218,7 @@ namespace Ixrotix.Sdk4.Libbasebinder {
             global::System.GC.KeepAlive (callback);
             }
         }
+        static Delegate cb_speechInit_Ljava_util_Map_;
         static Delegate GetSpeechInit_Ljava_util_Map_Handler ()
         {
             if (cb_speechInit_Ljava_util_Map_ is null)
@@ -247,6 +252,7 @@ namespace Ixrotix.Sdk4.Libbasebinder {
             global::System.GC.KeepAlive (parammap);
             }
         }
+        static Delegate cb_speechStop;
         static Delegate GetSpeechStopHandler ()
         {
             if (cb_speechStop is null)
@@ -266,6 +272,7 @@ namespace Ixrotix.Sdk4.Libbasebinder {
             // There are no arguments, so a null argument pointer is passed.
             return _members.InstanceMethods.InvokeVirtualInt32Method ("speechStop.()I", this, null);
         }
+        static Delegate cb_startPanOrDataInput_IIIILixrotix_sdk4_base_ICallbackListener_;
         static Delegate GetStartPanOrDataInput_IIIILixrotix_sdk4_base_ICallbackListener_Handler ()
         {
             if (cb_startPanOrDataInput_IIIILixrotix_sdk4_base_ICallbackListener_ is null)
@@ -301,6 +308,7 @@ namespace Ixrotix.Sdk4.Libbasebinder {
             global::System.GC.KeepAlive (emvCallback);
             }
         }
+        static Delegate cb_startPinInput_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
         static Delegate GetStartPinInput_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_Handler ()
         {
             if (cb_startPinInput_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_ is null)
@@ -372,6 +380,7 @@ namespace Ixrotix.Sdk4.Libbasebinder {
             global::System.GC.KeepAlive (emvcallback);
             }
         }
+        static Delegate cb_startPinInputDelay_IIIIIarrayBIarrayBILixrotix_sdk4_base_ICallbackListener_;
         static Delegate GetStartPinInputDelay_IIIIIarrayBIarrayBILixrotix_sdk4_base_ICallbackListener_Handler ()
         {
             if (cb_startPinInputDelay_IIIIIarrayBIarrayBILixrotix_sdk4_base_ICallbackListener_ is null)
@@ -434,6 +443,7 @@ namespace Ixrotix.Sdk4.Libbasebinder {
             global::System.GC.KeepAlive (emvcallback);
             }
         }
+        static Delegate cb_startPinInputForIPEK_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
         /// <summary>
         /// It reuses the _JniMarshal_PPILIIIILILL_I delegate type of startPinInput because the JNI
         /// signatures are identical.
@@ -503,6 +513,7 @@ namespace Ixrotix.Sdk4.Libbasebinder {
             global::System.GC.KeepAlive (emvcallback);
             }
         }
+        static Delegate cb_startPinInputForIPEKEx_IIIIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
         /// <summary>
         /// The delegate type encodes six ints before the first array, matching the
         /// startPinInputForIPEKEx signature rather than the other PIN-entry methods.

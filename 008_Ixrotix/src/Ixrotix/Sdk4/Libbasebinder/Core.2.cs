@@ -6,6 +6,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 {
     public partial class Core
     {
+        static Delegate cb_configEMVPINSetting_Ljava_lang_String_IIIIZZZZZZ;
         /// <summary>
         /// Creates the marshalling delegate once and caches it in the static field, so every
         /// Java-to-managed dispatch of configEMVPINSetting reuses the same wrapper. The name of
@@ -73,6 +74,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_dataEnDecrypt_arrayBIarrayBarrayI;
         /// <summary>
         /// Lazily builds and caches the delegate for dataEnDecrypt callbacks from Java. Its name
         /// must match the handler named in the Register attribute below.
@@ -156,6 +158,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_dataEnDecryptEx_IILjava_lang_String_IIarrayBIarrayBIarrayBarrayI;
         /// <summary>
         /// Cached delegate factory for the dataEnDecryptEx callback. The delegate type encodes the
         /// ints, one string, and the array and length pairs from the descriptor.
@@ -264,6 +267,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_dataEnDecryptExIndex_IIIIIarrayBIarrayBIarrayBarrayI;
         /// <summary>
         /// Cached delegate factory for dataEnDecryptExIndex. Its delegate type has five leading
         /// ints and no string, unlike the Ex variant.
@@ -359,6 +363,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_dataEnDecryptForAesDukpt_IILjava_lang_String_IIarrayBIarrayBIarrayBarrayI;
         /// <summary>
         /// Cached delegate factory for dataEnDecryptForAesDukpt. It uses the same delegate shape as
         /// dataEnDecryptEx because the descriptors are identical.
@@ -464,6 +469,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_dataEnDecryptForIPEK_IILjava_lang_String_IIarrayBIarrayBIarrayBarrayI;
         /// <summary>
         /// Cached delegate factory for dataEnDecryptForIPEK. It uses the same shape as the Ex and
         /// AES-DUKPT callbacks.
@@ -567,6 +573,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_dataEnDecryptForIPEKEx_IIIIIarrayBIarrayBIarrayBarrayI;
         /// <summary>
         /// Cached delegate factory for dataEnDecryptForIPEKEx. It has five leading ints and no
         /// string, the same shape as the Index callback.

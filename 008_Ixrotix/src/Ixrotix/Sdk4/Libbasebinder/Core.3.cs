@@ -74,6 +74,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
    }
   }
 
+  static Delegate cb_decode_Close;
 #pragma warning disable 0169
   /// <summary>
   /// Java calls into an override of Decode_Close through this handler. The delegate is created once
@@ -113,6 +114,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
     return __rm;
   }
 
+  static Delegate cb_decode_Init_ILixrotix_sdk4_base_IDecodeCallback_;
 #pragma warning disable 0169
   static Delegate GetDecode_Init_ILixrotix_sdk4_base_IDecodeCallback_Handler ()
   {
@@ -155,6 +157,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
    }
   }
 
+  static Delegate cb_decode_Init_Lixrotix_sdk4_base_config_ScanConfig_Lixrotix_sdk4_base_IDecodeCallback_;
 #pragma warning disable 0169
   static Delegate GetDecode_Init_Lixrotix_sdk4_base_config_ScanConfig_Lixrotix_sdk4_base_IDecodeCallback_Handler ()
   {
@@ -194,6 +197,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
    }
   }
 
+  static Delegate cb_decode_Init_Lixrotix_sdk4_base_IDecodeCallback_;
 #pragma warning disable 0169
   static Delegate GetDecode_Init_Lixrotix_sdk4_base_IDecodeCallback_Handler ()
   {
@@ -224,6 +228,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
    }
   }
 
+  static Delegate cb_decode_SetLightsMode_I;
 #pragma warning disable 0169
   static Delegate GetDecode_SetLightsMode_IHandler ()
   {
@@ -259,6 +264,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
    return __rm;
   }
 
+  static Delegate cb_decode_SetMaxMultiReadCount_I;
 #pragma warning disable 0169
   static Delegate GetDecode_SetMaxMultiReadCount_IHandler ()
   {
@@ -289,6 +295,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
    return __rm;
   }
 
+  static Delegate cb_decode_StartContinuousScan_I;
 #pragma warning disable 0169
   static Delegate GetDecode_StartContinuousScan_IHandler ()
   {
@@ -321,6 +328,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
    return __rm;
   }
 
+  static Delegate cb_decode_StartMultiScan_I;
 #pragma warning disable 0169
   static Delegate GetDecode_StartMultiScan_IHandler ()
   {
@@ -348,6 +356,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
    return __rm;
   }
 
+  static Delegate cb_decode_StartSingleScan_I;
 #pragma warning disable 0169
   static Delegate GetDecode_StartSingleScan_IHandler ()
   {
@@ -375,6 +384,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
    return __rm;
   }
 
+  static Delegate cb_decode_StopScan;
 #pragma warning disable 0169
   static Delegate GetDecode_StopScanHandler ()
   {
@@ -403,6 +413,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
     return __rm;
   }
 
+  static Delegate cb_decode_setCameraId_I;
 #pragma warning disable 0169
   static Delegate GetDecode_setCameraId_IHandler ()
   {
@@ -430,6 +441,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
    return __rm;
   }
 
+  static Delegate cb_deleteDataFromSecurityChip;
 #pragma warning disable 0169
   static Delegate GetDeleteDataFromSecurityChipHandler ()
   {
@@ -459,6 +471,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
     return __rm;
   }
 
+  static Delegate cb_deleteDataFromSecurityChipByID_I;
 #pragma warning disable 0169
   static Delegate GetDeleteDataFromSecurityChipByID_IHandler ()
   {
@@ -490,6 +503,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
    return __rm;
   }
 
+  static Delegate cb_enableTamper_arrayBarrayI;
 #pragma warning disable 0169
   static Delegate GetEnableTamper_arrayBarrayIHandler ()
   {
@@ -552,6 +566,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
    }
   }
 
+  static Delegate cb_generatePINPrepareData_arrayBLandroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_app_Activity_;
 #pragma warning disable 0169
   /// <summary>
   /// The handler name and the delegate type both encode the full parameter list: one byte array

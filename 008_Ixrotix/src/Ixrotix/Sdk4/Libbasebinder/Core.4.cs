@@ -85,6 +85,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_generatePINPrepareData_arrayBLandroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_app_Activity_;
 		/// <summary>
 		/// Returns the marshalling delegate that the runtime registers for this Java signature, so
 		/// Java can call into a managed override. The delegate is created on the first request and
@@ -253,6 +254,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_generatePINPrepareData_arrayBLandroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_app_Activity_;
 		/// <summary>
 		/// Creates the callback delegate for the Button signature on first use and returns the
 		/// cached instance afterwards.
@@ -298,6 +300,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			return __ret;
 		}
 
+		static Delegate cb_generatePINPrepareData_arrayBLandroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_app_Activity_;
 		/// <summary>
 		/// Delegate accessor with the same lazy create-then-cache behaviour as the one above.
 		/// </summary>

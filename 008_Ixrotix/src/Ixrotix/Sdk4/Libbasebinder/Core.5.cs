@@ -121,6 +121,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
         }
     }
 
+        static Delegate cb_generatePINPrepareData_arrayBLandroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_I;
         static Delegate GetGeneratePINPrepareData_arrayBLandroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_IHandler()
         {
             if (cb_generatePINPrepareData_arrayBLandroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_I == null)
@@ -209,6 +210,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
         }
     }
 
+        static Delegate cb_generatePINPrepareDataInAccessibilityMode_arrayBLandroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_IILandroid_content_Context_;
         /// <summary>
         /// This caches the callback for the accessibility-mode method. Its marshal name
         /// PPLLLLLLLLLLLLLLIIL_I reads as env and this, fourteen L for the array and thirteen

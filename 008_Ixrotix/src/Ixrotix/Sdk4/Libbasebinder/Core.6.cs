@@ -76,6 +76,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_generatePINPrepareData_HS_arrayBLandroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_widget_Button_Landroid_content_Context_I;
         /// <summary>
         /// This returns the delegate the runtime registers as the native method for
         /// generatePINPrepareData_HS, so Java calls reach an override in a managed subclass. It is
@@ -186,6 +187,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_generatePINPrepareData_View_arrayBLandroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_view_View_Landroid_content_Context_I;
         /// <summary>
         /// This is the callback registration for generatePINPrepareData_View. Its native shape is
         /// the same as the _HS variant, because JNI passes every View as a plain reference (L).
@@ -289,6 +291,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_genereateRandomNum_IarrayB;
         /// <summary>
         /// This is the lazily created native callback for genereateRandomNum. _JniMarshal_PPIL_I
         /// means env, this, one int, one reference, and an int result.
@@ -346,6 +349,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_getBatteryLevel_arrayB;
         /// <summary>
         /// This is the native callback for getBatteryLevel. _JniMarshal_PPL_I means a single
         /// reference argument, a byte array in the Java name, and an int result.

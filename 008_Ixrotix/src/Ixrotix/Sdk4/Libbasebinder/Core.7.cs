@@ -81,6 +81,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_getDateTime_arrayB;
 #pragma warning disable 0169
 		static Delegate GetGetDateTime_arrayBHandler ()
 		{
@@ -128,6 +129,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_getDelayPinBlock_Ljava_lang_String_arrayB;
 #pragma warning disable 0169
 		static Delegate GetGetDelayPinBlock_Ljava_lang_String_arrayBHandler ()
 		{
@@ -172,6 +174,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_getDeviceEncryptData_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetGetDeviceEncryptData_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -225,6 +228,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_getDeviceStatus_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetGetDeviceStatus_arrayBarrayIHandler ()
 		{
@@ -274,6 +278,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_getDevicesVersion_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetGetDevicesVersion_arrayBarrayIHandler ()
 		{
@@ -323,6 +328,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_getDevicesVersionSTM_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetGetDevicesVersionSTM_arrayBarrayIHandler ()
 		{
@@ -372,6 +378,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_getGMStatus_arrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetGetGMStatus_arrayBarrayIHandler ()
 		{
@@ -433,6 +440,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_getMac_arrayBIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetGetMac_arrayBIarrayBarrayIHandler ()
 		{
@@ -462,6 +470,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_getMacEx_Ljava_lang_String_IarrayBIarrayBIarrayBarrayI;
 #pragma warning disable 0169
 		static Delegate GetGetMacEx_Ljava_lang_String_IarrayBIarrayBIarrayBarrayIHandler ()
 		{

@@ -89,6 +89,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_getMacExIndex_IIIarrayBIarrayBIarrayBarrayI;
         /// <summary>
         /// Returns the delegate that JNI registers for the Java method getMacExIndex, and creates
         /// it on first use. There is no lock, so two threads racing here can each build a delegate.
@@ -192,6 +193,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_getMacForAesDukpt_Ljava_lang_String_IIarrayBIarrayBIarrayBarrayI;
         /// <summary>
         /// Lazily creates and caches the JNI delegate for getMacForAesDukpt. It is the connector
         /// named in the Register attribute below, so renaming it breaks registration.
@@ -287,6 +289,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_getMacForIPEK_Ljava_lang_String_IIarrayBIarrayBIarrayBarrayI;
         /// <summary>
         /// Lazily creates and caches the JNI delegate for getMacForIPEK. It uses the same marshal
         /// shape as the AES DUKPT handler, because both Java signatures are identical.
@@ -378,6 +381,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_getMacForIPEKEx_IIIarrayBIarrayBIarrayBarrayI;
         /// <summary>
         /// Lazily creates and caches the JNI delegate for getMacForIPEKEx, the overload that takes
         /// an index.
@@ -468,6 +472,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_getMacWithAlgorithm_Ljava_lang_String_IIarrayBIarrayBIarrayBarrayI;
         /// <summary>
         /// Lazily creates and caches the JNI delegate for getMacWithAlgorithm.
         /// </summary>
@@ -558,6 +563,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_getOfflinePINTryCounter_IarrayBarrayI;
         /// <summary>
         /// Lazily creates and caches the JNI delegate for getOfflinePINTryCounter. Its marshal type
         /// takes one int and two references.

@@ -8,6 +8,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 {
 	public partial class Core : BaseBinder
 	{
+		static Delegate cb_getSPKernelVersion_arrayBarrayI;
 		static Delegate GetGetSPKernelVersion_arrayBarrayIHandler ()
 		{
 			// The delegate is created once and cached in a static field. Every lookup returns the
@@ -77,6 +78,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_getSpID_arrayBarrayI;
 		static Delegate GetGetSpID_arrayBarrayIHandler ()
 		{
 			if (cb_getSpID_arrayBarrayI == null)
@@ -125,6 +127,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_getTamper_arrayBarrayI;
 		static Delegate GetGetTamper_arrayBarrayIHandler ()
 		{
 			if (cb_getTamper_arrayBarrayI == null)
@@ -173,6 +176,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_led_IIIII;
 		static Delegate GetLed_IIIIIHandler ()
 		{
 			if (cb_led_IIIII == null)
@@ -201,6 +205,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			return __rm;
 		}
 
+		static Delegate cb_ledExpand_III;
 		static Delegate GetLedExpand_IIIHandler ()
 		{
 			if (cb_ledExpand_III == null)
@@ -227,6 +232,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			return __rm;
 		}
 
+		static Delegate cb_ledFlash_IIIIIII;
 		static Delegate GetLedFlash_IIIIIIIHandler ()
 		{
 			if (cb_ledFlash_IIIIIII == null)
@@ -259,6 +265,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			return __rm;
 		}
 
+		static Delegate cb_onDestroy;
 		static Delegate GetOnDestroyHandler ()
 		{
 			if (cb_onDestroy == null)
@@ -281,6 +288,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			return __rm;
 		}
 
+		static Delegate cb_pinPadRotation;
 		static Delegate GetPinPadRotationHandler ()
 		{
 			if (cb_pinPadRotation == null)
@@ -302,6 +310,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			return __rm;
 		}
 
+		static Delegate cb_readDataFromSecurityChip_Ljava_lang_String_Z;
 		static Delegate GetReadDataFromSecurityChip_Ljava_lang_String_ZHandler ()
 		{
 			if (cb_readDataFromSecurityChip_Ljava_lang_String_Z == null)
@@ -338,6 +347,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_setDateTime_arrayB;
 		static Delegate GetSetDateTime_arrayBHandler ()
 		{
 			if (cb_setDateTime_arrayB == null)
@@ -378,6 +388,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_readDeviceSN;
 		static Delegate GetReadDeviceSNHandler ()
 		{
 			if (cb_readDeviceSN == null)
@@ -402,6 +413,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
+		static Delegate cb_readDataFromSecurityChipByID_Ljava_lang_String_IZ;
 		static Delegate GetReadDataFromSecurityChipByID_Ljava_lang_String_IZHandler ()
 		{
 			if (cb_readDataFromSecurityChipByID_Ljava_lang_String_IZ == null)
@@ -438,6 +450,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_setPackageName_Ljava_lang_String_;
 		static Delegate GetSetPackageName_Ljava_lang_String_Handler ()
 		{
 			if (cb_setPackageName_Ljava_lang_String_ == null)
@@ -470,6 +483,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_readSN_arrayBarrayI;
 		static Delegate GetReadSN_arrayBarrayIHandler ()
 		{
 			if (cb_readSN_arrayBarrayI == null)
@@ -518,6 +532,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			}
 		}
 
+		static Delegate cb_scanDisable;
 		static Delegate GetScanDisableHandler ()
 		{
 			if (cb_scanDisable == null)
@@ -539,6 +554,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			return __rm;
 		}
 
+		static Delegate cb_scanEnable;
 		static Delegate GetScanEnableHandler ()
 		{
 			if (cb_scanEnable == null)
@@ -560,6 +576,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			return __rm;
 		}
 
+		static Delegate cb_setCheckPackageName_Z;
 		static Delegate GetSetCheckPackageName_ZHandler ()
 		{
 			if (cb_setCheckPackageName_Z == null)
@@ -584,6 +601,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			return __rm;
 		}
 
+		static Delegate cb_setDelayPin_Z;
 		static Delegate GetSetDelayPin_ZHandler ()
 		{
 			if (cb_setDelayPin_Z == null)
@@ -607,6 +625,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			return __rm;
 		}
 
+		static Delegate cb_setScanMode_I;
 		static Delegate GetSetScanMode_IHandler ()
 		{
 			if (cb_setScanMode_I == null)
@@ -632,6 +651,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 			return __rm;
 		}
 
+		static Delegate cb_setScannerCallback_Lixrotix_sdk4_base_IScannerCallback_;
 		static Delegate GetSetScannerCallback_Lixrotix_sdk4_base_IScannerCallback_Handler ()
 		{
 			if (cb_setScannerCallback_Lixrotix_sdk4_base_IScannerCallback_ == null)

@@ -111,6 +111,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_GeneratePINPrepareData_Lixrotix_sdk4_libbasebinder_entity_GeneratePinPrepareDataParameters_;
         /// <summary>
         /// The delegate is created once and cached in a static field, so it stays alive for as long
         /// as Java may call it. The Register attribute refers to this method by name.
@@ -173,6 +174,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_GetSPLog_IIarrayIarrayB;
         static Delegate GetGetSPLog_IIarrayIarrayBHandler()
         {
             if (cb_GetSPLog_IIarrayIarrayB == null)
@@ -257,6 +259,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_Get_KeySign_IIIarrayBIarrayBarrayB;
         /// <summary>
         /// The delegate is created once and cached, for the seven-argument Get_KeySign callback.
         /// </summary>
@@ -357,6 +360,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_SDK_ReadData_arrayBarrayI;
         /// <summary>
         /// The delegate is created once and cached. It shares the (byte[], int[]) shape with
         /// SDK_ReadData_unlock.
@@ -430,6 +434,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_SDK_ReadData_unlock_arrayBarrayI;
         /// <summary>
         /// This is a separate cache field from SDK_ReadData, because each Java method needs its own
         /// registered delegate.
@@ -499,6 +504,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_SDK_SendData_arrayBI;
         /// <summary>
         /// The delegate is created once and cached, for the (byte[], int) shape.
         /// </summary>
@@ -564,6 +570,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_SDK_SendData_unlock_arrayBI;
         /// <summary>
         /// This is a separate cached delegate for the unlock variant, with the same (byte[], int)
         /// shape as SDK_SendData.
@@ -621,6 +628,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_SerailDebugPort_II;
         /// <summary>
         /// The delegate is created once and cached. SerailDebugPort is the registered Java name and
         /// must be kept exactly as spelled.
@@ -671,6 +679,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             return __rm;
         }
 
+        static Delegate cb_SetKernel_III;
         /// <summary>
         /// The delegate is created once and cached. It has the same three-int shape as
         /// buzzerEx(III) and buzzerFrequencyEx, but is registered separately.
@@ -714,6 +723,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             return __rm;
         }
 
+        static Delegate cb_buzzer;
         /// <summary>
         /// The Java name is lower case "buzzer", while the managed name is Buzzer. The Register
         /// attribute links the two.
@@ -745,7 +755,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 		/// <para>==0：success </para>
 		/// </returns>
 		[Register("buzzer", "()I", "GetBuzzerHandler")]
-        public virtual int Buzzer()
+        public virtual unsafe int Buzzer()
         {
             // "()I" takes no arguments, so null is passed in place of an argument block.
             const string __id = "buzzer.()I";
@@ -753,6 +763,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             return __rm;
         }
 
+        static Delegate cb_buzzerEx_I;
         /// <summary>
         /// Overloads need separate cache fields and handlers, because each signature is registered
         /// on its own.
@@ -791,6 +802,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             return __rm;
         }
 
+        static Delegate cb_buzzerEx_III;
         /// <summary>
         /// This is the delegate for the three-int buzzerEx overload, kept apart from the one-int
         /// overload.
@@ -838,6 +850,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             return __rm;
         }
 
+        static Delegate cb_buzzerFrequencyEx_III;
         /// <summary>
         /// The delegate is created once and cached. Its Java name differs from buzzerEx even though
         /// the shape is the same.
@@ -884,6 +897,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             return __rm;
         }
 
+        static Delegate cb_checkHardwareScannerSupported;
         /// <summary>
         /// The delegate is created once and cached, for a no-argument query.
         /// </summary>
@@ -911,7 +925,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 		/// <para>&gt;0 代码该装置有内建扫描器，但驱动程式初始化失败。</para>
 		/// </returns>
 		[Register("checkHardwareScannerSupported", "()I", "GetCheckHardwareScannerSupportedHandler")]
-        public virtual int CheckHardwareScannerSupported()
+        public virtual unsafe int CheckHardwareScannerSupported()
         {
             // The result is returned as is. The sign rules in the summary come from the Java side
             // and are not checked here.
@@ -921,6 +935,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             return __rm;
         }
 
+        static Delegate cb_checkSpeechServiceInstall;
         static Delegate GetCheckSpeechServiceInstallHandler()
         {
             if (cb_checkSpeechServiceInstall == null)
@@ -944,7 +959,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 		/// <para> &gt;=0：支援。</para>
 		/// </returns>
 		[Register("checkSpeechServiceInstall", "()I", "GetCheckSpeechServiceInstallHandler")]
-        public virtual int CheckSpeechServiceInstall()
+        public virtual unsafe int CheckSpeechServiceInstall()
         {
             // The result is passed back unchanged. The caller compares it with zero to decide
             // whether the speech service is supported.
@@ -953,6 +968,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             return __rm;
         }
 
+        static Delegate cb_clearTamperStatus;
         static Delegate GetClearTamperStatusHandler()
         {
             if (cb_clearTamperStatus == null)
@@ -976,7 +992,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
 		/// <para>==0：success </para>
 		/// </returns>
 		[Register("clearTamperStatus", "()I", "GetClearTamperStatusHandler")]
-        public virtual int ClearTamperStatus()
+        public virtual unsafe int ClearTamperStatus()
         {
             // This takes no arguments and returns the raw status code from Java.
             const string __id = "clearTamperStatus.()I";
@@ -984,6 +1000,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             return __rm;
         }
 
+        static Delegate cb_config8BINsSupport_III;
         /// <summary>
         /// This is the only void callback here, so it uses the _V marshal delegate type.
         /// </summary>

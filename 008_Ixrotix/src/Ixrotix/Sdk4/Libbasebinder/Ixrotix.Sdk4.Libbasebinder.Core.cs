@@ -89,6 +89,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             return __ret;
         }
 
+        static Delegate cb_startPinInputInAccessibilityMode_ILjava_lang_String_IIIIarrayBIarrayBLixrotix_sdk4_base_ICallbackListener_;
         /// <summary>
         /// The delegate is built on first use and kept in a static field. This stops it from being
         /// collected while Java still holds the native callback.
@@ -172,6 +173,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             return __ret;
         }
 
+        static Delegate cb_startPinInputOff_IIIIIarrayBLixrotix_sdk4_base_ICallbackListener_;
         static Delegate GetStartPinInputOff_IIIIIarrayBLixrotix_sdk4_base_ICallbackListener_Handler()
         {
             if (cb_startPinInputOff_IIIIIarrayBLixrotix_sdk4_base_ICallbackListener_ == null)
@@ -233,6 +235,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             return __ret;
         }
 
+        static Delegate cb_startPinInputOffLineForSingle_IIIIIarrayBIarrayBarrayILixrotix_sdk4_base_ICallbackListener_;
         static Delegate GetStartPinInputOffLineForSingle_IIIIIarrayBIarrayBarrayILixrotix_sdk4_base_ICallbackListener_Handler()
         {
             if (cb_startPinInputOffLineForSingle_IIIIIarrayBIarrayBarrayILixrotix_sdk4_base_ICallbackListener_ == null)
@@ -319,6 +322,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             return __ret;
         }
 
+        static Delegate cb_startScan;
         /// <summary>
         /// This getter is cached in the same way as the others. The name must match the third
         /// Register argument.
@@ -354,6 +358,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_stopScan;
         static Delegate GetStopScanHandler()
         {
             if (cb_stopScan == null)
@@ -382,6 +387,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_transmitPSAM_IarrayBIarrayBarrayI;
         /// <summary>
         /// The delegate signature must match the marshalled parameters: an int, an array, an int
         /// and two arrays.
@@ -463,6 +469,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_writeCallBackData_arrayBI;
         static Delegate GetWriteCallBackData_arrayBIHandler()
         {
             if (cb_writeCallBackData_arrayBI == null)
@@ -510,6 +517,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_writeCallBackDataWithCommandID_IarrayBI;
         static Delegate GetWriteCallBackDataWithCommandID_IarrayBIHandler()
         {
             if (cb_writeCallBackDataWithCommandID_IarrayBI == null)
@@ -556,6 +564,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_writeDataToSecurityChip_Ljava_lang_String_ZLixrotix_sdk4_base_config_ChipRecordData_;
         static Delegate GetWriteDataToSecurityChip_Ljava_lang_String_ZLixrotix_sdk4_base_config_ChipRecordData_Handler()
         {
             if (cb_writeDataToSecurityChip_Ljava_lang_String_ZLixrotix_sdk4_base_config_ChipRecordData_ == null)
@@ -605,6 +614,7 @@ namespace Ixrotix.Sdk4.Libbasebinder
             }
         }
 
+        static Delegate cb_writeSN_arrayBI;
         /// <summary>
         /// The delegate is cached like the others so the native callback stays valid.
         /// </summary>

@@ -1,0 +1,38 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Ixrotix.Sdk4.Libbasebinder.Entity {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='ixrotix.sdk4.libbasebinder.entity']/class[@name='GeneratePinPrepareDataParameters']"
+	[global::Android.Runtime.Register ("ixrotix/sdk4/libbasebinder/entity/GeneratePinPrepareDataParameters", DoNotGenerateAcw=true)]
+	public partial class GeneratePinPrepareDataParameters : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("ixrotix/sdk4/libbasebinder/entity/GeneratePinPrepareDataParameters", typeof (GeneratePinPrepareDataParameters));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected GeneratePinPrepareDataParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,19 @@
+// Stand-in for Java.Interop (part of Mono.Android): JniType, a loaded Java class.
+using System;
+using Android.Runtime;
+
+namespace Java.Interop
+{
+    public sealed class JniType
+    {
+        public string Name { get; }
+        public JniObjectReference PeerReference { get; }
+
+        public JniType(string classname)
+        {
+            Name = classname;
+            // A global reference to the class object, kept for the life of the process.
+            PeerReference = new JniObjectReference(JNIEnv.NewGlobalRef(JNIEnv.FindClass(classname)), JniObjectReferenceType.Global);
+        }
+    }
+}

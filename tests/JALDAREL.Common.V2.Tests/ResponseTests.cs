@@ -1,0 +1,41 @@
+using System.Net;
+using JALDAREL.Common.V2.Enums;
+using JALDAREL.Common.V2.Models;
+using Newtonsoft.Json;
+using RestSharp;
+
+namespace JALDAREL.Common.V2.Tests
+{
+    public class ResponseTests
+    {
+        [Theory]
+        [InlineData(200, ResponseStatus.Completed, "{\"IsSuccess\":true,\"Content\":\"LT-100\"}", true, null, "LT-100")]
+        [InlineData(400, ResponseStatus.Completed, "{\"IsSuccess\":false,\"ErrorCodes\":[2],\"ErrorMessages\":[\"Form not found.\"]}", false, ErrorCodesEnum.NotFound, null)]
+        [InlineData(401, ResponseStatus.Completed, "", false, ErrorCodesEnum.HttpError, null)]
+        [InlineData(0, ResponseStatus.Error, "", false, ErrorCodesEnum.NetworkError, null)]
+        public void ConvertFromRestResponse_TurnsTheAnswerIntoAResponse(int status, ResponseStatus responseStatus, string body, bool success, ErrorCodesEnum? code, string content)
+        {
+            var answer = new RestResponse<Response<string>>
+            {
+                StatusCode = (HttpStatusCode)status,
+                StatusDescription = ((HttpStatusCode)status).ToString(),
+                ResponseStatus = responseStatus,
+                ErrorMessage = responseStatus == ResponseStatus.Completed ? null : "No route to host",
+                Content = body,
+                Data = body == "" ? null : JsonConvert.DeserializeObject<Response<string>>(body)
+            };
+
+            var response = Response<string>.ConvertFromRestResponse(answer);
+
+            Assert.Equal(success, response.IsSuccess);
+            Assert.Equal(content, response.Content);
+            if (code == null)
+                Assert.Empty(response.ErrorCodes);
+            else
+            {
+                Assert.Equal(new[] { code.Value }, response.ErrorCodes);
+                Assert.NotEmpty(response.AsErrorString());
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Linq;
+using JALDAREL.Common.V2.Enums.CountryRule;
+using JALDAREL.Common.V2.Enums.Customer;
+using JALDAREL.Common.V2.Models.Country;
+using JALDAREL.Common.V2.Models.CountryRule;
+
+namespace JALDAREL.Common.V2.Tests
+{
+    public class RulesTests
+    {
+        [Theory]
+        [InlineData(null, 14.52)]
+        [InlineData(10.0, 11.00)]
+        public void CalculateRefund_AppliesTheFormulaAndTheMinimumFee(double? minRefundFee, double expected)
+        {
+            var table = new RefundTable { MinRefundFee = minRefundFee, TouristPays = 100 };
+            table.SetFormula("{SalesAmount1} * {RefundAmount1}");
+            var lines = new[] { new RefundTableLine { SISFrom = 0, SISTo = null, RefundAmount = 12, VATAmount = 21, ValidFrom = new DateTime(2020, 1, 1) } };
+
+            var refund = table.CalculateRefund(121, 0, 0, lines, null, 21, 0, 0, new DateTime(2024, 5, 1));
+
+            Assert.Equal(expected, refund);
+        }
+
+        [Theory]
+        [InlineData(ExportWithInFromEnum.MonthsFromDOS, false)]
+        [InlineData(ExportWithInFromEnum.RunMonthFromDOS, true)]
+        [InlineData(ExportWithInFromEnum.PurchMonth, true)]
+        public void IsExportedInTime_CountsFromTheSaleOrFromTheEndOfItsMonth(ExportWithInFromEnum from, bool expected)
+        {
+            var rule = new CountryRule { ExportWithIn = 90, ExportTimeUnit = ExportTimeEnum.Days, ExportWithinFrom = from };
+
+            Assert.Equal(expected, rule.IsExportedInTime(new DateTime(2024, 3, 10), new DateTime(2024, 6, 20)));
+        }
+
+        [Fact]
+        public void ValidateSalesAmounts_NamesTheMissingAndTheTooSmallAmounts()
+        {
+            var rule = new CountryRule { MinPurchaseAmount1 = 50 };
+
+            Assert.Equal(new[] { "Sales amount 1 is required." }, rule.ValidateSalesAmounts(LineOfBusinessEnum.A, null, null, null, "EUR").ToArray());
+            Assert.Equal(new[] { "Sales amount 21% must be at least 50 EUR." }, rule.ValidateSalesAmounts(LineOfBusinessEnum.A, 20, null, null, "EUR", 21).ToArray());
+        }
+    }
+}
