@@ -382,7 +382,7 @@ namespace TaxRefund_TouristApp
             }
 
             // Tourists resident in the EU region are refused.
-            if (_viewModel.Country != null && _viewModel.Country.Region == RegionEnum.EU_Region)
+            if (_viewModel.Country != null && _viewModel.Country.Region == RegionEnum.EU)
             {
                 errorMessage += LocalizationService.Localize("TouristCannotBeFromEU") + Environment.NewLine;
             }

@@ -26,6 +26,7 @@ using TaxRefund_TouristApp.Services;
 using TaxRefund_TouristApp.Views;
 using TaxRefund_TouristApp.Views.v2;
 using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 
 [assembly: XamlCompilation(XamlCompilationOptions.Compile)]
 namespace TaxRefund_TouristApp
@@ -71,6 +72,11 @@ namespace TaxRefund_TouristApp
         public static List<KeyValuePair<string, Grid>> MasterPageGrid { get; set; } = new List<KeyValuePair<string, Grid>>();
         public static int WeakInternetConnectionNotificationCount = 0;
 
+        /// <summary>
+        /// Renews the access token with the refresh token for the v1 access token provider.
+        /// </summary>
+        public static IRefreshTokenService RefreshTokenService { get; set; } = new RefreshTokenService();
+
         public App()
         {
             // Chosen from GlobalConfig.Env: DEV gets the first host and every other environment
@@ -82,7 +88,7 @@ namespace TaxRefund_TouristApp
             // Wired before MainPage is built so that pages created below already have a token
             // provider, a logger and an unauthorized handler.
             HttpClientService.accessTokenProvider = new AccessTokenProvider();
-            HttpClientService.logger = new LoggerService();
+            HttpClientService.logger = new TaxRefund_TouristApp.Services.LoggerService();
             HttpClientService.UnauthorizedAction = RestSharpUnauthorizedAction;
 
             LocalizationService.SetLocale(DependencyService.Get<ILocale>().GetCurrentCultureInfo());
@@ -124,10 +130,10 @@ namespace TaxRefund_TouristApp
             {
                 if (Settings.IsRetailer)
                 {
-                    new LoggerService().Log(e);
+                    new TaxRefund_TouristApp.Services.LoggerService().Log(e);
                 }
                
-                ProfileService.Logout();
+                TaxRefund_TouristApp.Services.ProfileService.Logout();
                 try
                 {
                     MainPage = new MainPage();
@@ -146,7 +152,7 @@ namespace TaxRefund_TouristApp
             // Tourists who did not choose to stay signed in are logged out on every start.
             if (Settings.IsTourist && !Settings.AutomaticallyLoginAfterAppStop)
             {
-                ProfileService.Logout();
+                TaxRefund_TouristApp.Services.ProfileService.Logout();
                 Current.MainPage = new MainPage(); 
             }
 
@@ -179,15 +185,15 @@ namespace TaxRefund_TouristApp
                         // Refill runs only for a CacheRefill message aimed at the device, and only
                         // on retailer installs. IsRefilling is cleared before the refill starts,
                         // and local forms are updated only when the refill reports success.
-                        if (o.Purpose == TransferObjectPurposeEnum.CacheRefill && o.Target == TransferObjectTargetEnum.Device && Settings.IsRetailer)
+                        if (o.Purpose == TransferObjectPurposeEnum.FormsRefilled && o.Target == TransferObjectTargetEnum.Device && Settings.IsRetailer)
                         {
                             Settings.IsRefilling = false;
-                            var voucherService = new VoucherService();
+                            var voucherService = new TaxRefund_TouristApp.Services.VoucherService();
                             var refillResult = Task.Run(() => voucherService.RefillVouchersToCache()).Result;
 
                             if (refillResult.isSuccessful)
                             {
-                                VoucherService.UpdateLocalForms(refillResult.result);
+                                TaxRefund_TouristApp.Services.VoucherService.UpdateLocalForms(refillResult.result);
                             }
                         }
                     }
@@ -221,7 +227,7 @@ namespace TaxRefund_TouristApp
 
             // Forms are refreshed in the background only for logged-in retailers whose device
             // profile lacks the Refunding functionality.
-            if (Settings.LoggedIn && Settings.IsRetailer && !Settings.DeviceProfile.Functionalities.HasFlag(JALDAREL.Common.Enums.Device.DeviceFunctionalitiesEnum.Refunding))
+            if (Settings.LoggedIn && Settings.IsRetailer && !Settings.DeviceProfile.Functionalities.HasFlag(JALDAREL.Common.Enums.Device.DeviceFunctionalitiesEnum.RefundAgent))
             {
                 var jobsService = new JobsService();
                 jobsService.StartRefreshFormsJob(false);
@@ -361,7 +367,7 @@ namespace TaxRefund_TouristApp
                             Settings.RefreshToken = string.Empty;
                             IsBusyWithRefreshToken = false;
                             
-                            ProfileService.Logout();
+                            TaxRefund_TouristApp.Services.ProfileService.Logout();
                             
                             Application.Current.MainPage = new MainPage();
                         }
@@ -567,7 +573,7 @@ namespace TaxRefund_TouristApp
         {
             if(!Settings.LoggedIn && !IsLoggedOfPage(eventArgs) && CrossConnectivity.Current.IsConnected)
             {
-                ProfileService.Logout();
+                TaxRefund_TouristApp.Services.ProfileService.Logout();
 
                 if (!Settings.IsTerminal)
                 {
@@ -614,7 +620,7 @@ namespace TaxRefund_TouristApp
             }
             else if (retryCount == 2 && !string.IsNullOrEmpty(tDeviceUsername) && !string.IsNullOrEmpty(tDevicePassword))
             {
-                var r = await new AuthAPI(null, LocalizationService.GetCurrentLocale()).LoginWithCredentialsAsync(tDeviceUsername, tDevicePassword, AppConfig.ClientId, AppConfig.ClientSecret, "");
+                var r = await new AuthAPI((RestSharp.Authenticators.IAuthenticator)null, LocalizationService.GetCurrentLocale()).LoginWithCredentialsAsync(tDeviceUsername, tDevicePassword, AppConfig.ClientId, AppConfig.ClientSecret, "");
                 if (r.IsSuccess)
                 {
                     AccessToken token = r.Content;
@@ -626,7 +632,7 @@ namespace TaxRefund_TouristApp
             } 
             else if (retryCount == 2 && !string.IsNullOrEmpty(tUsername) && !string.IsNullOrEmpty(tPassword))
             {
-                var loginRequest = await new ProfileService().LoginTouristAsync(tUsername, tPassword, "password");
+                var loginRequest = await new TaxRefund_TouristApp.Services.ProfileService().LoginTouristAsync(tUsername, tPassword, "password");
 
                 if (loginRequest.isSuccessful)
                 {
@@ -641,7 +647,7 @@ namespace TaxRefund_TouristApp
             }
             else
             {
-                ProfileService.Logout();
+                TaxRefund_TouristApp.Services.ProfileService.Logout();
                 // The alert and the page switch are queued separately, so the page switch does not
                 // wait for the user to dismiss the alert.
                 Device.BeginInvokeOnMainThread(async () =>

@@ -1,6 +1,5 @@
 using System;
 using JALDAREL.Common.API;
-using TaxRefund_TouristApp.Resources;
 using TaxRefund_TouristApp.Services;
 using Xamarin.Forms;
 

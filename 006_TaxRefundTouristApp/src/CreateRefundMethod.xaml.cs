@@ -10,8 +10,7 @@ using TaxRefund_TouristApp.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using JALDAREL.Common.Enums.Tourist;
-using TaxRefund_TouristApp.Extensions;
-using JALDAREL.Common.Utilities.Tourist;
+using JALDAREL.Common.V2.Extensions;
 using TaxRefund_TouristApp.Services;
 
 namespace TaxRefund_TouristApp

@@ -72,7 +72,7 @@ namespace TaxRefund_TouristApp
             var formIssue = _viewModel.Ticket.FormIssue;
             // Only Other_Issue needs a free-text title. Any other issue uses its enum name as the
             // title, and the field is hidden.
-            if (formIssue == TicketFormIssueEnum.Other_Issue)
+            if (formIssue == TicketFormIssueEnum.Other)
             {
                 TicketTitle.IsVisible = true;
             }
@@ -86,7 +86,7 @@ namespace TaxRefund_TouristApp
         }
         public void TicketSubject_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (_viewModel.Ticket.Subject == TicketSubjectEnum.NonDelivery_Form)
+            if (_viewModel.Ticket.Subject == TicketSubjectEnum.Form)
             {
                 TicketIssue.IsVisible = true;
                 SelectScanFormGrid.IsVisible = true;
@@ -167,7 +167,7 @@ namespace TaxRefund_TouristApp
                 // If the issue picker never fired its change event, Title can still be empty here.
                 // It then defaults to the issue's enum name, matching what
                 // TicketIssue_SelectedIndexChanged does.
-                if (_viewModel.Ticket.Subject == TicketSubjectEnum.NonDelivery_Form && string.IsNullOrEmpty(_viewModel.Ticket.Title))
+                if (_viewModel.Ticket.Subject == TicketSubjectEnum.Form && string.IsNullOrEmpty(_viewModel.Ticket.Title))
                 {
                     _viewModel.Ticket.Title = _viewModel.Ticket.FormIssue.ToString();
                 }
@@ -220,7 +220,7 @@ namespace TaxRefund_TouristApp
                 sb.Append(LocalizationService.Localize("RequiredMessage", LocalizationService.Localize("Description")) + Environment.NewLine);
             }
 
-            if (_viewModel.Ticket.Subject == TicketSubjectEnum.NonDelivery_Form)
+            if (_viewModel.Ticket.Subject == TicketSubjectEnum.Form)
             {
                 // For a form ticket, either a voucher with a number or a typed number is enough.
                 if ((_viewModel.SelectedVoucher == null || (_viewModel.SelectedVoucher != null && string.IsNullOrEmpty(_viewModel.SelectedVoucher.TransactionId))) && string.IsNullOrEmpty(_viewModel.Ticket.FormTransactionId))
@@ -265,7 +265,7 @@ namespace TaxRefund_TouristApp
                 var formResult = await GetFormAsync(transactionId);
                 if (!formResult.isSuccessful)
                 {
-                    _viewModel.Ticket.Receiver = TicketReceiverEnum.Admin;
+                    _viewModel.Ticket.Receiver = TicketReceiverEnum.Administrator;
                     Device.BeginInvokeOnMainThread(() =>
                     {
                         CreateButton.IsEnabled = true;
@@ -286,7 +286,7 @@ namespace TaxRefund_TouristApp
                 }
                 else
                 {
-                    _viewModel.Ticket.Receiver = TicketReceiverEnum.Admin;
+                    _viewModel.Ticket.Receiver = TicketReceiverEnum.Administrator;
                     Device.BeginInvokeOnMainThread(() =>
                     {
                         CreateButton.IsEnabled = true;
@@ -296,7 +296,7 @@ namespace TaxRefund_TouristApp
             }
             catch (Exception)
             {
-                _viewModel.Ticket.Receiver = TicketReceiverEnum.Admin;
+                _viewModel.Ticket.Receiver = TicketReceiverEnum.Administrator;
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     CreateButton.IsEnabled = true;

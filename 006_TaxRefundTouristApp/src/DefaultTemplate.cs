@@ -1,4 +1,4 @@
-using TaxRefund_TouristApp.Resources;
+using TaxRefund_TouristApp.Localization;
 using TaxRefund_TouristApp.Services;
 using Xamarin.Forms;
 

@@ -3,6 +3,7 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using TaxRefund_TouristApp.Services;
+using TaxRefund_TouristApp.Localization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -199,9 +200,9 @@ namespace TaxRefund_TouristApp
                     {
                         // Tourist and voucher refund-method enums are separate types, so each
                         // value is mapped explicitly.
-                        if(primaryRefundMethod.Type == JALDAREL.Common.Enums.Tourist.RefundMethodEnum.IBAN)
+                        if(primaryRefundMethod.Type == JALDAREL.Common.Enums.Tourist.RefundMethodEnum.BankTransfer)
                         {
-                            form.Tourist_RefundMethod = JALDAREL.Common.Enums.Voucher.RefundMethodEnum.IBAN;
+                            form.Tourist_RefundMethod = JALDAREL.Common.Enums.Voucher.RefundMethodEnum.BankTransfer;
                             form.Tourist_IBAN = primaryRefundMethod.IBAN;
                         }
                         else if (primaryRefundMethod.Type == JALDAREL.Common.Enums.Tourist.RefundMethodEnum.CreditCard)

@@ -2,7 +2,7 @@ using System;
 
 using Xamarin.Forms;
 using Newtonsoft.Json;
-using Settings = TaxRefund_TouristApp.Helpers.Settings;
+using Settings = TaxRefund_TouristApp.Settings;
 using TaxRefund_TouristApp.Models;
 using TaxRefund_TouristApp.Services;
 using Xamarin.Forms.Xaml;

@@ -10,7 +10,7 @@ using TaxRefund_TouristApp.Services;
 
 using JALDAREL.Common.Enums.Device;
 
-using Settings = TaxRefund_TouristApp.Constants.Settings;
+using Settings = TaxRefund_TouristApp.Settings;
 
 namespace TaxRefund_TouristApp
 {

@@ -3,18 +3,16 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using JALDAREL.Common.DTOModels;
-using JALDAREL.Common.ExtensionMethods;
 using JALDAREL.Common.Models;
 using JALDAREL.Services.Mono.Implementations;
 using JALDAREL.Services.Mono.Interfaces;
-using TaxRefund_TouristApp.Extensions;
+using JALDAREL.Common.V2.Extensions;
 using TaxRefund_TouristApp.Models;
 using TaxRefund_TouristApp.Services;
 using TaxRefund_TouristApp.ViewElements;
 using TaxRefund_TouristApp.ViewModels;
 using Plugin.Connectivity;
 using Plugin.LocalNotifications;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ZXing.Net.Mobile.Forms;
@@ -24,7 +22,7 @@ namespace TaxRefund_TouristApp
     [XamlCompilation (XamlCompilationOptions.Compile)]
     public partial class HomePage_Tourist : ContentPage
     {
-        ITouristService touristService { get; set; }
+        Services.ITouristService touristService { get; set; }
 
         IQRCodeService qrCodeService { get; set; }
 
@@ -35,7 +33,7 @@ namespace TaxRefund_TouristApp
             InitializeComponent();
             Title = LocalizationService.Localize("HomeTitle");
             
-            touristService = new TouristService ();
+            touristService = new TaxRefund_TouristApp.Services.TouristService ();
             qrCodeService = new QRCodeService();
 
             
@@ -113,7 +111,7 @@ namespace TaxRefund_TouristApp
                             // A failed profile query is handled like an invalid session: the user
                             // is logged out and sent back to MainPage rather than left on the home
                             // page.
-                            ProfileService.Logout();
+                            TaxRefund_TouristApp.Services.ProfileService.Logout();
                             Device.BeginInvokeOnMainThread(() =>
                             {
                                 App.Current.MainPage = new MainPage();
@@ -186,7 +184,7 @@ namespace TaxRefund_TouristApp
             {
                 // A user who is not logged in as a tourist has the token and username cleared
                 // before being sent back to MainPage.
-                ProfileService.Logout ();
+                TaxRefund_TouristApp.Services.ProfileService.Logout ();
                 Settings.AccessToken = string.Empty;
                 Settings.TouristUsername = string.Empty;
                 

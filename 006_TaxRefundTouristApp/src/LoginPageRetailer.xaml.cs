@@ -113,7 +113,7 @@ namespace TaxRefund_TouristApp
                 }
 
                 var statusPermission = await CrossPermissions.Current.CheckPermissionStatusAsync(Permission.Phone);
-                if (statusPermission != PermissionStatus.Granted)
+                if (statusPermission != Plugin.Permissions.Abstractions.PermissionStatus.Granted)
                 {
                     var permissions = await CrossPermissions.Current.RequestPermissionsAsync(Permission.Phone);
                     if (permissions.ContainsKey(Permission.Phone))
@@ -128,7 +128,7 @@ namespace TaxRefund_TouristApp
                 // Device_Id must parse as a Guid. Otherwise `new Guid` throws a FormatException,
                 // which the catch block shows as the error message.
                 Response<JALDAREL.Common.V2.Models.Aggregate.DeviceActivationRequestResult> loginResult =
-                        await new AggregateAPI(null, LocalizationService.GetCurrentLocale()).ActivateDeviceAsync(new JALDAREL.Common.V2.Models.Aggregate.DeviceActivationRequest()
+                        await new AggregateAPI((RestSharp.Authenticators.IAuthenticator)null, LocalizationService.GetCurrentLocale()).ActivateDeviceAsync(new JALDAREL.Common.V2.Models.Aggregate.DeviceActivationRequest()
                         {
                             Device_Id = new Guid(deviceQRInfo.Device_Id),
                             Device_Password = deviceQRInfo.Device_Password,

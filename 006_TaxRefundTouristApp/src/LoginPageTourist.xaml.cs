@@ -9,8 +9,6 @@ using TaxRefund_TouristApp.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
-using TaxRefund_TouristApp.v2.Helpers;
-using BarcodeScanner.XF;
 using System.Threading.Tasks;
 using JALDAREL.Services.Common.V2.Implementations;
 using JALDAREL.Common.V2.Models;
@@ -350,7 +348,7 @@ namespace TaxRefund_TouristApp
 					var imei = device.GetIdentifier();
 
 					var serialNumber = device.GetSerialNumber();
-					var loginResult = await new AggregateAPI(locale: LocalizationService.GetCurrentLocale()).ActivateDeviceAsync(new DeviceActivationRequest()
+					var loginResult = await new AggregateAPI((RestSharp.Authenticators.IAuthenticator)null, LocalizationService.GetCurrentLocale()).ActivateDeviceAsync(new DeviceActivationRequest()
 					{
 						Device_Id = new Guid(deviceQRInfo.Device_Id),
 						Device_Password = deviceQRInfo.Device_Password,

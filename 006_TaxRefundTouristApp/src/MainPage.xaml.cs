@@ -125,7 +125,7 @@ namespace TaxRefund_TouristApp
                             BarTextColor = App.MasterDetailPageTextColor
                         };
                     }
-                    else if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.REFUND_AGENT))
+                    else if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.RefundAgent))
                     {
                         Detail = new NavigationPage(new RefundAgentScanPage())
                         {
@@ -134,7 +134,7 @@ namespace TaxRefund_TouristApp
                         };
                     }
                     else if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum
-                        .GLOBAL_REFUND_AGENT))
+                        .GlobalRefundAgent))
                     {
                         Detail = new NavigationPage(new GlobalRefundAgentScanPage())
                         {
@@ -445,7 +445,7 @@ namespace TaxRefund_TouristApp
                         if (!Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum
                             .CREATE_EXTERNAL_VOUCHERS_CODES) &&
                             !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum
-                            .GLOBAL_REFUND_AGENT))
+                            .GlobalRefundAgent))
                         {
                             Detail = new NavigationPage(new HomePage_Retailer())
                             {
@@ -525,7 +525,7 @@ namespace TaxRefund_TouristApp
                 if (Settings.IsRetailer &&
                     !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum
                         .CREATE_EXTERNAL_VOUCHERS_CODES) &&
-                    !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.GLOBAL_REFUND_AGENT))
+                    !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.GlobalRefundAgent))
                 {
                     MainGrid.Children.Add(
                         new MenuItemViewModel("Home",
@@ -639,7 +639,7 @@ namespace TaxRefund_TouristApp
                         MainGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
                     }
 
-                    if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.REFUND_AGENT))
+                    if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.RefundAgent))
                     {
                         MainGrid.Children.Add(
                             new MenuItemViewModel("RAScan",
@@ -655,8 +655,8 @@ namespace TaxRefund_TouristApp
 
                     // The receipts entry is shown for either agent flag, while the scan entry
                     // above requires REFUND_AGENT only.
-                    if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.REFUND_AGENT) ||
-                        Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.GLOBAL_REFUND_AGENT))
+                    if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.RefundAgent) ||
+                        Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.GlobalRefundAgent))
                     {
                         MainGrid.Children.Add(
                             new MenuItemViewModel("RAReceipts",
@@ -672,7 +672,7 @@ namespace TaxRefund_TouristApp
 
                     // The calculator needs its own flag and also the absence of the external-codes
                     // flag.
-                    if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.CALCULATOR) &&
+                    if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.RefundCalculator) &&
                         !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum
                             .CREATE_EXTERNAL_VOUCHERS_CODES))
                     {
@@ -688,7 +688,7 @@ namespace TaxRefund_TouristApp
                         });
                     }
 
-                    if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.VIPS) &&
+                    if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.VIPs) &&
                         !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum
                             .CREATE_EXTERNAL_VOUCHERS_CODES))
                     {

@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 using JALDAREL.Common.DTOModels.Country;
 using JALDAREL.Common.DTOModels.Tourist;
 using JALDAREL.Common.Models;
-using JALDAREL.Common.Requests.TouristRequests;
-using JALDAREL.Common.Requests.VendorRequests;
 using Plugin.Connectivity;
 using Plugin.LocalNotifications;
 using TaxRefund_TouristApp.ContentViews;

@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using JALDAREL.Services.Mono.Models.Response;
 using TaxRefund_TouristApp.Services;
 using TaxRefund_TouristApp.ViewModels;
 using Xamarin.Forms;
@@ -177,7 +176,7 @@ namespace TaxRefund_TouristApp
         /// </summary>
         private async void ReceiptsListView_ItemTapped(object sender, ItemTappedEventArgs e)
         {
-            await Navigation.PushAsync(new RefundAgentReceiptDetailsPage((Receipt)e.Item), false);
+            await Navigation.PushAsync(new Views.v2.RefundAgentReceiptDetailsPage(((Receipt)e.Item).Id), false);
         }
         
         private async void ReceiptsListView_ItemAppearing(object sender, ItemVisibilityEventArgs e)
@@ -233,11 +232,11 @@ namespace TaxRefund_TouristApp
                 Elements = new List<IWhereQueryGroupElement>(),
                 Operation = WhereOperationEnum.And
             };
-            queryElement.Elements.Add(ParameterizedQuery.GenerateWhereQueryElement("RefundAgentId", Settings.DeviceProfile.RefundAgentId.ToString(), CompareOperatorEnum.EqualTo));
+            queryElement.Elements.Add(ParameterizedQuery.GenerateWhereQueryElement("RefundAgentId", Settings.DeviceProfile.RefundAgentId.ToString(), CompareOperatorEnum.Equals));
             parameterizedQuery.QueryElements.Add(queryElement);
             
-            parameterizedQuery.AddOrderByQueryElement("Date", OrderEnum.ASCENDING);
-            parameterizedQuery.AddSkipAndTakeQueryElement(_viewModel.SkipSize, pageSize: _viewModel.PageSize);
+            parameterizedQuery.AddOrderByQueryElement("Date", OrderEnum.Ascending);
+            parameterizedQuery.AddSkipAndTakeQueryElement(_viewModel.SkipSize, takeAmount: _viewModel.PageSize);
             return parameterizedQuery;
         }
     }

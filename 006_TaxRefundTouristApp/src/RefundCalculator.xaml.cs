@@ -19,10 +19,10 @@ namespace TaxRefund_TouristApp
     public partial class RefundCalculator : ContentPage
     {
         private IRefundTableLinesService _refundTableLinesService { get; set; }
-        private ICountryService _countryService { get; set; }
-        private ICountryRulesService _countryRulesService { get; set; }
-        private IVoucherService _voucherService { get; set; }
-        private ITouristService _touristService { get; set; }
+        private Services.ICountryService _countryService { get; set; }
+        private Services.ICountryRulesService _countryRulesService { get; set; }
+        private Services.IVoucherService _voucherService { get; set; }
+        private Services.ITouristService _touristService { get; set; }
         private IUrlShortenerService _urlShortenerService { get; set; }
         public RefundCalculatorViewModel _refundCalculatorViewModel { get; set; }
         private CountryRule _countryRule { get; set; }
@@ -40,10 +40,10 @@ namespace TaxRefund_TouristApp
                 Title = LocalizationService.Localize("CalculatorTitle");
 
                 _refundTableLinesService = new RefundTableLinesService();
-                _countryService = new CountryService();
-                _voucherService = new VoucherService();
-                _touristService = new TouristService();
-                _countryRulesService = new CountryRulesService();
+                _countryService = new TaxRefund_TouristApp.Services.CountryService();
+                _voucherService = new TaxRefund_TouristApp.Services.VoucherService();
+                _touristService = new TaxRefund_TouristApp.Services.TouristService();
+                _countryRulesService = new TaxRefund_TouristApp.Services.CountryRulesService();
                 _urlShortenerService = new UrlShortenerService();
                 _printService = DependencyService.Get<IPrintService>();
 
@@ -190,7 +190,7 @@ namespace TaxRefund_TouristApp
                 Device.BeginInvokeOnMainThread(() => { _refundCalculatorViewModel.IsBusy = true; });
                 Device.BeginInvokeOnMainThread(() => { ChangeButtonsStatus(false); });
 
-                _printService.Print(_refundCalculatorViewModel);
+                _printService.Print((RefundCalculatorOfferViewModel)_refundCalculatorViewModel);
 
                 //Enable print button
                 Device.BeginInvokeOnMainThread(() => { _refundCalculatorViewModel.IsBusy = false; });
@@ -418,7 +418,7 @@ namespace TaxRefund_TouristApp
 
                     // The VIP button is shown again only when the device has the feature, matching
                     // the hiding done in SetVisibilityByFunctionality.
-                    if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.CustomerSalespersonRefundCalculatorAddToVIPList))
+                    if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.VIPs))
                     {
                         Device.BeginInvokeOnMainThread(() => { AddToVIPListButton.IsVisible = true; });
                         Device.BeginInvokeOnMainThread(() => { AddToVIPListButton.IsEnabled = true; });
@@ -508,7 +508,7 @@ namespace TaxRefund_TouristApp
 
             // When the device lacks the VIP feature, the register button takes both columns so the
             // row is not left half empty.
-            if (!functionalities.HasFlag(DeviceFunctionalitiesEnum.CustomerSalespersonRefundCalculatorAddToVIPList))
+            if (!functionalities.HasFlag(DeviceFunctionalitiesEnum.VIPs))
             {
                 AddToVIPListButton.IsVisible = false;
 

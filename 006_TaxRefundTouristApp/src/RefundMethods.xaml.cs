@@ -37,7 +37,7 @@ namespace TaxRefund_TouristApp
             BindingContext = model;
             model.SecondTabBarItem = App.GetTabBarItem(2);
             model.ThirdTabBarItem = App.GetTabBarItem(3);
-            model.CenterTabBarItem = App.GetTabBarItem();
+            model.CenterTabBarItem = App.GetTabBarItem(-1);
         }
 
         protected override void OnAppearing()

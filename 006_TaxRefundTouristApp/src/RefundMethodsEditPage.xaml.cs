@@ -5,7 +5,7 @@ using Plugin.Connectivity;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TaxRefund_TouristApp.Extensions;
+using JALDAREL.Common.V2.Extensions;
 using TaxRefund_TouristApp.Initializers;
 using TaxRefund_TouristApp.Services;
 using TaxRefund_TouristApp.ViewModels;

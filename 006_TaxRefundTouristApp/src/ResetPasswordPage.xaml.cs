@@ -10,7 +10,6 @@ using TaxRefund_TouristApp.ViewModels;
 using TaxRefund_TouristApp.ContentViews;
 using TaxRefund_TouristApp.Helpers;
 
-using JALDAREL.Common.Constants;
 using TaxRefund_TouristApp.Models;
 
 using ZXing.Net.Mobile.Forms;

@@ -8,7 +8,6 @@ using System.Linq;
 using JALDAREL.Services.Mono.Interfaces;
 using JALDAREL.Services.Mono.Implementations;
 using JALDAREL.Common.DTOModels.Customer;
-using JALDAREL.Services.Mono.RefitInterfaces;
 
 namespace TaxRefund_TouristApp
 {

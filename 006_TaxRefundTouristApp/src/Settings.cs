@@ -141,13 +141,13 @@ namespace TaxRefund_TouristApp
                     // ended and null returned instead of calling the server.
                     if (string.IsNullOrEmpty(TouristUsername))
                     {
-                        ProfileService.Logout();
+                        TaxRefund_TouristApp.Services.ProfileService.Logout();
                         return null;
                     }
 
                     // Runs the server query on a pool thread and waits on Result so the getter can
                     // return synchronously; the calling thread blocks until the server answers.
-                    var request = Task.Run(() => new TouristService().QueryTouristsAsync(
+                    var request = Task.Run(() => new TaxRefund_TouristApp.Services.TouristService().QueryTouristsAsync(
                     "where PhoneNumber = {0}", TouristUsername)).Result;
 
                     if (request.isSuccessful)
@@ -327,7 +327,7 @@ namespace TaxRefund_TouristApp
                     // profile the session is ended.
                     if (device == null)
                     {
-                        ProfileService.Logout(); 
+                        TaxRefund_TouristApp.Services.ProfileService.Logout(); 
                         return null;
                     }
 

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
-using TaxRefund_TouristApp.Extensions;
+using JALDAREL.Common.V2.Extensions;
 using TaxRefund_TouristApp.Services;
 using TaxRefund_TouristApp.ViewModels;
 using Xamarin.Forms;

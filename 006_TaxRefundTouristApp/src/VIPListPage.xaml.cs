@@ -17,13 +17,13 @@ namespace TaxRefund_TouristApp
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class VIPListPage : ContentPage
 	{
-        private ITouristService _touristService { get; set; }
+        private Services.ITouristService _touristService { get; set; }
         private IVIPService _vipService { get; set; }
         private VIPsListViewModel _viewModel { get; set; }
         public VIPListPage()
 		{
 			InitializeComponent();
-            _touristService = new TouristService();
+            _touristService = new TaxRefund_TouristApp.Services.TouristService();
             _vipService = new VIPService();
             this.Title = LocalizationService.Localize("VIPSListTitle");
             _viewModel = new VIPsListViewModel();

@@ -21,7 +21,6 @@ using TaxRefund_TouristApp.ViewModels;
 using JALDAREL.Common.DTOModels.Voucher;
 using TaxRefund_TouristApp.Views.v2;
 using JALDAREL.Services.Common.V2.Implementations;
-using TaxRefund_TouristApp.Views.v3;
 using TaxRefund_TouristApp.Models;
 using JALDAREL.Common.Enums.Voucher;
 using FormsToolkit;
@@ -31,10 +30,9 @@ using Plugin.Connectivity;
 using JALDAREL.Common.Helpers;
 using Plugin.LocalNotifications;
 using JALDAREL.Common.V2.Abstractions;
-using JALDAREL.Services.Common.V2.Abstractions;
-using JALDAREL.Services.Common.V2.EqualityComparers;
 using Newtonsoft.Json;
 using ParameterizedQuery = JALDAREL.Common.DTOModels.ParameterizedQuery;
+using PredicateBuilder = JALDAREL.Common.V2.Helpers.PredicateBuilder;
 
 namespace TaxRefund_TouristApp
 {
@@ -288,7 +286,7 @@ namespace TaxRefund_TouristApp
 					{
 						// Offline, this matches only Announced. The server query for the same
 						// switch also matches AnnouncedAndPartiallyValidated.
-						orRequest = PredicateBuilder.Or(orRequest, x => x.Status == StatusEnum.Announced);
+						orRequest = PredicateBuilder.Or(orRequest, x => x.Status == StatusEnum.InformedFromTourist);
 					}
 
 					if (filter != null)
@@ -585,7 +583,7 @@ namespace TaxRefund_TouristApp
 	        WhereQueryElementGroup mainElementGroup = new WhereQueryElementGroup()
 	        {
 		        Elements = new List<IWhereQueryGroupElement>(),
-		        Operation = WhereOperationEnum.AND
+		        Operation = WhereOperationEnum.And
 	        };
 
 	        // Status conditions are grouped in parentheses with OR, and the group is added only if
@@ -593,15 +591,15 @@ namespace TaxRefund_TouristApp
 	        var orQueryStatusElementGroup = new WhereQueryElementGroup
 	        {
 		        Elements = new List<IWhereQueryGroupElement>(),
-		        Operation = WhereOperationEnum.OR,
+		        Operation = WhereOperationEnum.Or,
 		        GroupWithParentesis = true
 	        };
 
 	        if (IssuedSwitch.IsToggled)
 	        {
 		        orQueryStatusElementGroup.Elements.Add(ParameterizedQuery.GenerateWhereQueryElementGroup(false
-			        , WhereOperationEnum.AND
-			        , ParameterizedQuery.GenerateWhereQueryElement("Status",StatusEnum.Issued, CompareOperatorEnum.EQUAL)));
+			        , WhereOperationEnum.And
+			        , ParameterizedQuery.GenerateWhereQueryElement("Status",StatusEnum.Issued, CompareOperatorEnum.Equals)));
 	        }
 
 	        if (RefundedSwitch.IsToggled)
@@ -611,11 +609,11 @@ namespace TaxRefund_TouristApp
 			        GroupWithParentesis = true,
 			        Elements = new List<IWhereQueryGroupElement>()
 			        {
-				        ParameterizedQuery.GenerateWhereQueryElement("PaymentDate",string.Empty,CompareOperatorEnum.NULL),
-				        ParameterizedQuery.GenerateWhereQueryElement("PaymentDate",DateTime.MinValue.ToString(LocalizationService.EnglishCultureInfo),CompareOperatorEnum.NOT_EQUAL),
-				        ParameterizedQuery.GenerateWhereQueryElement("PaymentAmount",0.ToString(),CompareOperatorEnum.GREATER)
+				        ParameterizedQuery.GenerateWhereQueryElement("PaymentDate",string.Empty,CompareOperatorEnum.Null),
+				        ParameterizedQuery.GenerateWhereQueryElement("PaymentDate",DateTime.MinValue.ToString(LocalizationService.EnglishCultureInfo),CompareOperatorEnum.NotEquals),
+				        ParameterizedQuery.GenerateWhereQueryElement("PaymentAmount",0.ToString(),CompareOperatorEnum.Greater)
 			        },
-			        Operation = WhereOperationEnum.AND
+			        Operation = WhereOperationEnum.And
 		        };
 		        orQueryStatusElementGroup.Elements.Add(query);
 	        }
@@ -627,10 +625,10 @@ namespace TaxRefund_TouristApp
 			        GroupWithParentesis = true,
 			        Elements = new List<IWhereQueryGroupElement>()
 			        {
-				        ParameterizedQuery.GenerateWhereQueryElement("Status",StatusEnum.Announced,CompareOperatorEnum.EQUAL),
-				        ParameterizedQuery.GenerateWhereQueryElement("Status",StatusEnum.AnnouncedAndPartiallyValidated,CompareOperatorEnum.EQUAL),
+				        ParameterizedQuery.GenerateWhereQueryElement("Status",StatusEnum.InformedFromTourist,CompareOperatorEnum.Equals),
+				        ParameterizedQuery.GenerateWhereQueryElement("Status",StatusEnum.InformedFromTourist,CompareOperatorEnum.Equals),
 			        },
-			        Operation = WhereOperationEnum.OR
+			        Operation = WhereOperationEnum.Or
 		        };
 		        orQueryStatusElementGroup.Elements.Add(query);
 	        }
@@ -644,23 +642,23 @@ namespace TaxRefund_TouristApp
 	        {
 		        GroupWithParentesis = true,
 		        Elements = new List<IWhereQueryGroupElement>(),
-		        Operation = WhereOperationEnum.AND
+		        Operation = WhereOperationEnum.And
 	        };
 	        if (filter != null)
 	        {
 		        if (!string.IsNullOrEmpty(filter.TransactionId))
 		        {
-			        andRequirementsElementGroup.Elements.Add(ParameterizedQuery.GenerateWhereQueryElement("TransactionId",filter.TransactionId,CompareOperatorEnum.CONTAINS));
+			        andRequirementsElementGroup.Elements.Add(ParameterizedQuery.GenerateWhereQueryElement("TransactionId",filter.TransactionId,CompareOperatorEnum.StartsEndsMiddle));
 		        }
 		        if (filter.From != null)
 		        {
                     filter.From = new DateTime(filter.From.Value.Year, filter.From.Value.Month, filter.From.Value.Day, 0, 0, 0);
-			        andRequirementsElementGroup.Elements.Add(ParameterizedQuery.GenerateWhereQueryElement("IssueDateTime", filter.From.Value.ToString(LocalizationService.EnglishCultureInfo), CompareOperatorEnum.GREATER_OR_EQUAL));
+			        andRequirementsElementGroup.Elements.Add(ParameterizedQuery.GenerateWhereQueryElement("IssueDateTime", filter.From.Value.ToString(LocalizationService.EnglishCultureInfo), CompareOperatorEnum.GreaterOrEquals));
 		        }
 		        if (filter.To != null)
 		        {
                     filter.To = new DateTime(filter.To.Value.Year, filter.To.Value.Month, filter.To.Value.Day, 23, 59, 59);
-			        andRequirementsElementGroup.Elements.Add(ParameterizedQuery.GenerateWhereQueryElement("IssueDateTime", filter.To.Value.ToString(LocalizationService.EnglishCultureInfo), CompareOperatorEnum.SMALLER_OR_EQUAL));
+			        andRequirementsElementGroup.Elements.Add(ParameterizedQuery.GenerateWhereQueryElement("IssueDateTime", filter.To.Value.ToString(LocalizationService.EnglishCultureInfo), CompareOperatorEnum.LessOrEquals));
 		        }
 	        }
 
@@ -673,16 +671,16 @@ namespace TaxRefund_TouristApp
 	        // terminal's Device_Id.
 	        if (Settings.IsTourist)
 	        {
-		        mainElementGroup.Elements.Add(ParameterizedQuery.GenerateWhereQueryElement("Tourist_PhoneNumber",Settings.TouristUsername,CompareOperatorEnum.EQUAL));
+		        mainElementGroup.Elements.Add(ParameterizedQuery.GenerateWhereQueryElement("Tourist_PhoneNumber",Settings.TouristUsername,CompareOperatorEnum.Equals));
 	        }
 	        else
 	        {
-		        mainElementGroup.Elements.Add(ParameterizedQuery.GenerateWhereQueryElement("Device_Id",Settings.DeviceId,CompareOperatorEnum.EQUAL));
+		        mainElementGroup.Elements.Add(ParameterizedQuery.GenerateWhereQueryElement("Device_Id",Settings.DeviceId,CompareOperatorEnum.Equals));
 	        }
 
 	        toReturn.QueryElements.Add(mainElementGroup);
 
-	        toReturn.AddOrderByQueryElement("IssueDateTime", OrderEnum.DESC);
+	        toReturn.AddOrderByQueryElement("IssueDateTime", OrderEnum.Descending);
 	        toReturn.AddSkipAndTakeQueryElement(model.SkipSize, model.PageSize);
 
 	        return toReturn;
@@ -695,13 +693,13 @@ namespace TaxRefund_TouristApp
 	        WhereQueryableElementGroup mainElementGroup = new WhereQueryableElementGroup()
 	        {
 		        Elements = new List<IWhereQueryableGroupElement>(),
-		        Operation = JALDAREL.Common.V2.Enums.WhereOperatorEnum.AND
+		        Operation = JALDAREL.Common.V2.Enums.WhereOperatorEnum.And
 	        };
 
 	        var orQueryStatusElementGroup = new WhereQueryableElementGroup
 	        {
 		        Elements = new List<IWhereQueryableGroupElement>(),
-		        Operation = JALDAREL.Common.V2.Enums.WhereOperatorEnum.OR,
+		        Operation = JALDAREL.Common.V2.Enums.WhereOperatorEnum.Or,
 		        GroupWithParentesis = true
 	        };
 
@@ -709,8 +707,8 @@ namespace TaxRefund_TouristApp
 	        {
 		        orQueryStatusElementGroup.Elements = orQueryStatusElementGroup.Elements.Append(
 			        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElementGroup(false
-				        , JALDAREL.Common.V2.Enums.WhereOperatorEnum.AND
-				        , JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("Status",JALDAREL.Common.V2.Enums.Voucher.StatusEnum.Issued, JALDAREL.Common.V2.Enums.CompareOperatorEnum.EQUAL))
+				        , JALDAREL.Common.V2.Enums.WhereOperatorEnum.And
+				        , JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("Status",JALDAREL.Common.V2.Enums.Voucher.StatusEnum.Issued, JALDAREL.Common.V2.Enums.CompareOperatorEnum.Equals))
 			        );
 	        }
 
@@ -721,11 +719,11 @@ namespace TaxRefund_TouristApp
 			        GroupWithParentesis = true,
 			        Elements = new List<IWhereQueryableGroupElement>()
 			        {
-				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("PaymentDate",string.Empty,JALDAREL.Common.V2.Enums.CompareOperatorEnum.NULL),
-				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("PaymentDate",DateTime.MinValue.ToString(LocalizationService.GetCurrentLocale()),JALDAREL.Common.V2.Enums.CompareOperatorEnum.NOT_EQUAL),
-				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("PaymentAmount",0.ToString(),JALDAREL.Common.V2.Enums.CompareOperatorEnum.GREATER)
+				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("PaymentDate",string.Empty,JALDAREL.Common.V2.Enums.CompareOperatorEnum.Null),
+				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("PaymentDate",DateTime.MinValue.ToString(LocalizationService.GetCurrentLocale()),JALDAREL.Common.V2.Enums.CompareOperatorEnum.NotEquals),
+				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("PaymentAmount",0.ToString(),JALDAREL.Common.V2.Enums.CompareOperatorEnum.Greater)
 			        },
-			        Operation = JALDAREL.Common.V2.Enums.WhereOperatorEnum.AND
+			        Operation = JALDAREL.Common.V2.Enums.WhereOperatorEnum.And
 		        };
 		        orQueryStatusElementGroup.Elements = orQueryStatusElementGroup.Elements.Append(query);
 	        }
@@ -737,10 +735,10 @@ namespace TaxRefund_TouristApp
 			        GroupWithParentesis = true,
 			        Elements = new List<IWhereQueryableGroupElement>()
 			        {
-				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("Status",JALDAREL.Common.V2.Enums.Voucher.StatusEnum.Announced,JALDAREL.Common.V2.Enums.CompareOperatorEnum.EQUAL),
-				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("Status",JALDAREL.Common.V2.Enums.Voucher.StatusEnum.AnnouncedAndPartiallyValidated,JALDAREL.Common.V2.Enums.CompareOperatorEnum.EQUAL),
+				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("Status",JALDAREL.Common.V2.Enums.Voucher.StatusEnum.InformedFromTourist,JALDAREL.Common.V2.Enums.CompareOperatorEnum.Equals),
+				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("Status",JALDAREL.Common.V2.Enums.Voucher.StatusEnum.InformedFromTourist,JALDAREL.Common.V2.Enums.CompareOperatorEnum.Equals),
 			        },
-			        Operation = JALDAREL.Common.V2.Enums.WhereOperatorEnum.OR
+			        Operation = JALDAREL.Common.V2.Enums.WhereOperatorEnum.Or
 		        };
 		        orQueryStatusElementGroup.Elements = orQueryStatusElementGroup.Elements.Append(query);
 	        }
@@ -754,26 +752,26 @@ namespace TaxRefund_TouristApp
 	        {
 		        GroupWithParentesis = true,
 		        Elements = new List<IWhereQueryableGroupElement>(),
-		        Operation = JALDAREL.Common.V2.Enums.WhereOperatorEnum.AND
+		        Operation = JALDAREL.Common.V2.Enums.WhereOperatorEnum.And
 	        };
 	        if (filter != null)
 	        {
 		        if (!string.IsNullOrEmpty(filter.TransactionId))
 		        {
 			        andRequirementsElementGroup.Elements = andRequirementsElementGroup.Elements.Append(
-				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("TransactionId",filter.TransactionId,JALDAREL.Common.V2.Enums.CompareOperatorEnum.CONTAINS));
+				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("TransactionId",filter.TransactionId,JALDAREL.Common.V2.Enums.CompareOperatorEnum.StartsEndsMiddle));
 		        }
 		        if (filter.From != null)
 		        {
 			        filter.From = filter.From = new DateTime(filter.From.Value.Year, filter.From.Value.Month, filter.From.Value.Day, 0, 0, 0);
 			        andRequirementsElementGroup.Elements = andRequirementsElementGroup.Elements.Append(
-				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("IssueDateTime", filter.From.Value.ToString(LocalizationService.EnglishCultureInfo), JALDAREL.Common.V2.Enums.CompareOperatorEnum.GREATER_OR_EQUAL));
+				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("IssueDateTime", filter.From.Value.ToString(LocalizationService.EnglishCultureInfo), JALDAREL.Common.V2.Enums.CompareOperatorEnum.GreaterOrEquals));
 		        }
 		        if (filter.To != null)
 		        {
 			        filter.To = new DateTime(filter.To.Value.Year, filter.To.Value.Month, filter.To.Value.Day, 23, 59, 59);
 			        andRequirementsElementGroup.Elements = andRequirementsElementGroup.Elements.Append(
-				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("IssueDateTime", filter.To.Value.ToString(LocalizationService.EnglishCultureInfo), JALDAREL.Common.V2.Enums.CompareOperatorEnum.SMALLER_OR_EQUAL));
+				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("IssueDateTime", filter.To.Value.ToString(LocalizationService.EnglishCultureInfo), JALDAREL.Common.V2.Enums.CompareOperatorEnum.LessOrEquals));
 		        }
 			}
 
@@ -785,17 +783,17 @@ namespace TaxRefund_TouristApp
 	        if (Settings.IsTourist)
 	        {
 		        mainElementGroup.Elements = mainElementGroup.Elements.Append(
-			        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("Tourist_PhoneNumber",Settings.TouristUsername,JALDAREL.Common.V2.Enums.CompareOperatorEnum.EQUAL));
+			        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("Tourist_PhoneNumber",Settings.TouristUsername,JALDAREL.Common.V2.Enums.CompareOperatorEnum.Equals));
 	        }
 	        else
 	        {
 		        mainElementGroup.Elements = mainElementGroup.Elements.Append(
-			        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("Device_Id",Settings.DeviceId,JALDAREL.Common.V2.Enums.CompareOperatorEnum.EQUAL));
+			        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("Device_Id",Settings.DeviceId,JALDAREL.Common.V2.Enums.CompareOperatorEnum.Equals));
 	        }
 
 	        toReturn.QueryElements.Add(mainElementGroup);
 
-	        toReturn.AddOrderByQueryElement("IssueDateTime", JALDAREL.Common.V2.Enums.OrderDirectionEnum.DESC);
+	        toReturn.AddOrderByQueryElement("IssueDateTime", JALDAREL.Common.V2.Enums.OrderDirectionEnum.Descending);
 	        
 	        // Only the columns the list cell and the tap handler need are requested. Other Voucher
 	        // properties arrive at their defaults.

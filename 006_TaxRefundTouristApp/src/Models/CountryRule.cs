@@ -32,32 +32,32 @@ namespace TaxRefund_TouristApp.Models
         {
             //Default EOM and months
             var lastExportDate = issueDateTime;
-            // Any value other than DateOfIssue counts from the last day of the issue month. For an
+            // Any value other than MonthsFromDOS counts from the last day of the issue month. For an
             // issue on 10 Mar with 3 months, that gives 31 Mar, then 30 Jun.
             switch (ExportWithinFrom)
             {
-                case ExportWithInFromEnum.DateOfIssue:
+                case ExportWithInFromEnum.MonthsFromDOS:
 
                     if (ExportTimeUnit == ExportTimeEnum.Days)
                     {
                         lastExportDate = lastExportDate.AddDays((double)ExportWithIn);
                     }
-                    // A unit that is neither Days nor Month leaves the date unchanged.
-                    if (ExportTimeUnit == ExportTimeEnum.Month)
+                    // A unit that is neither Days nor Months leaves the date unchanged.
+                    if (ExportTimeUnit == ExportTimeEnum.Months)
                     {
                         lastExportDate = lastExportDate.AddMonths((int)ExportWithIn);
                     }
 
                     break;
                 default:
-                    // The time of day is dropped here, unlike the DateOfIssue branch, which keeps
+                    // The time of day is dropped here, unlike the MonthsFromDOS branch, which keeps
                     // it.
                     lastExportDate = new DateTime(issueDateTime.Year, issueDateTime.Month, DateTime.DaysInMonth(issueDateTime.Year, issueDateTime.Month));
                     if (ExportTimeUnit == ExportTimeEnum.Days)
                     {
                         lastExportDate = lastExportDate.AddDays((double)ExportWithIn);
                     }
-                    if (ExportTimeUnit == ExportTimeEnum.Month)
+                    if (ExportTimeUnit == ExportTimeEnum.Months)
                     {
                         lastExportDate = lastExportDate.AddMonths((int)ExportWithIn);
                     }
@@ -77,7 +77,7 @@ namespace TaxRefund_TouristApp.Models
             var isInTime = true;
             switch (ExportWithinFrom)
             {
-                case ExportWithInFromEnum.DateOfIssue:
+                case ExportWithInFromEnum.MonthsFromDOS:
 
                     if (ExportTimeUnit == ExportTimeEnum.Days)
                     {
@@ -88,9 +88,9 @@ namespace TaxRefund_TouristApp.Models
                             isInTime = false;
                         }
                     }
-                    if (ExportTimeUnit == ExportTimeEnum.Month)
+                    if (ExportTimeUnit == ExportTimeEnum.Months)
                     {
-                        if (issueDateTime.MonthDifference(dateToCheck) > ExportWithIn)
+                        if (DateHelpers.MonthDifference(issueDateTime, dateToCheck) > ExportWithIn)
                         {
                             isInTime = false;
                         }
@@ -108,9 +108,9 @@ namespace TaxRefund_TouristApp.Models
                             isInTime = false;
                         }
                     }
-                    if (ExportTimeUnit == ExportTimeEnum.Month)
+                    if (ExportTimeUnit == ExportTimeEnum.Months)
                     {
-                        if (EOM.MonthDifference(dateToCheck) > ExportWithIn)
+                        if (DateHelpers.MonthDifference(EOM, dateToCheck) > ExportWithIn)
                         {
                             isInTime = false;
                         }

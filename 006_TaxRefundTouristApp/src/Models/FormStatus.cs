@@ -19,22 +19,22 @@ namespace TaxRefund_TouristApp.Models
         /// For a voided status, the additional text, the action and the button text keep their
         /// defaults whatever is passed in.
         /// </summary>
-        public FormStatus(string statusName, bool isCompleted, bool hasAction, bool isVoided, string additionalText = "", string actionButtonText = "", ICommand actionCommand = null)
+        public FormStatus(string title, bool isDone, bool isActionFailing, bool isDisabled, string message = "", string buttonLabelPropertyName = "", ICommand command = null)
         {
             // IsVoided must be set before the check below, which reads the property.
-            IsVoided = isVoided;
-            StatusName = statusName;
+            IsVoided = isDisabled;
+            StatusName = title;
 
             if(!IsVoided)
             {
-                AdditionalText = additionalText;
-                HasAction = hasAction;
-                ActionButtonText = actionButtonText;
-                ActionCommand = actionCommand;
+                AdditionalText = message;
+                HasAction = isActionFailing;
+                ActionButtonText = buttonLabelPropertyName;
+                ActionCommand = command;
             }
 
 
-            IsCompleted = isCompleted;
+            IsCompleted = isDone;
          }
       
         public string StatusName

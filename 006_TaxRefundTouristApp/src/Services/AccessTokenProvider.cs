@@ -22,7 +22,7 @@ namespace TaxRefund_TouristApp.Services
                 var refreshTokenResult = await App.RefreshTokenService.RequestRefreshTokenAsync();
                 if (refreshTokenResult.isSuccessful)
                 {
-                    return new HttpRequestResult<string>(refreshTokenResult.result);
+                    return new HttpRequestResult<string> { isSuccessful = true, result = refreshTokenResult.result };
                 }
 
                 var accessTokenResponse = await LoginService.GetAccessTokenAsync();
@@ -73,7 +73,7 @@ namespace TaxRefund_TouristApp.Services
                 // the stored token.
                 var token = Settings.AccessTokenExpirationDate < DateTime.Now ? reLoginResult.result?.access_token : accessTokenResponse.result?.access_token;
 
-                return new HttpRequestResult<string>(token);
+                return new HttpRequestResult<string> { isSuccessful = true, result = token };
             }
             catch (Exception ex)
             {

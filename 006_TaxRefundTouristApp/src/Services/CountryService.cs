@@ -48,5 +48,23 @@ namespace TaxRefund_TouristApp.Services
 
             return new HttpRequestResult<List<Currency>>(result);
         }
+
+        /// <summary>
+        /// The symbol of a currency from the bundled Currencies list, such as "&#8364;" for "EUR"
+        /// (HTML-encoded, as the list holds it). An unknown abbreviation gives a failed result with
+        /// a null symbol.
+        /// </summary>
+        public static HttpRequestResult<string> GetCurrencySymbolByCurrencyAbbreviation(string abbreviation)
+        {
+            var currenciesResult = GetCurrenciesFromLocalDatabase();
+            var currency = currenciesResult.result?.FirstOrDefault(x => x.abbreviation == abbreviation);
+
+            if (currency == null)
+            {
+                return new HttpRequestResult<string>(new List<HttpRequestResultError> { new HttpRequestResultError { message = LocalizationService.Localize("NotFound", abbreviation) } });
+            }
+
+            return new HttpRequestResult<string> { isSuccessful = true, result = currency.symbol };
+        }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;
-using JALDAREL.Common.DTOModels.Api.Device;
 using JALDAREL.Services.Mono.Interfaces;
 
 using JALDAREL.Common.Models;

@@ -9,7 +9,7 @@ namespace TaxRefund_TouristApp.Services
     /// </summary>
     public interface IProfileService : JALDAREL.Services.Mono.Interfaces.IProfileService
     {
-        Task<HttpRequestResult<TokenResponse>> LoginTouristAsync(string userName, string password, string grantType);
-        Task<HttpRequestResult<TokenResponse>> LoginRetailerAsync(string userName, string password, string grantType);
+        Task<HttpRequestResult<Models.TokenResponse>> LoginTouristAsync(string userName, string password, string grantType);
+        Task<HttpRequestResult<Models.TokenResponse>> LoginRetailerAsync(string userName, string password, string grantType);
     }
 }

@@ -8,10 +8,10 @@ using System.Linq;
 using System.Reflection;
 using System.Resources;
 using TaxRefund_TouristApp.Localization;
+using JALDAREL.Common.V2.Localization;
 using TaxRefund_TouristApp.Properties;
 using Xamarin.Forms;
 using JALDAREL.Services.Mono;
-using JALDAREL.Common.Utilities;
 
 namespace TaxRefund_TouristApp.Services
 {

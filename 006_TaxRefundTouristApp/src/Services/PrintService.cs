@@ -1,18 +1,13 @@
 using JALDAREL.Common.DTOModels.Country;
 using JALDAREL.Common.DTOModels.Customer;
-using JALDAREL.Common.DTOModels.Discounts;
 using JALDAREL.Common.DTOModels.Voucher;
 using JALDAREL.Common.Enums;
 using JALDAREL.Common.V2.Enums;
-using JALDAREL.Common.V2.Models.Agent;
-using StylishPrintLib;
 using System;
 using TaxRefund_TouristApp.Models;
 using TaxRefund_TouristApp.Services.v2;
 using TaxRefund_TouristApp.ViewModels;
-using Utilities = TaxRefund_TouristApp.Utilities.Helpers.Utilities;
 using Xamarin.Forms;
-using JALDAREL.Common.Utilities;
 
 namespace TaxRefund_TouristApp.Services
 {

@@ -1,5 +1,4 @@
 using JALDAREL.Common.Models;
-using JALDAREL.Common.Models.DTOModels;
 using JALDAREL.Services.Mono.Implementations;
 using Newtonsoft.Json;
 using Plugin.Jobs;
@@ -67,7 +66,7 @@ namespace TaxRefund_TouristApp.Services
                 // The previous session is cleared before the new tokens are saved, so no data from
                 // an earlier user is left behind.
                 Logout();
-                var jsonResponse = JsonConvert.DeserializeObject<TokenResponse>(await response.Content.ReadAsStringAsync());
+                var jsonResponse = JsonConvert.DeserializeObject<Models.TokenResponse>(await response.Content.ReadAsStringAsync());
 
                 Settings.AccessToken = jsonResponse.access_token;
                 // The expiry is stored in device local time; for example expires_in of 3600 at
@@ -116,7 +115,7 @@ namespace TaxRefund_TouristApp.Services
                 // The earlier session is cleared first; saving tokens before this call would have
                 // them wiped right away.
                 Logout();
-                var jsonResponse = JsonConvert.DeserializeObject<TokenResponse>(await response.Content.ReadAsStringAsync());
+                var jsonResponse = JsonConvert.DeserializeObject<Models.TokenResponse>(await response.Content.ReadAsStringAsync());
 
                 Settings.AccessToken = jsonResponse.access_token;
                 Settings.AccessTokenExpirationDate = DateTime.Now.AddSeconds(jsonResponse.expires_in);
@@ -156,8 +155,8 @@ namespace TaxRefund_TouristApp.Services
             Settings.RefundMethods = null;
             // The background jobs are cancelled so they cannot refresh tokens or refill the cache
             // after logout.
-            CrossJobs.Current.Cancel(nameof(RefillVouchersToCacheJob));
-            CrossJobs.Current.Cancel(nameof(RefreshAccessTokenJob));
+            CrossJobs.Current.Cancel("RefillVouchersToCacheJob");
+            CrossJobs.Current.Cancel("RefreshAccessTokenJob");
 
             // A key is deleted only when a value is present; empty entries are left as they are.
             if (!string.IsNullOrEmpty(CrossKeyChain.Current.GetKey("WelleVikDevicePassword")))

@@ -1,4 +1,3 @@
-using BarcodeScanner.XF;
 using SixLabors.ImageSharp;
 using SixLabors.ImageSharp.PixelFormats;
 using System;
@@ -8,8 +7,6 @@ using ZXing.Common;
 using ZXing.Net.Mobile.Forms;
 using ZXing.QrCode.Internal;
 using ZXing.Rendering;
-using ZXingNetMobile;
-using SixLabors.ImageSharp.Drawing.Processing;
 using SixLabors.ImageSharp.Processing;
 using JALDAREL.Common.DTOModels.Voucher;
 using SixLabors.ImageSharp.Formats.Png;

@@ -6,7 +6,6 @@ using Xamarin.Forms;
 using ZXing.Net.Mobile.Forms;
 using ZXing.Mobile;
 using Xamarin.Essentials;
-using BarcodeScanner.XF;
 using Plugin.Permissions.Abstractions;
 using Plugin.Permissions;
 using PermissionStatus = Plugin.Permissions.Abstractions.PermissionStatus;

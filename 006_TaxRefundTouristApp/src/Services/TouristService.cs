@@ -4,7 +4,6 @@ using JALDAREL.Services.Mono.Implementations;
 using JALDAREL.Services.Mono.Interfaces;
 using JALDAREL.Common.Models;
 using Models = TaxRefund_TouristApp.Models;
-using TouristApp.Common.Constants;
 using TaxRefund_TouristApp.Models;
 
 namespace TaxRefund_TouristApp.Services

@@ -118,7 +118,6 @@ namespace TaxRefund_TouristApp.Services
             switch (status)
             {
                 case StatusEnum.Issued:
-                case StatusEnum.IssuedByDevice:
                     return statuses[0];
                 case StatusEnum.Stamped:
                     return statuses[1];
@@ -135,7 +134,6 @@ namespace TaxRefund_TouristApp.Services
             switch (status)
             {
                 case StatusEnum.Issued:
-                case StatusEnum.IssuedByDevice:
                     return statuses[0];
                 case StatusEnum.Stamped:
                     return statuses[1];
@@ -209,9 +207,7 @@ namespace TaxRefund_TouristApp.Services
             switch (status)
             {
                 case StatusEnum.Issued:
-                case StatusEnum.IssuedByDevice:
-                case StatusEnum.WithdrawnByCustomer:
-                case StatusEnum.WithdrawnBySystem:
+                case StatusEnum.Voided:
                     return 0;
                 case StatusEnum.Completed:
                     return 2;
@@ -263,7 +259,7 @@ namespace TaxRefund_TouristApp.Services
                 cachedVoucher.IssueDateTime = DateTime.UtcNow;
 
                 // Receipt data is copied only on devices that can validate embedded forms.
-                if (Settings.DeviceProfile.Functionalities.HasFlag(JALDAREL.Common.Enums.Device.DeviceFunctionalitiesEnum.CanValidateEmbeddedVouchers))
+                if (Settings.DeviceProfile.Functionalities.HasFlag(JALDAREL.Common.Enums.Device.DeviceFunctionalitiesEnum.EligableForeValidation))
                 {
                     cachedVoucher.EligableForeValidationValidation = true;
                     cachedVoucher.ReceiptDate = voucher.ReceiptDate;
@@ -275,7 +271,7 @@ namespace TaxRefund_TouristApp.Services
                 HttpRequestResult<VoucherUpdateViewModel> queueResult = await queueServiceForCUForm.Enqueue<VoucherUpdateViewModel>(JALDAREL.Common.API.EndPoints.IsTesting ? "voucherscreateupdatequeue-testing" : "voucherscreateupdatequeue",
                     new VoucherUpdateViewModel
                     {
-                        Purpose = WebJobPurpose.SaveForm,
+                        Purpose = WebJobPurpose.UpdateAndIssueExisting,
                         Voucher = cachedVoucher
                     });
 

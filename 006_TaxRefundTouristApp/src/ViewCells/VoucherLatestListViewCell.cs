@@ -49,12 +49,12 @@ namespace TaxRefund_TouristApp.ViewCells
         /// refunded text is replaced again.
         /// </summary>
         public static readonly BindableProperty StatusProperty =
-    BindableProperty.Create(nameof(Status), typeof(StatusEnum), typeof(VoucherLatestListViewCell), StatusEnum.PRINTED, propertyChanged: (bindable, oldVal, newVal) =>
+    BindableProperty.Create(nameof(Status), typeof(StatusEnum), typeof(VoucherLatestListViewCell), StatusEnum.Issued, propertyChanged: (bindable, oldVal, newVal) =>
     {
         VoucherLatestListViewCell cell = (VoucherLatestListViewCell)bindable;
         StatusEnum status = (StatusEnum)newVal;
         cell.StatusDisplay = VoucherService.GetStatusName(status);
-        if (status == StatusEnum.REJECTED)
+        if (status == StatusEnum.Voided)
         {
             // The labels are created in the constructor before any binding can set Status, so they
             // are not null here.

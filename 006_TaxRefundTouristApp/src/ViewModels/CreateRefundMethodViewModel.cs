@@ -3,7 +3,7 @@ using JALDAREL.Common.Enums.Tourist;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TaxRefund_TouristApp.Extensions;
+using JALDAREL.Common.V2.Extensions;
 
 namespace TaxRefund_TouristApp.ViewModels
 {

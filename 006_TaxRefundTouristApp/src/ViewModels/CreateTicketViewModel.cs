@@ -3,7 +3,7 @@ using JALDAREL.Common.DTOModels.Voucher;
 using System.Collections.Generic;
 using System.Linq;
 using JALDAREL.Common.Enums.Ticket;
-using TaxRefund_TouristApp.Extensions;
+using JALDAREL.Common.V2.Extensions;
 
 namespace TaxRefund_TouristApp.ViewModels
 {

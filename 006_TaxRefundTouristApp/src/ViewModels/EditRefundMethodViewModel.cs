@@ -3,7 +3,7 @@ using JALDAREL.Common.Enums.Tourist;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TaxRefund_TouristApp.Extensions;
+using JALDAREL.Common.V2.Extensions;
 
 namespace TaxRefund_TouristApp.ViewModels
 {
@@ -72,7 +72,7 @@ namespace TaxRefund_TouristApp.ViewModels
 					}
 				}
 
-				if (method.Type == RefundMethodEnum.IBAN && !string.IsNullOrEmpty(method.IBAN) && !string.IsNullOrEmpty(this.RefundMethod.IBAN) && !method.IBAN.Equals(this.RefundMethod.IBAN))
+				if (method.Type == RefundMethodEnum.BankTransfer && !string.IsNullOrEmpty(method.IBAN) && !string.IsNullOrEmpty(this.RefundMethod.IBAN) && !method.IBAN.Equals(this.RefundMethod.IBAN))
 					isEqual = false;
 
 				return isEqual;

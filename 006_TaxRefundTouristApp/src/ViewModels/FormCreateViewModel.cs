@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using JALDAREL.Common.Enums.Tourist;
-using TaxRefund_TouristApp.Extensions;
+using JALDAREL.Common.V2.Extensions;
 
 namespace TaxRefund_TouristApp.ViewModels
 {

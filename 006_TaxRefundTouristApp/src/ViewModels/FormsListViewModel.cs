@@ -1,7 +1,6 @@
 using JALDAREL.Common.DTOModels.Voucher;
 using System.Collections.ObjectModel;
 using System.Linq;
-using JALDAREL.Common.Enums.Outlet;
 using TaxRefund_TouristApp.Models;
 
 namespace TaxRefund_TouristApp.ViewModels

@@ -24,8 +24,8 @@ namespace TaxRefund_TouristApp.ViewModels
 			set { SetProperty(ref _news, value); }
 		}
 
-		Tourist _tourist;
-		public Tourist Tourist
+		Models.Tourist _tourist;
+		public Models.Tourist Tourist
 		{
 			get => _tourist;
 			set { SetProperty(ref _tourist, value); }

@@ -48,7 +48,7 @@ namespace TaxRefund_TouristApp.ViewModels
         /// <summary>
         /// This is false when no form is loaded or when the form is cancelled.
         /// </summary>
-        public bool IsIssuedForm => Form != null && Form.Status != FormStatus.Cancelled;
+        public bool IsIssuedForm => Form != null && Form.Status != JALDAREL.Common.Enums.Voucher.StatusEnum.Voided;
 
         public bool IsVIPTouristOnForm { get; set; }
 

@@ -33,10 +33,10 @@ namespace TaxRefund_TouristApp.ViewModels
                     return new CultureInfo("en-US");
                 case DeviceSlipLanguageEnum.German:
                 case DeviceSlipLanguageEnum.SwissGerman:
-                case DeviceSlipLanguageEnum.AustrianGerman:
+                case DeviceSlipLanguageEnum.AT:
                     return new CultureInfo("de-DE");
                 case DeviceSlipLanguageEnum.Lithuanian:
-                case DeviceSlipLanguageEnum.EnglishLithuanian:
+                case DeviceSlipLanguageEnum.Lithuania:
                     return new CultureInfo("lt-LT");
                 case DeviceSlipLanguageEnum.Russian:
                     return new CultureInfo("ru-RU");

@@ -1,7 +1,7 @@
 using System.Text;
 using JALDAREL.Common.DTOModels.Tourist;
 using JALDAREL.Common.Enums.Tourist;
-using TaxRefund_TouristApp.Extensions;
+using JALDAREL.Common.V2.Extensions;
 using TaxRefund_TouristApp.Services;
 
 namespace TaxRefund_TouristApp.ViewModels
@@ -28,7 +28,7 @@ namespace TaxRefund_TouristApp.ViewModels
                                      " " + refundMethod.LastName);
             // Only IBAN and credit card types add a detail line; any other type shows just the
             // full name line.
-            if (refundMethod.Type == RefundMethodEnum.IBanCode)
+            if (refundMethod.Type == RefundMethodEnum.BankTransfer)
             {
                 stringBuilder.AppendLine(LocalizationService.Localize("RefundMethodIBANLabel") + ": " +
                                          refundMethod.IBAN.ReplaceCharsFromTheStart('*', 4));

@@ -23,7 +23,7 @@ namespace TaxRefund_TouristApp.ViewModels
             stringBuilder.AppendLine(ticket.Title);
 
             // Only problem reports about a form add the form transaction id below the title.
-            if (ticket.Subject == TicketSubjectEnum.ReportProblemWithForm)
+            if (ticket.Subject == TicketSubjectEnum.Form)
             {
                 stringBuilder.AppendLine(ticket.FormTransactionId);
             }

@@ -106,6 +106,14 @@ namespace JALDAREL.Common.Enums.Device
         /// <summary>
         /// Allow product category choice wihin usual form (in refund process)
         /// </summary>
-        AllowProductCategoryChoice = 4194304
+        AllowProductCategoryChoice = 4194304,
+        PointOfSale = 8388608,
+        CREATE_EXTERNAL_VOUCHERS_CODES = 16777216,
+        IsCountrySearchActive = 33554432,
+        IsPhoneNumberActive = 67108864,
+        IsCustomVoucherCreation = 134217728,
+        PersonalScanReceiptBarcodeEnabled = 268435456,
+        ScanNationalPassportQR = 536870912,
+        AutoCompleteTouristTextFieldInsteadOfPicker = 1073741824
     }
 }

@@ -11,6 +11,7 @@ namespace JALDAREL.Common.Enums.Device
         Lithuanian = 3,
         CrossBorderAT = 4,
         AT = 5,
-        Lithuania = 6
+        Lithuania = 6,
+        SwissGerman = 7
     }
 }

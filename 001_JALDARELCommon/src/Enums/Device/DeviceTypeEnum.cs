@@ -20,6 +20,9 @@ namespace JALDAREL.Common.Enums.Device
         Norvatec = 11,
         Brivovik = 12,
         Quavilor = 13,
-        SportsRental = 14
+        SportsRental = 14,
+        Mobile = 15,
+        GalrotroInShopApp = 16,
+        SapaPayPrintAndroid = 17
     }
 }

@@ -7,6 +7,7 @@ namespace JALDAREL.Common.Enums.Tourist
     {
         Cash = 0,
         CreditCard = 1,
-        BankTransfer = 2
+        BankTransfer = 2,
+        None = 3
     }
 }

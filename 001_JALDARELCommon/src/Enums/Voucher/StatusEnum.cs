@@ -44,6 +44,8 @@ namespace JALDAREL.Common.Enums.Voucher
         /// <summary>
         /// Voided form with reason.
         /// </summary>
-        Voided = 6
+        Voided = 6,
+        CompletedViaAggregate = 7,
+        Exempted = 8
     }
 }

@@ -7,6 +7,7 @@ namespace JALDAREL.Common.V2.Enums.Tourist
     {
         Cash,
         CreditCard,
-        BankTransfer
+        BankTransfer,
+        Paypal
     }
 }

@@ -1,6 +1,5 @@
 using JALDAREL.Common.DTOModels.Country;
 using System;
-using TaxRefund_TouristApp.DataModels;
 using TaxRefund_TouristApp.Services;
 using Xamarin.Forms;
 

@@ -16,11 +16,11 @@ namespace TaxRefund_TouristApp.ViewCells.v2
         /// constructor creates. Deleted vouchers turn red. Any other status gets a per-platform
         /// default: black on iOS, gray on Android, white elsewhere.
         /// </summary>
-        public static readonly BindableProperty StatusProperty = BindableProperty.Create(nameof(Status), typeof(JALDAREL.Common.V2.Enums.Voucher.StatusEnum), typeof(VouchersListViewCell), JALDAREL.Common.V2.Enums.Voucher.StatusEnum.Draft, propertyChanged: (bindable, oldVal, newVal) =>
+        public static readonly BindableProperty StatusProperty = BindableProperty.Create(nameof(Status), typeof(JALDAREL.Common.V2.Enums.Voucher.StatusEnum), typeof(VouchersListViewCell), JALDAREL.Common.V2.Enums.Voucher.StatusEnum.Created, propertyChanged: (bindable, oldVal, newVal) =>
         {
             var control = (VouchersListViewCell)bindable;
 
-            if ((JALDAREL.Common.V2.Enums.Voucher.StatusEnum)newVal == JALDAREL.Common.V2.Enums.Voucher.StatusEnum.Deleted)
+            if ((JALDAREL.Common.V2.Enums.Voucher.StatusEnum)newVal == JALDAREL.Common.V2.Enums.Voucher.StatusEnum.Voided)
             {
                 control.TransactionIdLabel.TextColor = Color.Red;
                 control.RefundAmountLabel.TextColor = Color.Red;

@@ -328,7 +328,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
                 {
                     // The stamped filter also matches refunded forms, because a refunded form has
                     // already been stamped. This is the same rule as in the server query.
-                    statusFiltersClonjuction = statusFiltersClonjuction.Or(x => x.Status == StatusEnum.Stamped || x.Status == StatusEnum.Refunded);
+                    statusFiltersClonjuction = statusFiltersClonjuction.Or(x => x.Status == StatusEnum.Stamped || x.Status == StatusEnum.Completed);
                 }
 
                 if (SearchModel != null)
@@ -406,9 +406,9 @@ namespace TaxRefund_TouristApp.ViewModels.v2
         /// Builds the server query as follows: (status OR group) AND (date/id AND group) AND the
         /// owner filter, ordered newest first and paged by _currentPage.
         /// </summary>
-        private ParameterizedQuery GetParameterizedQuery()
+        private JALDAREL.Common.V2.Models.ParameterizedQuery GetParameterizedQuery()
         {
-            var parameter = new ParameterizedQuery();
+            var parameter = new JALDAREL.Common.V2.Models.ParameterizedQuery();
 
             var whereQueryableElementGroup = new WhereQueryableElementGroup {Elements = new List<IWhereQueryableGroupElement>(), Operation = WhereOperatorEnum.And};
 
@@ -418,14 +418,14 @@ namespace TaxRefund_TouristApp.ViewModels.v2
             var statuses = new List<IWhereQueryableGroupElement>();
             if (IsIssuedSwitchToggled)
             {
-                statuses.Add(ParameterizedQuery.GenerateWhereQueryElementGroup(false, group: ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.Status), StatusEnum.Issued)));
+                statuses.Add(JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElementGroup(false, group: JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.Status), StatusEnum.Issued)));
             }
 
             if (IsRefundedSwitchToggled)
             {
                 var refundedElement = new WhereQueryableElementGroup { GroupWithParentesis = true, Elements = new List<IWhereQueryableGroupElement>(), Operation = WhereOperatorEnum.And };
                 var elements = new List<IWhereQueryableGroupElement>();
-                elements.Add(ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.PaymentAmount), 0.ToString(), compareOperator: CompareOperatorEnum.GreaterThan));
+                elements.Add(JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.PaymentAmount), 0.ToString(), compareOperator: CompareOperatorEnum.Greater));
                 refundedElement.Elements = elements;
                 statuses.Add(refundedElement);
             }
@@ -433,8 +433,8 @@ namespace TaxRefund_TouristApp.ViewModels.v2
             {
                 var stampedElement = new WhereQueryableElementGroup { GroupWithParentesis = true, Elements = new List<IWhereQueryableGroupElement>(), Operation = WhereOperatorEnum.Or };
                 var elements = new List<IWhereQueryableGroupElement>();
-                elements.Add(ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.Status), StatusEnum.Stamped));
-                elements.Add(ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.Status), StatusEnum.Refunded));
+                elements.Add(JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.Status), StatusEnum.Stamped));
+                elements.Add(JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.Status), StatusEnum.Completed));
                 stampedElement.Elements = elements;
                 statuses.Add(stampedElement);
             }
@@ -453,7 +453,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
             {
                 if (!string.IsNullOrEmpty(SearchModel.TransactionId))
                 {
-                    filterElements.Add(ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.TransactionId), SearchModel.TransactionId, compareOperator: CompareOperatorEnum.Contains));
+                    filterElements.Add(JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.TransactionId), SearchModel.TransactionId, compareOperator: CompareOperatorEnum.StartsEndsMiddle));
                 }
 
                 if (SearchModel.From != null)
@@ -461,13 +461,13 @@ namespace TaxRefund_TouristApp.ViewModels.v2
                     SearchModel.From = new DateTime(SearchModel.From.Value.Year, SearchModel.From.Value.Month, SearchModel.From.Value.Day, 0, 0, 0);
                     // Dates are sent as text in the English culture, so the server parses the same
                     // format whatever the device locale is.
-                    filterElements.Add(ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.IssueDateTime), SearchModel.From.Value.ToString(LocalizationService.EnglishCultureInfo), compareOperator: CompareOperatorEnum.GreaterOrEqual));
+                    filterElements.Add(JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.IssueDateTime), SearchModel.From.Value.ToString(LocalizationService.EnglishCultureInfo), compareOperator: CompareOperatorEnum.GreaterOrEquals));
                 }
 
                 if (SearchModel.To != null)
                 {
                     SearchModel.To = new DateTime(SearchModel.To.Value.Year, SearchModel.To.Value.Month, SearchModel.To.Value.Day, 23, 59, 59);
-                    filterElements.Add(ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.IssueDateTime), SearchModel.To.Value.ToString(LocalizationService.EnglishCultureInfo), compareOperator: CompareOperatorEnum.LessOrEqual));
+                    filterElements.Add(JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.IssueDateTime), SearchModel.To.Value.ToString(LocalizationService.EnglishCultureInfo), compareOperator: CompareOperatorEnum.LessOrEquals));
                 }
             }
 
@@ -480,11 +480,11 @@ namespace TaxRefund_TouristApp.ViewModels.v2
             // device.
             if (Settings.IsTourist)
             {
-                whereElementsGroup.Add(ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.Tourist_PhoneNumber), Settings.TouristUsername));
+                whereElementsGroup.Add(JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.Tourist_PhoneNumber), Settings.TouristUsername));
             }
             else
             {
-                whereElementsGroup.Add(ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.Device_Id), Settings.DeviceId));
+                whereElementsGroup.Add(JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.Device_Id), Settings.DeviceId));
             }
 
             whereQueryableElementGroup.Elements = whereElementsGroup;

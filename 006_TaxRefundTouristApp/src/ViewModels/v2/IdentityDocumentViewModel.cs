@@ -25,7 +25,7 @@ using System.Windows.Input;
 using TaxRefund_TouristApp.Services;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using TResource = TaxRefund_TouristApp.Resources.AppResources;
+using TResource = TaxRefund_TouristApp.Localization.AppResources;
 
 namespace TaxRefund_TouristApp.ViewModels.v2
 {
@@ -248,7 +248,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
                 Device.BeginInvokeOnMainThread(() => { IsBusy = true; });
                 Device.BeginInvokeOnMainThread(() => { SaveButtonIsEnabled = false; });
 
-                var touristResult = await _api.FirstOrDefaultAsync<Tourist>(nameof(Tourist.PhoneNumber), Settings.TouristUsername, CompareOperatorEnum.Equal);
+                var touristResult = await _api.FirstOrDefaultAsync<Tourist>(nameof(Tourist.PhoneNumber), Settings.TouristUsername, CompareOperatorEnum.Equals);
                 if (!touristResult.IsSuccess)
                 {
                     Device.BeginInvokeOnMainThread(() => { IsBusy = false; });

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using JALDAREL.Common.V2.Enums;
 using JALDAREL.Common.V2.Enums.Inbox;
-using JALDAREL.Common.V2.Factories;
 using JALDAREL.Common.V2.Models;
 using JALDAREL.Common.V2.Models.Inbox;
 using JALDAREL.Services.Common.V2.Implementations;
@@ -93,13 +92,13 @@ namespace TaxRefund_TouristApp.ViewModels.v2
             await MarkButtonAsClickedAsync();
             switch (_message.CallToActionType)
             {
-                case CallToActionTypeEnum.OpenIdentityDocuments:
+                case CallToActionTypeEnum.AddIdentityDocument:
                     await Application.Current.MainPage.Navigation.PushAsync(new IdentityDocumentPage());
                     break;
-                case CallToActionTypeEnum.OpenRefundMethods:
+                case CallToActionTypeEnum.AddRefundMethod:
                     await Application.Current.MainPage.Navigation.PushAsync(new RefundMethodAddPage());
                     break;
-                case CallToActionTypeEnum.OpenProfile:
+                case CallToActionTypeEnum.UpdateTouristDetails:
                     await Application.Current.MainPage.Navigation.PushAsync(new ProfilePage());
                     break;
                 // Types without a page mapping still record the click but navigate nowhere.
@@ -158,7 +157,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
             }
             IsBusy = true;
 
-            var messageResponse = await _api.FirstOrDefaultAsync<Message>("Id", messageId.ToString());
+            var messageResponse = await _api.FirstOrDefaultAsync<Message>("Id", messageId.ToString(), CompareOperatorEnum.Equals);
             // On failure the properties stay empty and no error is shown.
             if (messageResponse.IsSuccess)
             {

@@ -133,7 +133,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
                 });
 
                 // The tourist is looked up by phone number, taken from the stored username.
-                var result = await _api.FirstOrDefaultAsync<Tourist>("PhoneNumber", Settings.TouristUsername);
+                var result = await _api.FirstOrDefaultAsync<Tourist>("PhoneNumber", Settings.TouristUsername, JALDAREL.Common.V2.Enums.CompareOperatorEnum.Equals);
 
                 // Every early exit has to restore both IsBusy and SaveButtonIsEnabled, or the Save
                 // button stays disabled.
@@ -174,7 +174,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
 
                 // The country is fetched after the tourist because its id comes from the tourist
                 // record.
-                var countryResult = await _api.FirstOrDefaultAsync<Country>("Id", tourist.CountryId.ToString());
+                var countryResult = await _api.FirstOrDefaultAsync<Country>("Id", tourist.CountryId.ToString(), JALDAREL.Common.V2.Enums.CompareOperatorEnum.Equals);
 
                 if (!countryResult.IsSuccess)
                 {

@@ -1,5 +1,4 @@
 using JALDAREL.Common.V2.Extensions;
-using JALDAREL.Common.V2.Factories;
 using JALDAREL.Common.V2.Models.Receipt;
 using JALDAREL.Common.V2.Models.RefundAgent;
 using JALDAREL.Services.Common.V2.Implementations;
@@ -61,7 +60,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
             }
             IsBusy = true;
 
-            var result = await _api.FirstOrDefaultAsync<Receipt>("Id", _receiptId.ToString());
+            var result = await _api.FirstOrDefaultAsync<Receipt>("Id", _receiptId.ToString(), JALDAREL.Common.V2.Enums.CompareOperatorEnum.Equals);
 
             // On failure Receipt keeps its previous value and the title is not changed.
             if (!result.IsSuccess)

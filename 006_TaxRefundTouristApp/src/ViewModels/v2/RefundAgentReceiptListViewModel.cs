@@ -83,7 +83,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
                 ParameterizedQuery.GenerateWhereQueryElement("RefundAgentUserId", Settings.DeviceProfile.NumberInBranch.ToString())
             };
 
-            query.AddWhereQueryElementGroup(false, WhereOperatorEnum.AND, where.ToArray());
+            query.AddWhereQueryElementGroup(false, WhereOperatorEnum.And, where.ToArray());
             query.AddOrderByQueryElement("Date", OrderDirectionEnum.Descending);
             query.AddSelectedColumn("Date", "Id", "NetRefund", "FormIds", "Currency");
 

@@ -5,7 +5,6 @@ using System;
 using System.Threading.Tasks;
 using JALDAREL.Common.DTOModels.Identity;
 using JALDAREL.Common.DTOModels.Tourist;
-using TaxRefund_TouristApp.Services.Forms;
 
 namespace TaxRefund_TouristApp.ViewModels.v2
 {

@@ -85,7 +85,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
 
             IsBusy = true;
 
-            var voucherResponse = await _api.FirstOrDefaultAsync<Voucher>("Id", VoucherId.ToString(), CompareOperatorEnum.Equal);
+            var voucherResponse = await _api.FirstOrDefaultAsync<Voucher>("Id", VoucherId.ToString(), CompareOperatorEnum.Equals);
 
             // If the form itself cannot be fetched, the list stays empty and IsBusy is reset, so
             // the page shows no rows.
@@ -106,7 +106,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
             // A failed shop lookup leaves the name empty, and the shopping message is still shown
             // without it.
             var shopName = "";
-            var shopResponse = await _api.FirstOrDefaultAsync<Customer>("Id", Voucher.Branch_Id.ToString(), CompareOperatorEnum.Equal);
+            var shopResponse = await _api.FirstOrDefaultAsync<Customer>("Id", Voucher.Branch_Id.ToString(), CompareOperatorEnum.Equals);
 
             if (shopResponse.IsSuccess)
             {
@@ -117,7 +117,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
 
             // Incomplete and Pending count as shopping not finished; any other status, including
             // Voided, counts as finished.
-            if (Voucher.Status == StatusEnum.Incomplete || Voucher.Status == StatusEnum.Pending)
+            if (Voucher.Status == StatusEnum.Created || Voucher.Status == StatusEnum.Created)
             {
                 FormStatuses.Add(new FormStatus(
                     title: LocalizationService.Localize("FormStatusShopping"),
@@ -147,7 +147,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
 
             // A failed country lookup leaves country null, and the residence-document rule below
             // is then skipped.
-            var countryResponse = await _api.FirstOrDefaultAsync<JALDAREL.Common.V2.Models.Country.Country>("Id", Voucher.Tourist_Country_Id.ToString(), CompareOperatorEnum.Equal);
+            var countryResponse = await _api.FirstOrDefaultAsync<JALDAREL.Common.V2.Models.Country.Country>("Id", Voucher.Tourist_Country_Id.ToString(), CompareOperatorEnum.Equals);
 
             JALDAREL.Common.V2.Models.Country.Country country = null;
 
@@ -163,7 +163,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
                 // For forms where Country_Id is 130, tourists from GB or the UE region must have a
                 // residence document before export. The row is only shown as blocked when both the
                 // document number and the document type are empty.
-                if (Voucher.Country_Id == 130 && country != null && (country.ISO2 == "GB" || country.Region == RegionEnum.UE)
+                if (Voucher.Country_Id == 130 && country != null && (country.ISO2 == "GB" || country.Region == RegionEnum.EU)
                     && string.IsNullOrEmpty(Settings.TouristProfile.ResidenceDocumentNumber) && string.IsNullOrEmpty(Settings.TouristProfile.ResidenceDocumentType))
                 {
                     FormStatuses.Add(new FormStatus(
@@ -300,7 +300,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
             // cache null, so the next load tries again.
             if (Settings.RefundMethods == null)
             {
-                var response = await _api.QueryAsync<JALDAREL.Common.V2.Models.Tourist.TouristRefundMethod>("TouristId", Settings.TouristProfile.Id.ToString(), CompareOperatorEnum.Equal);
+                var response = await _api.QueryAsync<JALDAREL.Common.V2.Models.Tourist.TouristRefundMethod>("TouristId", Settings.TouristProfile.Id.ToString(), CompareOperatorEnum.Equals);
                 if (response.IsSuccess)
                 {
                     var x = response as IResponse<IEnumerable<JALDAREL.Common.V2.Models.Tourist.TouristRefundMethod>>;
@@ -341,7 +341,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
                     buttonLabelPropertyName: "",
                     command: null));
             }
-            else if (Voucher.ProcessingIssues != JALDAREL.Common.V2.Enums.Voucher.ProcessingIssuesEnum.None)
+            else if (Voucher.ProcessingIssues != JALDAREL.Common.V2.Enums.Voucher.ProcessingIssuesEnum.NoIssues)
             {
                 FormStatuses.Add(new FormStatus(
                     title: LocalizationService.Localize("FormStatusGetRefundPaid"),
@@ -382,7 +382,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
                         message: LocalizationService.Localize(
                             "FormStatusGetRefundPaidMessage",
                             LocalizationService.Localize("RefundMethod" + method.Type.ToString()),
-                            (method.Type == JALDAREL.Common.Enums.Tourist.RefundMethodEnum.BankAccount ? method.IBAN : method.CreditCardNumber)),
+                            (method.Type == JALDAREL.Common.Enums.Tourist.RefundMethodEnum.BankTransfer ? method.IBAN : method.CreditCardNumber)),
                         buttonLabelPropertyName: "",
                         command: null));
                 }

@@ -4,21 +4,13 @@ using JALDAREL.Common.DTOModels.Voucher;
 using JALDAREL.Common.Enums.Country;
 using JALDAREL.Common.Enums.Customer;
 using JALDAREL.Common.Enums.Device;
-using JALDAREL.Common.Enums.GlobalConstants;
 using JALDAREL.Common.Enums.Voucher;
 using JALDAREL.Common.Extensions;
 using JALDAREL.Common.Models;
-using JALDAREL.Common.Models.Filters.Country;
-using JALDAREL.Common.Models.Filters.Customer;
-using JALDAREL.Common.Models.Filters.Device;
-using JALDAREL.Common.Models.Filters.Voucher;
-using JALDAREL.Common.Utils;
 using JALDAREL.Common.V2;
 using JALDAREL.Common.V2.Abstractions;
 using JALDAREL.Common.V2.Models;
 using JALDAREL.Common.V2.Models.Aggregate;
-using JALDAREL.Common.V2.Models.Request.Counter;
-using JALDAREL.Common.V2.Models.Response.Counter;
 using JALDAREL.Services.Common.V2.Implementations;
 using Newtonsoft.Json;
 using Plugin.Connectivity;
@@ -29,10 +21,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using TaxRefund_TouristApp.ContentViews;
 using TaxRefund_TouristApp.Controls;
-using TaxRefund_TouristApp.Factories.Servicelocator;
 using TaxRefund_TouristApp.Services;
 using TaxRefund_TouristApp.Services.v2;
-using TaxRefund_TouristApp.Utilities;
 using TaxRefund_TouristApp.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -125,7 +115,7 @@ namespace TaxRefund_TouristApp.Views.v2
                     long requestTime = 0;
                     long printingTime = 0;
 
-                    AggregateAPI api = new AggregateAPI((IAccessTokenProvider)new AccessTokenProvider(), LocalizationService.GetCurrentLocale());
+                    AggregateAPI api = new AggregateAPI((IAccessTokenProvider)new TaxRefund_TouristApp.Services.v2.AccessTokenProvider(), LocalizationService.GetCurrentLocale());
                     api.UnauthorizedAction = App.RestSharpUnauthorizedAction;
 
                     stopWatch.Start();
@@ -331,7 +321,7 @@ namespace TaxRefund_TouristApp.Views.v2
                     // && binds tighter than ||, it is also issued when the tablet has custom
                     // voucher creation and either an iOS tablet has an invoice number or a Quavilor
                     // tablet has a receipt number and a set receipt date.
-                    if (!string.IsNullOrEmpty(SalesAmount1.Text) || !string.IsNullOrEmpty(SalesAmount2.Text) || !string.IsNullOrEmpty(SalesAmount3.Text) || ((Settings.DeviceProfile.Type == DeviceTypeEnum.Tablet_iOS || Settings.DeviceProfile.Type == DeviceTypeEnum.Tablet_Quavilor) && Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.IsCustomVoucherCreation)) && ((Settings.DeviceProfile.Type == DeviceTypeEnum.Tablet_iOS) && !string.IsNullOrEmpty(model.iDealInvoiceNumber) || ((Settings.DeviceProfile.Type == DeviceTypeEnum.Tablet_Quavilor) && !string.IsNullOrEmpty(model.Form.ReceiptNumber) && model.QuavilorReceiptDate.HasValue && model.QuavilorReceiptDate.Value != DateTime.MinValue)))
+                    if (!string.IsNullOrEmpty(SalesAmount1.Text) || !string.IsNullOrEmpty(SalesAmount2.Text) || !string.IsNullOrEmpty(SalesAmount3.Text) || ((Settings.DeviceProfile.Type == DeviceTypeEnum.iDeal || Settings.DeviceProfile.Type == DeviceTypeEnum.Quavilor) && Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.IsCustomVoucherCreation)) && ((Settings.DeviceProfile.Type == DeviceTypeEnum.iDeal) && !string.IsNullOrEmpty(model.iDealInvoiceNumber) || ((Settings.DeviceProfile.Type == DeviceTypeEnum.Quavilor) && !string.IsNullOrEmpty(model.Form.ReceiptNumber) && model.QuavilorReceiptDate.HasValue && model.QuavilorReceiptDate.Value != DateTime.MinValue)))
                     {
                         await IssueFormAsync(model.IsV2QRCode);
                     }
@@ -339,7 +329,7 @@ namespace TaxRefund_TouristApp.Views.v2
                     {
                         // On phones the focus moves to the first amount field. On tablets it does
                         // not.
-                        if(Settings.DeviceProfile.Type != DeviceTypeEnum.Tablet_Quavilor && Settings.DeviceProfile.Type != DeviceTypeEnum.Tablet_iOS)
+                        if(Settings.DeviceProfile.Type != DeviceTypeEnum.Quavilor && Settings.DeviceProfile.Type != DeviceTypeEnum.iDeal)
                         {
                             Device.BeginInvokeOnMainThread(() => { SalesAmount1.Focus(); });
                         }

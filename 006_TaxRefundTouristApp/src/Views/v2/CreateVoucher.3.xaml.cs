@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using BarcodeScanner;
 using JALDAREL.Common;
 using JALDAREL.Common.DTOModels;
 using JALDAREL.Common.DTOModels.Country;
@@ -12,7 +11,6 @@ using JALDAREL.Common.Enums;
 using JALDAREL.Common.Enums.Country;
 using JALDAREL.Common.Enums.Customer;
 using JALDAREL.Common.Enums.Device;
-using JALDAREL.Common.GenericModels;
 using JALDAREL.Common.V2;
 using dotMorten.Xamarin.Forms;
 using Plugin.Permissions;
@@ -24,12 +22,8 @@ using Xamarin.Forms.Xaml;
 using ZXing.Net.Mobile.Forms;
 
 using TaxRefund_TouristApp.ViewModels;
-using static TaxRefund_TouristApp.Services.Functions;
-using static JALDAREL.Common.V2.Functions;
 using static TaxRefund_TouristApp.Initializers.ViewElementTransitionInitializer;
 using static TaxRefund_TouristApp.Services.LocalizationService;
-using static TaxRefund_TouristApp.Services.Validation;
-using static TaxRefund_TouristApp.Services.RestClient;
 using FormsToolkit;
 
 namespace TaxRefund_TouristApp.Views.v2
@@ -40,9 +34,9 @@ namespace TaxRefund_TouristApp.Views.v2
         {
             // These device types and RU receipt modes put their first focus on a different field,
             // chosen further down, so SalesAmount1 only takes focus on the other devices.
-            if (Settings.DeviceProfile.Type != DeviceTypeEnum.GalrotroInShopApp && Settings.DeviceProfile.Type != DeviceTypeEnum.Mobile && !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.RUEPointOfSaleRefundReceipt) && !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.RUEPointOfSaleRefundOnlyReceipt))
+            if (Settings.DeviceProfile.Type != DeviceTypeEnum.GalrotroInShopApp && Settings.DeviceProfile.Type != DeviceTypeEnum.Mobile && !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.MandatoryReceiptNumber) && !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.MandatoryReceiptNumber))
             {
-                Device.BeginInvokeOnMainThread(() => SalesAmount1.Focus());
+                Xamarin.Forms.Device.BeginInvokeOnMainThread(() => SalesAmount1.Focus());
             }
             // base.OnAppearing runs before the try block, so an exception in the setup below never
             // stops the base page from appearing.
@@ -52,13 +46,13 @@ namespace TaxRefund_TouristApp.Views.v2
 
                 if (Settings.DeviceProfile.TillNumbersList.Any())
                 {
-                    Device.BeginInvokeOnMainThread(() => TillNumbersPicker.ItemsSource = Settings.DeviceProfile.TillNumbersList.ToList());
+                    Xamarin.Forms.Device.BeginInvokeOnMainThread(() => TillNumbersPicker.ItemsSource = Settings.DeviceProfile.TillNumbersList.ToList());
                 }
 
                 var deviceCountry = Settings.Countries.FirstOrDefault(x => x.Id == Settings.DeviceProfile.Country_Id);
 
                 //add countries dropdown
-                if (!Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.RUEPointOfSaleRefund))
+                if (!Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.IssueFormWithoutCountry))
                 {
                     model.IsBusy = true;
                     // ISO2 codes of countries that always sit at the top of the dropdown, ahead of
@@ -111,7 +105,7 @@ namespace TaxRefund_TouristApp.Views.v2
                         CountriesPicker.DisplayMemberPath = "NameES";
                     }
 
-                    Device.BeginInvokeOnMainThread(() => CountriesPicker.ItemsSource = model.Countries);
+                    Xamarin.Forms.Device.BeginInvokeOnMainThread(() => CountriesPicker.ItemsSource = model.Countries);
 
                     // This handler is attached on every OnAppearing, so returning to the page adds
                     // another copy. Each copy does the same filtering, so the result looks the
@@ -142,12 +136,12 @@ namespace TaxRefund_TouristApp.Views.v2
                 }
 
                 //logic to show/hide widgets based on device type (Personal KPU)
-                if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.PersonalScanReceiptASPAEnabled)
-                    || Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.PersonalScanReceiptASPADirecetEnabled))
+                if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.ScanBarcodeASPA)
+                    || Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.ScanQRCodeASPA))
                 {
                     ScanASPAReceiptButton.IsVisible = true;
                 }
-                else if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.PersonalScanReceiptEnabled))
+                else if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.ScanReceipt))
                 {
                     ScanReceiptQRButton.IsVisible = true;
                 }
@@ -177,9 +171,9 @@ namespace TaxRefund_TouristApp.Views.v2
                 }
 
                 //toggle sales receipt textfield display for RU
-                if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.RUEPointOfSaleRefundReceipt) || Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.RUEPointOfSaleRefundOnlyReceipt))
+                if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.MandatoryReceiptNumber) || Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.MandatoryReceiptNumber))
                 {
-                    if (!model.InvoiceKPOVisible && !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.RUInvoiceGenerationGalrotro))
+                    if (!model.InvoiceKPOVisible && !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.IssuingOnlyWithKPOOrInvoice))
                     {
                         ReceiptNumber.IsVisible = true;
                     }
@@ -199,18 +193,18 @@ namespace TaxRefund_TouristApp.Views.v2
                 
 
                 //toggle Till Number textfield display for LT
-                if (deviceCountry.ISO2 == "LT" && Settings.DeviceProfile.Type == DeviceTypeEnum.Kiosk && Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.LTTillNumberIndicatorEnabled) && Settings.DeviceProfile.TillNumbersList.Count() > 1 && !model.InvoiceKPOVisible && !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.RUInvoiceGenerationGalrotro))
+                if (deviceCountry.ISO2 == "LT" && Settings.DeviceProfile.Type == DeviceTypeEnum.Terminal && Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.MandatoryTillNumber) && Settings.DeviceProfile.TillNumbersList.Count() > 1 && !model.InvoiceKPOVisible && !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.IssuingOnlyWithKPOOrInvoice))
                 {
                     TillNumbersPicker.IsVisible = true;
                     model.TillNumberIsRequired = true;
                 }
-                else if (deviceCountry.ISO2 == "LT" && Settings.DeviceProfile.Type == DeviceTypeEnum.Kiosk && Settings.DeviceProfile.TillNumbersList.Count() == 1 && !model.InvoiceKPOVisible && !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.RUInvoiceGenerationGalrotro))
+                else if (deviceCountry.ISO2 == "LT" && Settings.DeviceProfile.Type == DeviceTypeEnum.Terminal && Settings.DeviceProfile.TillNumbersList.Count() == 1 && !model.InvoiceKPOVisible && !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.IssuingOnlyWithKPOOrInvoice))
                 {
                     model.TillNumber = Settings.DeviceProfile.TillNumbers;
                 }
 
                 //toggle documentNo textfield display for LT
-                if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.KPOEnabled) && Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.RUInvoiceGenerationGalrotro))
+                if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.AllowIssuingWithKPOOrInvoice) && Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.IssuingOnlyWithKPOOrInvoice))
                 {
                     KPOInvoiceNumber.IsVisible = true;
                 }
@@ -218,15 +212,15 @@ namespace TaxRefund_TouristApp.Views.v2
                 //only focus table number entry
                 if (TillNumbersPicker.IsVisible)
                 {
-                    Device.BeginInvokeOnMainThread(() => TillNumbersPicker.Focus());
+                    Xamarin.Forms.Device.BeginInvokeOnMainThread(() => TillNumbersPicker.Focus());
                 }
                 else if (ReceiptNumber.IsVisible)
                 {
-                    Device.BeginInvokeOnMainThread(() => ReceiptNumber.Focus());
+                    Xamarin.Forms.Device.BeginInvokeOnMainThread(() => ReceiptNumber.Focus());
                 }
                 else if (KPOInvoiceNumber.IsVisible)
                 {
-                    Device.BeginInvokeOnMainThread(() => KPOInvoiceNumber.Focus());
+                    Xamarin.Forms.Device.BeginInvokeOnMainThread(() => KPOInvoiceNumber.Focus());
                 }
 
                 //toggle SIS
@@ -248,32 +242,32 @@ namespace TaxRefund_TouristApp.Views.v2
                     // leaves the XAML visibility unchanged.
                     switch (Settings.CustomerProfile.LineOfBusiness)
                     {
-                        case LineOfBusinessEnum.Shop:
+                        case LineOfBusinessEnum.A:
                             SalesAmount1.IsVisible = true;
                             SalesAmount2.IsVisible = false;
                             SalesAmount3.IsVisible = false;
                             break;
-                        case LineOfBusinessEnum.Hotel:
+                        case LineOfBusinessEnum.B:
                             SalesAmount1.IsVisible = false;
                             SalesAmount2.IsVisible = true;
                             SalesAmount3.IsVisible = false;
                             break;
-                        case LineOfBusinessEnum.Restaurant:
+                        case LineOfBusinessEnum.C:
                             SalesAmount1.IsVisible = false;
                             SalesAmount2.IsVisible = false;
                             SalesAmount3.IsVisible = true;
                             break;
-                        case LineOfBusinessEnum.ShopHotel:
+                        case LineOfBusinessEnum.AB:
                             SalesAmount1.IsVisible = true;
                             SalesAmount2.IsVisible = true;
                             SalesAmount3.IsVisible = false;
                             break;
-                        case LineOfBusinessEnum.ShopRestaurant:
+                        case LineOfBusinessEnum.AC:
                             SalesAmount1.IsVisible = true;
                             SalesAmount2.IsVisible = false;
                             SalesAmount3.IsVisible = true;
                             break;
-                        case LineOfBusinessEnum.ShopHotelRestaurant:
+                        case LineOfBusinessEnum.ABC:
                             SalesAmount1.IsVisible = true;
                             SalesAmount2.IsVisible = true;
                             SalesAmount3.IsVisible = true;
@@ -283,11 +277,11 @@ namespace TaxRefund_TouristApp.Views.v2
 
                 InitializeFields(StackLayout);
                 InitializeEntryKeyboards();
-                if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.TouristPhoneNumberDisabled))
+                if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.IssueFormWithoutPhoneNumber))
                 {
                     Tourist_PhoneNumber.IsVisible = false;
                 }
-                if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.RUEPointOfSaleRefund))
+                if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.IssueFormWithoutCountry))
                 {
                     CountriesPicker.IsVisible = false;
                 }
@@ -358,22 +352,22 @@ namespace TaxRefund_TouristApp.Views.v2
 
                 switch (Settings.CustomerProfile.LineOfBusiness)
                 {
-                    case JALDAREL.Common.Enums.Customer.LineOfBusinessEnum.Shop:
+                    case JALDAREL.Common.Enums.Customer.LineOfBusinessEnum.A:
                         MinimumSalesAmount1.IsVisible = true;
                         MinimumSalesAmount2.IsVisible = false;
                         MinimumSalesAmount3.IsVisible = false;
                         break;
-                    case JALDAREL.Common.Enums.Customer.LineOfBusinessEnum.Hotel:
+                    case JALDAREL.Common.Enums.Customer.LineOfBusinessEnum.B:
                         MinimumSalesAmount1.IsVisible = false;
                         MinimumSalesAmount2.IsVisible = true;
                         MinimumSalesAmount3.IsVisible = false;
                         break;
-                    case JALDAREL.Common.Enums.Customer.LineOfBusinessEnum.Restaurant:
+                    case JALDAREL.Common.Enums.Customer.LineOfBusinessEnum.C:
                         MinimumSalesAmount1.IsVisible = false;
                         MinimumSalesAmount2.IsVisible = false;
                         MinimumSalesAmount3.IsVisible = true;
                         break;
-                    case JALDAREL.Common.Enums.Customer.LineOfBusinessEnum.ShopHotel:
+                    case JALDAREL.Common.Enums.Customer.LineOfBusinessEnum.AB:
                         // With a single shared minimum, only label 1 is shown, so the same figure
                         // is not repeated for each business type.
                         if (hasOnlyOneMinimum)
@@ -389,7 +383,7 @@ namespace TaxRefund_TouristApp.Views.v2
                             MinimumSalesAmount3.IsVisible = false;
                         }
                         break;
-                    case JALDAREL.Common.Enums.Customer.LineOfBusinessEnum.ShopRestaurant:
+                    case JALDAREL.Common.Enums.Customer.LineOfBusinessEnum.AC:
                         if (hasOnlyOneMinimum)
                         {
                             MinimumSalesAmount1.IsVisible = true;
@@ -403,7 +397,7 @@ namespace TaxRefund_TouristApp.Views.v2
                             MinimumSalesAmount3.IsVisible = true;
                         }
                         break;
-                    case JALDAREL.Common.Enums.Customer.LineOfBusinessEnum.ShopHotelRestaurant:
+                    case JALDAREL.Common.Enums.Customer.LineOfBusinessEnum.ABC:
                         if (hasOnlyOneMinimum)
                         {
                             MinimumSalesAmount1.IsVisible = true;

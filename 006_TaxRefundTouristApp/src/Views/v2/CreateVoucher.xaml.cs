@@ -11,15 +11,12 @@ using dotMorten.Xamarin.Forms;
 using Plugin.LocalNotifications;
 using JALDAREL.Common.Extensions;
 using Plugin.Connectivity;
-using JALDAREL.Common.Utils;
-using JALDAREL.Services.Mono.Helpers;
 using Newtonsoft.Json;
 using JALDAREL.Common.DTOModels.Country;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using JALDAREL.Common.Enums.Tourist;
 using JALDAREL.Services.Common.V2;
-using JALDAREL.Services.Common.V2.Models;
 using JALDAREL.Common.DTOModels;
 using JALDAREL.Services.Mono.Interfaces;
 using JALDAREL.Services.Mono.Implementations;
@@ -32,12 +29,12 @@ namespace TaxRefund_TouristApp.Views.v2
 	{
         private IQRScanningService qRScanningService { get; set; }
         private IBarcodeScanningService _barcodeScanningService { get; set; }
-        private ITouristService touristService { get; set; }
+        private Services.ITouristService touristService { get; set; }
         private IIPAddressService IPAddressService { get; set; }
-        private ICountryService countryService { get; set; }
-        private ICountryRulesService countryRulesService { get; set; }
+        private Services.ICountryService countryService { get; set; }
+        private Services.ICountryRulesService countryRulesService { get; set; }
         private ITouristRefundMethodService refundService { get; set; }
-        private IPrintService printService { get; set; }
+        private Services.IPrintService printService { get; set; }
         public FormCreateViewModel model { get; set; }
         private CountryRule _countryRule { get; set; } = null;
         private Country _country { get; set; } = null;
@@ -54,10 +51,10 @@ namespace TaxRefund_TouristApp.Views.v2
             model.TouristCountry = null;
             qRScanningService = new QRScanningService();
             _barcodeScanningService = new BarcodeScanningService();
-            countryService = new CountryService();
-            touristService = new TouristService();
+            countryService = new TaxRefund_TouristApp.Services.CountryService();
+            touristService = new TaxRefund_TouristApp.Services.TouristService();
             refundService = new TouristRefundMethodService();
-            countryRulesService = new CountryRulesService();
+            countryRulesService = new TaxRefund_TouristApp.Services.CountryRulesService();
             printService = new PrintService();
             IPAddressService = DependencyService.Get<IIPAddressService>();
             BindingContext = model;
@@ -75,7 +72,7 @@ namespace TaxRefund_TouristApp.Views.v2
             {
                 CountriesPicker.SuggestionChosen += CountriesPicker_SuggestionChosen;
             }
-            if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.FormIssueDateTime))
+            if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.AllowIssueFormWithBackdate))
             {
                 ToolbarItems.Add(new ToolbarItem(LocalizationService.Localize("EnterBackDate"), "calendar_icon.png", async () =>
                 {
@@ -86,7 +83,7 @@ namespace TaxRefund_TouristApp.Views.v2
             // The KPO toolbar item switches between receipt number entry and KPO invoice number
             // entry. The till picker is only toggled when a till number is required, so otherwise
             // its visibility is left unchanged.
-            if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.IsKPO) && !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.CanCreateKPODHLForms))
+            if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.AllowIssuingWithKPOOrInvoice) && !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.IssuingOnlyWithKPOOrInvoice))
             {
                 ToolbarItems.Add(new ToolbarItem(LocalizationService.Localize("KPOInvoice"), "invoice_icon.png", () =>
                 {
@@ -117,7 +114,7 @@ namespace TaxRefund_TouristApp.Views.v2
             }
             // Quavilor payment tablets start with today's date as the receipt date, taken as the
             // UTC date with no time part.
-            if (Settings.DeviceProfile.Type == DeviceTypeEnum.QuavilorTablet && Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.QuavilorPayment))
+            if (Settings.DeviceProfile.Type == DeviceTypeEnum.Quavilor && Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.RetrieveSalesInformationFromIntegration))
             {
                 model.QuavilorReceiptDate = DateTime.UtcNow.Date;
             }
@@ -195,7 +192,7 @@ namespace TaxRefund_TouristApp.Views.v2
                     // On a SapaPay print device with Quavilor payment, the voucher is issued
                     // straight after the scan, but only if a phone number is already entered.
                     // Otherwise staff still press the create button themselves.
-                    if (Settings.DeviceProfile.Type == DeviceTypeEnum.SapaPayPrintAndroid && Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.QuavilorPayment) && !string.IsNullOrEmpty(model.Form.Tourist_PhoneNumber))
+                    if (Settings.DeviceProfile.Type == DeviceTypeEnum.SapaPayPrintAndroid && Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.RetrieveSalesInformationFromIntegration) && !string.IsNullOrEmpty(model.Form.Tourist_PhoneNumber))
                     {
                         await IssueFormAsync(model.IsV2QRCode);
                     }
@@ -236,14 +233,14 @@ namespace TaxRefund_TouristApp.Views.v2
                     return;
                 }
                 Device.BeginInvokeOnMainThread(() => CreateButton.IsEnabled = false);
-                if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.CanScanBarcodeForOB))
+                if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.ScanBarcodeASPA))
                 {
                     await _barcodeScanningService.ScanAsync(Navigation, (result) =>
                     {
                         OnReceiptASPAScanned(result);
                     });
                 }
-                else if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.CanScanQRCodeForOB))
+                else if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.ScanQRCodeASPA))
                 {
                     await qRScanningService.ScanAsync(Navigation, (result) =>
                     {

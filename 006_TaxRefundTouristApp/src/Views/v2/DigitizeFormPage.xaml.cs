@@ -20,7 +20,7 @@ namespace TaxRefund_TouristApp.Views.v2
 
             _qRScanningService = new QRScanningService();
 
-            var api = new JALDAREL.Services.Common.V2.Implementations.AggregateAPI(new AccessTokenProvider(), LocalizationService.GetCurrentLocale())
+            var api = new JALDAREL.Services.Common.V2.Implementations.AggregateAPI(new TaxRefund_TouristApp.Services.v2.AccessTokenProvider(), LocalizationService.GetCurrentLocale())
             {
                 UnauthorizedAction = App.RestSharpUnauthorizedAction,
             };

@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace TaxRefund_TouristApp.Views.v2
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FAQ_ru : ContentPage
     {
     }

@@ -21,7 +21,7 @@ namespace TaxRefund_TouristApp.Views.v2
         public IdentityDocumentPage()
         {
             InitializeComponent();
-            _viewModel = new IdentityDocumentViewModel(new TouristDocumentAPI(new AccessTokenProvider(), LocalizationService.GetCurrentLocale()) { UnauthorizedAction = App.RestSharpUnauthorizedAction }, new CrudAPI(new AccessTokenProvider(), LocalizationService.GetCurrentLocale()) { UnauthorizedAction = App.RestSharpUnauthorizedAction });
+            _viewModel = new IdentityDocumentViewModel(new TouristDocumentAPI(new TaxRefund_TouristApp.Services.v2.AccessTokenProvider(), LocalizationService.GetCurrentLocale()) { UnauthorizedAction = App.RestSharpUnauthorizedAction }, new CrudAPI(new TaxRefund_TouristApp.Services.v2.AccessTokenProvider(), LocalizationService.GetCurrentLocale()) { UnauthorizedAction = App.RestSharpUnauthorizedAction });
             BindingContext = _viewModel;
             _viewModel.FirstTabBarItem = App.GetTabBarItem(1);
             _viewModel.SecondTabBarItem = App.GetTabBarItem(2);

@@ -19,7 +19,7 @@ namespace TaxRefund_TouristApp.Views.v2
 
             // Each page builds its own API client; the unauthorized action lets the app react
             // globally to a 401.
-            var api = new CrudAPI(new AccessTokenProvider(), LocalizationService.GetCurrentLocale()) { UnauthorizedAction = App.RestSharpUnauthorizedAction };
+            var api = new CrudAPI(new TaxRefund_TouristApp.Services.v2.AccessTokenProvider(), LocalizationService.GetCurrentLocale()) { UnauthorizedAction = App.RestSharpUnauthorizedAction };
             _viewModel = new InboxMessageViewModel(api, message, messageId);
             this.BindingContext = _viewModel;
 

@@ -22,7 +22,7 @@ namespace TaxRefund_TouristApp.Views.v2
 			InitializeComponent();
 
 			// One API client per page, built with the locale at construction time.
-			CrudAPI api = new CrudAPI(new AccessTokenProvider(), LocalizationService.GetCurrentLocale())
+			CrudAPI api = new CrudAPI(new TaxRefund_TouristApp.Services.v2.AccessTokenProvider(), LocalizationService.GetCurrentLocale())
 			{
 				UnauthorizedAction = App.RestSharpUnauthorizedAction
 			};

@@ -10,7 +10,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 namespace TaxRefund_TouristApp.Views.v2
 {
-    [XamlFilePath("Views\\v2\\RefundAgentReceiptDetailsPage.xaml")]
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class RefundAgentReceiptDetailsPage : ContentPage
     {
@@ -27,7 +26,7 @@ namespace TaxRefund_TouristApp.Views.v2
         public RefundAgentReceiptDetailsPage(int receiptId)
             : this()
         {
-            var api = new CrudAPI(new AccessTokenProvider(), LocalizationService.GetCurrentLocale());
+            var api = new CrudAPI(new TaxRefund_TouristApp.Services.v2.AccessTokenProvider(), LocalizationService.GetCurrentLocale());
             api.UnauthorizedAction = App.RestSharpUnauthorizedAction;
 
             // The JSON round trip builds a separate RefundAgent instance from the stored profile,

@@ -19,7 +19,7 @@ namespace TaxRefund_TouristApp.Views.v2
         {
             InitializeComponent();
 
-            var api = new CrudAPI(new AccessTokenProvider(), LocalizationService.GetCurrentLocale())
+            var api = new CrudAPI(new TaxRefund_TouristApp.Services.v2.AccessTokenProvider(), LocalizationService.GetCurrentLocale())
             {
                 UnauthorizedAction = App.RestSharpUnauthorizedAction
             };

@@ -19,7 +19,7 @@ namespace TaxRefund_TouristApp.Views.v2
             InitializeComponent();
             Title = LocalizationService.Localize("ScanFormRA");
 
-            var aggregateAPI = new AggregateAPI(new AccessTokenProvider(), LocalizationService.GetCurrentLocale())
+            var aggregateAPI = new AggregateAPI(new TaxRefund_TouristApp.Services.v2.AccessTokenProvider(), LocalizationService.GetCurrentLocale())
             {
                 UnauthorizedAction = App.RestSharpUnauthorizedAction
             };

@@ -1,9 +1,6 @@
 using System.Windows.Input;
 using TaxRefund_TouristApp.Controls;
-using TaxRefund_TouristApp.Controls.JALDARELEntries;
 using TaxRefund_TouristApp.Helpers;
-using TaxRefund_TouristApp.Helpers.Dictionaries;
-using TaxRefund_TouristApp.Helpers.v2;
 using TaxRefund_TouristApp.ViewModels.v2;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;

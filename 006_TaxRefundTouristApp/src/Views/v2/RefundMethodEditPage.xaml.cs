@@ -1,7 +1,7 @@
 using System;
 using JALDAREL.Common.V2.Enums.Tourist;
 using JALDAREL.Common.V2.Models.Tourist;
-using TaxRefund_TouristApp.Extensions;
+using JALDAREL.Common.V2.Extensions;
 using TaxRefund_TouristApp.Initializers;
 using TaxRefund_TouristApp.Services;
 using TaxRefund_TouristApp.ViewModels.v2;
@@ -37,7 +37,7 @@ namespace TaxRefund_TouristApp.Views.v2
 
             // Title pairs the split type name with the bank account number or card number.
             _viewModel.Title = refundMethod.Type.ToString().SplitCamelCase() + " " +
-                               (refundMethod.Type == RefundMethodEnum.IBAN
+                               (refundMethod.Type == RefundMethodEnum.BankTransfer
                                    ? refundMethod.IBAN
                                    : refundMethod.CreditCardNumber);
 

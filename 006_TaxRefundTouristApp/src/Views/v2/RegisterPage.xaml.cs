@@ -31,8 +31,8 @@ namespace TaxRefund_TouristApp.Views.v2
         public RegisterPage()
         {
             InitializeComponent();
-            var touristService = new TouristService();
-            _countryService = new CountryService();
+            var touristService = new TaxRefund_TouristApp.Services.TouristService();
+            _countryService = new TaxRefund_TouristApp.Services.CountryService();
             var crudApi = new CrudAPI(new Services.v2.AccessTokenProvider(), LocalizationService.GetCurrentLocale());
             // Every REST client gets the same unauthorized callback so a rejected token is handled
             // alike across steps.
@@ -48,8 +48,8 @@ namespace TaxRefund_TouristApp.Views.v2
             aggregateAPI.UnauthorizedAction = App.RestSharpUnauthorizedAction;
 
             var queueService = new RemoteQueueService();
-            var profileService = new ProfileService();
-            var notificationApi = new NotificationAPI(new QueueService(AppConfig.GenericQueueConnectionString,EndPoints.NotificationsQueueName));
+            var profileService = new TaxRefund_TouristApp.Services.ProfileService();
+            var notificationApi = new NotificationAPI(new JALDAREL.Services.Common.V2.Implementations.QueueService(AppConfig.GenericQueueConnectionString,EndPoints.NotificationsQueueName));
 
             _viewModel = new RegisterWizardViewModel(crudApi, userApi, touristDocumentApi, queueService, profileService)
             {

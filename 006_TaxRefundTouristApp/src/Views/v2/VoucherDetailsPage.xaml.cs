@@ -22,7 +22,6 @@ using TaxRefund_TouristApp.ViewCells;
 using TaxRefund_TouristApp.ViewModels.v2;
 using TaxRefund_TouristApp.ViewElements;
 using TaxRefund_TouristApp.Services;
-using TaxRefund_TouristApp.Views.Common;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using IResponse = JALDAREL.Common.V2.Abstractions.IResponse;
@@ -37,18 +36,18 @@ namespace TaxRefund_TouristApp.Views.v2
         private readonly CrudAPI _api;
         private readonly AggregateAPI _aggregateAPI;
         private readonly IQRCodeService _qrCodeService;
-        private readonly IPrintService _printService;
+        private readonly Services.IPrintService _printService;
 
         private VoucherDetailsPage()
         {
             InitializeComponent();
 
             _viewModel = new VoucherDetailsViewModel();
-            _api = new CrudAPI(new AccessTokenProvider(), LocalizationService.GetCurrentLocale())
+            _api = new CrudAPI(new TaxRefund_TouristApp.Services.v2.AccessTokenProvider(), LocalizationService.GetCurrentLocale())
             {
                 UnauthorizedAction = new Func<int, RestSharp.IRestClient, Task>(App.RestSharpUnauthorizedAction),
             };
-            _aggregateAPI = new AggregateAPI(new AccessTokenProvider(), LocalizationService.GetCurrentLocale())
+            _aggregateAPI = new AggregateAPI(new TaxRefund_TouristApp.Services.v2.AccessTokenProvider(), LocalizationService.GetCurrentLocale())
             {
                 UnauthorizedAction = new Func<int, RestSharp.IRestClient, Task>(App.RestSharpUnauthorizedAction),
             };
@@ -90,7 +89,7 @@ namespace TaxRefund_TouristApp.Views.v2
             stopWatch.Start();
             // The Stopwatch only feeds a debug notification in QA and UAT builds. Elapsed.Seconds
             // is the seconds component, so a 65-second request reports 5.
-            var result = await _api.FirstOrDefaultAsync<JALDAREL.Common.V2.Models.Voucher.Voucher>("Id", _viewModel.VoucherId.ToString());
+            var result = await _api.FirstOrDefaultAsync<JALDAREL.Common.V2.Models.Voucher.Voucher>("Id", _viewModel.VoucherId.ToString(), JALDAREL.Common.V2.Enums.CompareOperatorEnum.Equals);
             stopWatch.Stop();
             if (GlobalConfig.Env == EnvEnum.QA || GlobalConfig.Env == EnvEnum.UAT)
                 CrossLocalNotifications.Current.Show("Debug info", $"Request took {stopWatch.Elapsed.Seconds} seconds.");
@@ -99,7 +98,7 @@ namespace TaxRefund_TouristApp.Views.v2
             // Toolbar items are appended on every load. FillInInformationAsync runs on each
             // OnAppearing and again after a void, so the same buttons can be added more than once
             // unless the page is rebuilt.
-            if (Settings.IsRetailer && voucher.Status == StatusEnum.Printed)
+            if (Settings.IsRetailer && voucher.Status == StatusEnum.Issued)
                 ToolbarItems.Add(new ToolbarItem(LocalizationService.Localize("VoidText"), null, async () =>
                 {
                     await VoidVoucherAsync(voucher.Id);
@@ -111,7 +110,7 @@ namespace TaxRefund_TouristApp.Views.v2
             // so .Value throws if it is missing.
             if (
                 Settings.IsRetailer &&
-                voucher.Status == StatusEnum.Printed &&
+                voucher.Status == StatusEnum.Issued &&
                 // Check if the voucher was created in the last 7 days
                 (DateTime.UtcNow - voucher.IssueDateTime).Value.Days <= 7
             )
@@ -137,7 +136,7 @@ namespace TaxRefund_TouristApp.Views.v2
             var statuses = VoucherService.GetStatusNames();
             // The status index depends on payment date and amount as well as Status, so the
             // progress bar can show a payment step that Status alone does not express.
-            var currentStatus = VoucherService.GetStatusIndexInStatusArray(voucher.Status, voucher.PaymentDate, voucher.PaymentAmount);
+            var currentStatus = VoucherService.GetStatusIndexInStatusArray((JALDAREL.Common.Enums.Voucher.StatusEnum)voucher.Status, voucher.PaymentDate, voucher.PaymentAmount);
 
             var statusProgressBar = new StatusProgressBar()
             {
@@ -160,7 +159,7 @@ namespace TaxRefund_TouristApp.Views.v2
             // voucher request above is still made regardless of connectivity.
             if (CrossConnectivity.Current.IsConnected)
             {
-                var responseBranch = await _api.FirstOrDefaultAsync<JALDAREL.Common.V2.Models.Customer.Customer>("Id", voucher.Branch_Id.ToString());
+                var responseBranch = await _api.FirstOrDefaultAsync<JALDAREL.Common.V2.Models.Customer.Customer>("Id", voucher.Branch_Id.ToString(), JALDAREL.Common.V2.Enums.CompareOperatorEnum.Equals);
                 retailerName = responseBranch.Content.Name;
             }
             else
@@ -172,7 +171,7 @@ namespace TaxRefund_TouristApp.Views.v2
             // IssueDateTime is nullable, so this guards .Value below. A MinValue date is shown as
             // an empty string rather than year 0001.
             if (voucher.IssueDateTime != null)
-                voucherDetailsKeyValuePairs.Add(new ListViewKeyValuePair(LocalizationService.Localize("FormIssueDateLabel"), voucher.IssueDateTime.Equals(DateTime.MinValue) ? "" : voucher.IssueDateTime.Value.ToLocalTime().ConvertDateTimeToShortDateCultureSpecific(LocalizationService.GetCurrentLocale())));
+                voucherDetailsKeyValuePairs.Add(new ListViewKeyValuePair(LocalizationService.Localize("FormIssueDateLabel"), voucher.IssueDateTime.Equals(DateTime.MinValue) ? "" : CultureInfoHelper.ConvertDateTimeToShortDateCultureSpecific(voucher.IssueDateTime.Value.ToLocalTime(), LocalizationService.GetCurrentLocale())));
 
             // The up to three per-rate sales lines are summed, and null lines count as zero. For
             // example, 100.00 + null + 50.50 gives "150.50" followed by the currency symbol.
@@ -199,21 +198,21 @@ namespace TaxRefund_TouristApp.Views.v2
 
             // Relies on the order of StatusEnum: Stamped and every later value except Paid shows a
             // stamp date.
-            if (voucher.Status >= StatusEnum.Stamped && voucher.Status != StatusEnum.Paid)
-                voucherDetailsKeyValuePairs.Add(new ListViewKeyValuePair(LocalizationService.Localize("FormStampDateLabel"), voucher.StampDate != null && !voucher.StampDate.Equals(DateTime.MinValue) ? voucher.StampDate.Value.ToLocalTime().ConvertDateTimeToShortDateCultureSpecific(LocalizationService.GetCurrentLocale()) : ""));
+            if (voucher.Status >= StatusEnum.Stamped && voucher.Status != StatusEnum.Completed)
+                voucherDetailsKeyValuePairs.Add(new ListViewKeyValuePair(LocalizationService.Localize("FormStampDateLabel"), voucher.StampDate != null && !voucher.StampDate.Equals(DateTime.MinValue) ? CultureInfoHelper.ConvertDateTimeToShortDateCultureSpecific(voucher.StampDate.Value.ToLocalTime(), LocalizationService.GetCurrentLocale()) : ""));
 
             // Payment rows appear only when a real payment date exists and the amount is positive.
             // A zero payment hides both rows.
             if (!voucher.PaymentDate.Equals(DateTime.MinValue) && voucher.PaymentAmount > 0)
             {
-                voucherDetailsKeyValuePairs.Add(new ListViewKeyValuePair(LocalizationService.Localize("FormRefundDateLabel"), !voucher.PaymentDate.Equals(DateTime.MinValue) ? voucher.PaymentDate.ToLocalTime().ConvertDateTimeToShortDateCultureSpecific(LocalizationService.GetCurrentLocale()) : ""));
+                voucherDetailsKeyValuePairs.Add(new ListViewKeyValuePair(LocalizationService.Localize("FormRefundDateLabel"), !voucher.PaymentDate.Equals(DateTime.MinValue) ? CultureInfoHelper.ConvertDateTimeToShortDateCultureSpecific(voucher.PaymentDate.ToLocalTime(), LocalizationService.GetCurrentLocale()) : ""));
                 voucherDetailsKeyValuePairs.Add(new ListViewKeyValuePair(LocalizationService.Localize("FormPaymentAmountLabel"), $"{voucher.PaymentAmount.ToString("N2")} {currencySymbol}"));
             }
 
             // Completed and later, except Paid and Rejected, shows the completion date. This also
             // depends on the enum order.
-            if (voucher.Status >= StatusEnum.Completed && voucher.Status != StatusEnum.Paid && voucher.Status != StatusEnum.Rejected)
-                voucherDetailsKeyValuePairs.Add(new ListViewKeyValuePair(LocalizationService.Localize("FormCompleteDateLabel"), voucher.CompleteDate != null ? voucher.CompleteDate.Value.ToLocalTime().ConvertDateTimeToShortDateCultureSpecific(LocalizationService.GetCurrentLocale()) : ""));
+            if (voucher.Status >= StatusEnum.Completed && voucher.Status != StatusEnum.Completed && voucher.Status != StatusEnum.Voided)
+                voucherDetailsKeyValuePairs.Add(new ListViewKeyValuePair(LocalizationService.Localize("FormCompleteDateLabel"), voucher.CompleteDate != null ? CultureInfoHelper.ConvertDateTimeToShortDateCultureSpecific(voucher.CompleteDate.Value.ToLocalTime(), LocalizationService.GetCurrentLocale()) : ""));
 
             var listViewVoucherDetails = new ListView(ListViewCachingStrategy.RecycleElement)
             {

@@ -23,7 +23,7 @@ namespace TaxRefund_TouristApp.Views.v2
         public VouchersListPage ()
         {
             InitializeComponent ();
-            _api = new CrudAPI (new AccessTokenProvider (), LocalizationService.GetCurrentLocale ());
+            _api = new CrudAPI (new TaxRefund_TouristApp.Services.v2.AccessTokenProvider (), LocalizationService.GetCurrentLocale ());
             _api.UnauthorizedAction = App.RestSharpUnauthorizedAction;
             _viewModel = new FormsListViewModel (_api);
             BindingContext = _viewModel;

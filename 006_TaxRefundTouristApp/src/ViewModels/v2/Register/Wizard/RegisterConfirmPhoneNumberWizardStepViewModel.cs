@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 
 using JALDAREL.Services.Common.V2.Implementations;
-using JALDAREL.Services.Common.V2.Services;
 
 using Plugin.Connectivity;
 

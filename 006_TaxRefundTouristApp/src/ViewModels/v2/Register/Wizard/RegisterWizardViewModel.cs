@@ -3,7 +3,6 @@ using JALDAREL.Common.V2.Abstractions;
 using JALDAREL.Common.V2.API;
 using JALDAREL.Common.V2.DTOModels.Identity;
 using JALDAREL.Common.V2.DTOModels.Tourist;
-using JALDAREL.Common.V2.Enums.Commons;
 using JALDAREL.Common.V2.Enums.Identity;
 using JALDAREL.Common.V2.Models;
 using JALDAREL.Common.V2.Models.Identity;

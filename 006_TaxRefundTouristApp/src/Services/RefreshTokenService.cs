@@ -1,0 +1,49 @@
+using System;
+using System.Threading.Tasks;
+using IdentityModel.Client;
+using JALDAREL.Common.Models;
+using JALDAREL.Services.Mono.Implementations;
+
+namespace TaxRefund_TouristApp.Services
+{
+    /// <summary>
+    /// Renews the stored access token with the stored refresh token at the identity server, once
+    /// the token is within timeInAdvance of its expiry. The new tokens are saved in Settings and
+    /// the new access token is the result; a token not yet due, a missing refresh token or a
+    /// refused refresh gives a failed result.
+    /// </summary>
+    public class RefreshTokenService : IRefreshTokenService
+    {
+        public async Task<HttpRequestResult<string>> RequestRefreshTokenAsync(TimeSpan timeInAdvance = default(TimeSpan))
+        {
+            if (string.IsNullOrEmpty(Settings.RefreshToken))
+            {
+                return new HttpRequestResult<string>(new System.Collections.Generic.List<HttpRequestResultError> { new HttpRequestResultError { message = "No refresh token is stored." } });
+            }
+
+            if (Settings.AccessTokenExpirationDate - timeInAdvance > DateTime.Now)
+            {
+                return new HttpRequestResult<string>(new System.Collections.Generic.List<HttpRequestResultError> { new HttpRequestResultError { message = "The access token is not due for renewal." } });
+            }
+
+            var response = await HttpClientService.HttpClient.RequestRefreshTokenAsync(new RefreshTokenRequest
+            {
+                Address = AppConfig.LoginUrl,
+                ClientId = AppConfig.ClientId,
+                ClientSecret = AppConfig.ClientSecret,
+                RefreshToken = Settings.RefreshToken
+            });
+
+            if (response.IsError)
+            {
+                return new HttpRequestResult<string>(new System.Collections.Generic.List<HttpRequestResultError> { new HttpRequestResultError { message = response.Error } }) { statusCode = (int)response.HttpStatusCode };
+            }
+
+            Settings.AccessToken = response.AccessToken;
+            Settings.AccessTokenExpirationDate = DateTime.Now.AddSeconds(response.ExpiresIn);
+            Settings.RefreshToken = response.RefreshToken;
+
+            return new HttpRequestResult<string> { isSuccessful = true, result = response.AccessToken };
+        }
+    }
+}

@@ -1,0 +1,70 @@
+// Stand-in for Plugin.FirebasePushNotification: topic subscriptions are kept for the session; no
+// push service reaches this host, so OnNotificationReceived is raised only through Receive.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Plugin.FirebasePushNotification
+{
+    public class FirebasePushNotificationDataEventArgs : EventArgs
+    {
+        public FirebasePushNotificationDataEventArgs(IDictionary<string, object> data)
+        {
+            Data = data;
+        }
+
+        public IDictionary<string, object> Data { get; }
+    }
+
+    public delegate void FirebasePushNotificationDataEventHandler(object source, FirebasePushNotificationDataEventArgs e);
+
+    public interface IFirebasePushNotification
+    {
+        string[] SubscribedTopics { get; }
+        void Subscribe(string topic);
+        void Unsubscribe(string topic);
+        event FirebasePushNotificationDataEventHandler OnNotificationReceived;
+    }
+
+    public class FirebasePushNotificationManager : IFirebasePushNotification
+    {
+        readonly List<string> topics = new List<string>();
+
+        public string[] SubscribedTopics
+        {
+            get { lock (topics) return topics.ToArray(); }
+        }
+
+        public void Subscribe(string topic)
+        {
+            lock (topics)
+                if (!topics.Contains(topic))
+                    topics.Add(topic);
+        }
+
+        public void Unsubscribe(string topic)
+        {
+            lock (topics)
+                topics.Remove(topic);
+        }
+
+        public event FirebasePushNotificationDataEventHandler OnNotificationReceived;
+
+        /// <summary>
+        /// Delivers a message as the push service would, when it is aimed at a subscribed topic
+        /// (or at no topic).
+        /// </summary>
+        public void Receive(IDictionary<string, object> data, string topic = null)
+        {
+            if (topic == null || SubscribedTopics.Contains(topic))
+                OnNotificationReceived?.Invoke(this, new FirebasePushNotificationDataEventArgs(data));
+        }
+    }
+
+    public static class CrossFirebasePushNotification
+    {
+        static readonly Lazy<IFirebasePushNotification> implementation = new Lazy<IFirebasePushNotification>(() => new FirebasePushNotificationManager());
+
+        public static IFirebasePushNotification Current => implementation.Value;
+    }
+}
