@@ -2,11 +2,9 @@ using Android.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.OS;
-using Android.Preferences;
 using Android.Runtime;
 using Android.Telephony;
 using Android.Views;
-using TaxRefund_TouristApp.Resx;
 using Xamarin.Forms;
 using Environment = Android.OS.Environment;
 

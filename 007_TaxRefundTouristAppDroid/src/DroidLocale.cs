@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Threading;
 using Xamarin.Forms;
 using Android.Content.Res;
-using TaxRefund_TouristApp.Resx;
 using Java.Util;
 
 namespace TaxRefund_TouristApp.Droid

@@ -13,7 +13,7 @@ namespace TaxRefund_TouristApp.Droid
         /// Declares POST_NOTIFICATIONS as a runtime permission for the Xamarin.Essentials
         /// permission machinery.
         /// </summary>
-        public override (string androidPermission, bool isRuntime)[] RequiredPermissions
+        public virtual (string androidPermission, bool isRuntime)[] RequiredPermissions
         {
             get
             {

@@ -8,9 +8,6 @@ using Android.Graphics;
 using Android.OS;
 using Android.Views;
 using Android.Webkit;
-using WisenetBindingAndroidIos;
-using PAXBindingAndroidIos;
-using Android.Provider;
 using Android.Bluetooth;
 using System.Collections.Generic;
 using JALDAREL.Common.Enums.Device;
@@ -41,7 +38,7 @@ namespace TaxRefund_TouristApp.Droid
 
         ISumniService _sumniService = new SumniService();
 
-        public void Print(SlipTemplateViewModel viewModel, DeviceSlipLayoutTypeEnum layoutType = DeviceSlipLayoutTypeEnum.Old, JALDAREL.Common.Enums.Device.DeviceSlipLanguageEnum language = JALDAREL.Common.Enums.Device.DeviceSlipLanguageEnum.EN, JALDAREL.Common.Enums.Device.DevicePaperSizeEnum paperSize = default(JALDAREL.Common.Enums.Device.DevicePaperSizeEnum))
+        public void Print(SlipTemplateViewModel viewModel, DeviceSlipLayoutTypeEnum layoutType = DeviceSlipLayoutTypeEnum.International, JALDAREL.Common.Enums.Device.DeviceSlipLanguageEnum language = JALDAREL.Common.Enums.Device.DeviceSlipLanguageEnum.English, JALDAREL.Common.Enums.Device.DevicePaperSizeEnum paperSize = default(JALDAREL.Common.Enums.Device.DevicePaperSizeEnum))
         {
             try
             {
@@ -56,17 +53,17 @@ namespace TaxRefund_TouristApp.Droid
                     // still loaded.
                     switch (layoutType)
                     {
-                        case DeviceSlipLayoutTypeEnum.TaxRefundSlip:
+                        case DeviceSlipLayoutTypeEnum.InternationalNew:
                             html = new PrintTemplates.SlipTemplate() { Model = viewModel }.GenerateString();
                             break;
-                        case DeviceSlipLayoutTypeEnum.TaxRefundSummarySlip:
+                        case DeviceSlipLayoutTypeEnum.CrossBorderNew:
                             html = new PrintTemplates.CrossBorderSlipTemplate() { Model = viewModel }.GenerateString();
                             break;
-                        case DeviceSlipLayoutTypeEnum.Old:
+                        case DeviceSlipLayoutTypeEnum.International:
                             html = new PrintTemplates.SlipTemplateOld { Model = viewModel }.GenerateString();
                             break;
-                        case DeviceSlipLayoutTypeEnum.OldCrossBorder:
-                            html = new PrintTemplates.CrossBorderSlipTemplateOld { Model = viewModel }.GenerateString();
+                        case DeviceSlipLayoutTypeEnum.CrossBorder:
+                            html = new PrintTemplates.CrossBorderSlipTemplate { Model = viewModel }.GenerateString();
                             break;
                         case DeviceSlipLayoutTypeEnum.WelriRen:
                             html = new PrintTemplates.SlipTemplateWelriRen { Model = viewModel }.GenerateString();

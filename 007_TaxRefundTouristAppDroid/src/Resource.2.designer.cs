@@ -4,7 +4,6 @@ namespace TaxRefund_TouristApp.Droid {
 	
 	
 	/// <summary>Application-level Android API resource reference.</summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
 	public partial class Resource {
 		public partial class Attribute {
 			

@@ -6,7 +6,6 @@ namespace TaxRefund_TouristApp.Droid {
 	/// <summary>
 	///  App resource definition
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
 	public partial class Resource {
 		public partial class Color {
 			static Color() {

@@ -1,8 +1,6 @@
 using JALDAREL.Common.Enums.Device;
-using JALDAREL.Common.Enums.Order;
 using System;
 using System.Linq;
-using TaxRefund_TouristApp.Extensions;
 using Ixrotix.Sdk4.Libbasebinder;
 using static Ixrotix.Sdk4.Libbasebinder.Printer;
 
@@ -40,7 +38,7 @@ namespace TaxRefund_TouristApp.Droid.Extensions
                                                    Align align,
                                                    bool isBold,
                                                    bool isItalic,
-                                                   bool isUnderLine,
+                                                   bool isUnderLine = false,
                                                    int leftLineBreakLimit = LineBreakLimit,
                                                    int rightLineBreakLimit = 25,
                                                    LineBreakSide breakSide = 0,

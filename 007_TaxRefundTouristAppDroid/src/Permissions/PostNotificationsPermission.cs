@@ -11,7 +11,7 @@ namespace TaxRefund_TouristApp.Droid.Permissions
     /// </summary>
     internal class PostNotificationsPermission : BasePlatformPermission
     {
-        public override (string androidPermission, bool isRuntime)[] RequiredPermissions
+        public virtual (string androidPermission, bool isRuntime)[] RequiredPermissions
         {
             get
             {

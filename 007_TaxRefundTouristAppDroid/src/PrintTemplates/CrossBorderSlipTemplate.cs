@@ -2,7 +2,7 @@ namespace TaxRefund_TouristApp.Droid.PrintTemplates
 {
     using System;
     using System.Collections.Generic;
-    using TaxRefund_TouristApp.Extensions;
+    using JALDAREL.Common.V2.Extensions;
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "17.7.0.215")]
     public class CrossBorderSlipTemplate : CrossBorderSlipTemplateBase
@@ -1116,7 +1116,7 @@ WriteLiteral(">");
                                    // fields are null or empty. The value cell chooses by
                                    // Tourist_RefundMethod alone, so when only the method is set
                                    // the label can name IBAN or card while the value stays blank.
-                                   Write((String.IsNullOrEmpty(Model.Form.Tourist_IBAN) && String.IsNullOrEmpty(Model.Form.Tourist_CreditCard)) ? TaxRefund_TouristApp.Services.LocalizationService.Localize("SlipCCIBAN", cultureInfo) : Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.IBAN ? TaxRefund_TouristApp.Services.LocalizationService.Localize("SlipIBAN", cultureInfo) : TaxRefund_TouristApp.Services.LocalizationService.Localize("SlipCC", cultureInfo));
+                                   Write((String.IsNullOrEmpty(Model.Form.Tourist_IBAN) && String.IsNullOrEmpty(Model.Form.Tourist_CreditCard)) ? TaxRefund_TouristApp.Services.LocalizationService.Localize("SlipCCIBAN", cultureInfo) : Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.BankTransfer ? TaxRefund_TouristApp.Services.LocalizationService.Localize("SlipIBAN", cultureInfo) : TaxRefund_TouristApp.Services.LocalizationService.Localize("SlipCC", cultureInfo));
 
 #line default
 #line hidden
@@ -1139,7 +1139,7 @@ WriteLiteral(">");
                                                                                     // ReplaceCharsFromTheStart('*', 4); a card number is
                                                                                     // masked from its first character. For any other
                                                                                     // refund method the value cell is left empty.
-                                                                                    Write(Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.IBAN ? Model.Form.Tourist_IBAN.Substring(0,2) + Model.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*',4) : Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.CreditCard ? Model.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "");
+                                                                                    Write(Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.BankTransfer ? Model.Form.Tourist_IBAN.Substring(0,2) + Model.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*',4) : Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.CreditCard ? Model.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "");
 
 #line default
 #line hidden

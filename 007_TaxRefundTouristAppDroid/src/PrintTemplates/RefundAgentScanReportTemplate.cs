@@ -5,7 +5,7 @@ namespace TaxRefund_TouristApp.Droid.PrintTemplates
     using System;
     using System.Linq;
     using TaxRefund_TouristApp.ViewModels;
-    using Services;
+    using TaxRefund_TouristApp.Services;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "17.5.0.173")]
     public class RefundAgentScanReportTemplate : RefundAgentScanReportTemplateBase

@@ -3,7 +3,7 @@
 namespace TaxRefund_TouristApp.Droid.PrintTemplates
 {
     using System;
-    using TaxRefund_TouristApp.Extensions;
+    using JALDAREL.Common.V2.Extensions;
     using TaxRefund_TouristApp.Services;
     
     /// <summary>
@@ -1220,7 +1220,7 @@ WriteLiteral(">");
                                                                                      // IBAN gets the IBAN label and every other method
                                                                                      // gets the card label.
                                                                                      Write(string.IsNullOrEmpty(Model.Form.Tourist_IBAN) && string.IsNullOrEmpty(Model.Form.Tourist_CreditCard) ? LocalizationService.Localize("SlipCCIBAN", locale) : 
-                                                                                                              Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.IBAN ? LocalizationService.Localize("SlipIBAN", locale) : LocalizationService.Localize("SlipCC", locale));
+                                                                                                              Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.BankTransfer ? LocalizationService.Localize("SlipIBAN", locale) : LocalizationService.Localize("SlipCC", locale));
 
             
             #line default
@@ -1246,7 +1246,7 @@ WriteLiteral(">");
                                                                                      // two characters long, or it throws. A CreditCard
                                                                                      // value goes through the same helper whole. Any
                                                                                      // other refund method prints an empty cell.
-                                                                                     Write(Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.IBAN ? Model.Form.Tourist_IBAN.Substring(0,2) + Model.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*', 4) : Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.CreditCard ? Model.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "");
+                                                                                     Write(Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.BankTransfer ? Model.Form.Tourist_IBAN.Substring(0,2) + Model.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*', 4) : Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.CreditCard ? Model.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "");
 
             
             #line default

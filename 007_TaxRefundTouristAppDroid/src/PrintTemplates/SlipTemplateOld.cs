@@ -5,11 +5,8 @@ namespace TaxRefund_TouristApp.Droid.PrintTemplates
 	using System.Globalization;
 	using TaxRefund_TouristApp.Services;
 	using JALDAREL.Common.Enums.Voucher;
-	using JALDAREL.Common.DTO.Voucher;
-	using TaxRefund_TouristApp.Extensions;
-	using JALDAREL.Common.Const;
+	using JALDAREL.Common.V2.Extensions;
 	using JALDAREL.Common.API;
-	using TaxRefund_TouristApp.PrintTemplates;
 	
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "17.7.0.215")]
 	public class SlipTemplateOld : TaxRefund_TouristApp.Droid.PrintTemplates.SlipTemplateOldBase
@@ -477,14 +474,14 @@ WriteAttribute("style", " style=\"", "\"", new System.Tuple<string, object, bool
 WriteLiteral(">");
 
 Write(string.IsNullOrEmpty(Model.Form.Tourist_IBAN) && string.IsNullOrEmpty(Model.Form.Tourist_CreditCard) ?
-LocalizationService.Localize("SlipCCIBAN",Locale) : Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.IBAN ? LocalizationService.Localize("SlipIBAN",Locale) : LocalizationService.Localize("SlipCC",Locale));
+LocalizationService.Localize("SlipCCIBAN",Locale) : Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.BankTransfer ? LocalizationService.Localize("SlipIBAN",Locale) : LocalizationService.Localize("SlipCC",Locale));
 
 WriteLiteral("</td>\r\n                <td colspan=\"4\" align=\"right\"");
 
 WriteAttribute("style", " style=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", FontStyle, false)});
 WriteLiteral(">");
 
-Write(Model.Form.Tourist_RefundMethod == RefundMethodEnum.IBAN ? Model.Form.Tourist_IBAN.Substring(0, 2) + Model.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*', 4) :
+Write(Model.Form.Tourist_RefundMethod == RefundMethodEnum.BankTransfer ? Model.Form.Tourist_IBAN.Substring(0, 2) + Model.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*', 4) :
 Model.Form.Tourist_RefundMethod == RefundMethodEnum.CreditCard ? Model.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "");
 
 WriteLiteral("</td>\r\n            </tr>\r\n");

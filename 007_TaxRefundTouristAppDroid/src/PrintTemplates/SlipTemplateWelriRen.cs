@@ -26,7 +26,7 @@ namespace TaxRefund_TouristApp.Droid.PrintTemplates {
     
     #line default
     #line hidden
-    using TaxRefund_TouristApp.Extensions;
+    using JALDAREL.Common.V2.Extensions;
     
     #line 7 "SlipTemplateWelriRen.cshtml"
     using JALDAREL.Common.Enums.Voucher;
@@ -893,7 +893,7 @@ WriteLiteral(">");
             
             #line 103 "SlipTemplateWelriRen.cshtml"
                    Write(string.IsNullOrEmpty(Model.Form.Tourist_IBAN) && string.IsNullOrEmpty(Model.Form.Tourist_CreditCard) ? LocalizationService.Localize("SlipCCIBAN", language) : (
-                         (Model.Form.Tourist_RefundMethod == RefundMethodEnum.IBAN) ? LocalizationService.Localize("SlipIBAN", language) : LocalizationService.Localize("SlipCC", language)));
+                         (Model.Form.Tourist_RefundMethod == RefundMethodEnum.BankTransfer) ? LocalizationService.Localize("SlipIBAN", language) : LocalizationService.Localize("SlipCC", language)));
             
             #line default
             #line hidden
@@ -910,7 +910,7 @@ WriteLiteral(">");
 
             
             #line 105 "SlipTemplateWelriRen.cshtml"
-                                                                                         Write((Model.Form.Tourist_RefundMethod == RefundMethodEnum.IBAN) ? Model.Form.Tourist_IBAN.Substring(0, 2) + Model.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*', 4) : (Model.Form.Tourist_RefundMethod == RefundMethodEnum.CreditCard) ? Model.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "");
+                                                                                         Write((Model.Form.Tourist_RefundMethod == RefundMethodEnum.BankTransfer) ? Model.Form.Tourist_IBAN.Substring(0, 2) + Model.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*', 4) : (Model.Form.Tourist_RefundMethod == RefundMethodEnum.CreditCard) ? Model.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "");
             
             #line default
             #line hidden

@@ -5,6 +5,8 @@ using EntryRenderer = Xamarin.Forms.Platform.Android.EntryRenderer;
 using AView = Android.Views.View;
 using TextView = Android.Widget.TextView;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(TaxRefund_TouristApp.ContentViews.CustomNumericEntry), typeof(TaxRefund_TouristApp.Droid.Renderers.CustomNumericEntryRenderer))]
+
 namespace TaxRefund_TouristApp.Droid.Renderers
 {
     /// <summary>

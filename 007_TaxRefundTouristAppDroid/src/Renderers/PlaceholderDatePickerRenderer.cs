@@ -4,6 +4,8 @@ using Xamarin.Forms.Platform.Android;
 using Pal = TaxRefund_TouristApp.ContentViews.PlaceholderDatePicker;
 using DatePickerRenderer = Xamarin.Forms.Platform.Android.DatePickerRenderer;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(TaxRefund_TouristApp.ContentViews.PlaceholderDatePicker), typeof(TaxRefund_TouristApp.Droid.Renderers.PlaceholderDatePickerRenderer))]
+
 namespace TaxRefund_TouristApp.Droid.Renderers
 {
     /// <summary>

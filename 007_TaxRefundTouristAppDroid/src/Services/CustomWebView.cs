@@ -1,6 +1,5 @@
 using Android.Content;
 using Android.Graphics;
-using Android.Graphics.Drawables.Shapes;
 using Android.OS;
 using Android.Webkit;
 using Java.Lang;

@@ -1,6 +1,5 @@
 using Android.Graphics;
 using JALDAREL.Common.Enums.Device;
-using JALDAREL.Common.Enums.Order;
 using TaxRefund_TouristApp.Droid.Models;
 using TaxRefund_TouristApp.ViewModels;
 
@@ -17,9 +16,10 @@ namespace TaxRefund_TouristApp.Droid.Services
         void PrintBitmap(Bitmap bitmap);
         void InitPrinter();
         /// <summary>
-        /// Layout and language default to their Default values when the caller does not give them.
+        /// Layout and language default to International and English when the caller does not
+        /// give them.
         /// </summary>
-        void PrintTextSlip(SlipTemplateViewModel viewModel, DeviceSlipLayoutTypeEnum layoutType = DeviceSlipLayoutTypeEnum.Default, DeviceSlipLanguageEnum language = DeviceSlipLanguageEnum.Default);
+        void PrintTextSlip(SlipTemplateViewModel viewModel, DeviceSlipLayoutTypeEnum layoutType = default, DeviceSlipLanguageEnum language = default);
         void PrintRefundReceipt(RefundAgentScanReportViewModel viewModel);
         void PrintRetailerEoDReport(EoDRetailerReportViewModel viewModel);
         void PrintDetailedRetailerReport(DetailedRetailerReportViewModel viewModel);

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Android.Graphics;
 using JALDAREL.Common.Enums.Device;
 using JALDAREL.Common.Enums.Voucher;
-using TaxRefund_TouristApp.UIModels.Printer;
 using TaxRefund_TouristApp.ViewModels;
 using Android.Content;
 using Android.Widget;
@@ -247,7 +246,7 @@ namespace TaxRefund_TouristApp.Droid.Services
         /// optional blocks appear. The Localize calls that pass locale print in the form's
         /// language, not the app's language.
         /// </summary>
-        public void PrintTextSlip(SlipTemplateViewModel viewModel, DeviceSlipLayoutTypeEnum layoutType = DeviceSlipLayoutTypeEnum.Retailer, DeviceSlipLanguageEnum language = DeviceSlipLanguageEnum.FormCurrency)
+        public void PrintTextSlip(SlipTemplateViewModel viewModel, DeviceSlipLayoutTypeEnum layoutType = default, DeviceSlipLanguageEnum language = default)
         {
             // The locale is read on the calling thread, before the background task starts.
             CultureInfo locale = viewModel.GetLocale();
@@ -337,10 +336,10 @@ namespace TaxRefund_TouristApp.Droid.Services
                 // characters, and the rest goes through ReplaceCharsFromTheStart('*', 4), as does
                 // the card number. When RefundMethod is IBAN, an IBAN shorter than 2 characters
                 // makes Substring throw.
-                _printer.Print2StringInLineFixed((string.IsNullOrEmpty(viewModel.Form.Tourist_IBAN) && string.IsNullOrEmpty(viewModel.Form.Tourist_CreditCard) ? LocalizationService.Localize("SlipCCIBAN", locale) : viewModel.Form.Tourist_RefundMethod == RefundMethodEnum.IBAN ? LocalizationService.Localize("SlipIBAN", locale) : LocalizationService.Localize("SlipCC", locale)) + ":",
-                    viewModel.Form.Tourist_RefundMethod == RefundMethodEnum.IBAN ?
+                _printer.Print2StringInLineFixed((string.IsNullOrEmpty(viewModel.Form.Tourist_IBAN) && string.IsNullOrEmpty(viewModel.Form.Tourist_CreditCard) ? LocalizationService.Localize("SlipCCIBAN", locale) : viewModel.Form.Tourist_RefundMethod == RefundMethodEnum.BankTransfer ? LocalizationService.Localize("SlipIBAN", locale) : LocalizationService.Localize("SlipCC", locale)) + ":",
+                    viewModel.Form.Tourist_RefundMethod == RefundMethodEnum.BankTransfer ?
                         viewModel.Form.Tourist_IBAN.Substring(0, 2) + viewModel.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*', 4) :
-                        viewModel.Form.Tourist_RefundMethod == RefundMethodEnum.CC ? viewModel.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "", 2f, font, 18, Printer.Align.Left, false, false);
+                        viewModel.Form.Tourist_RefundMethod == RefundMethodEnum.CreditCard ? viewModel.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "", 2f, font, 18, Printer.Align.Left, false, false);
                 // When no account is set, an extra blank line leaves room to write one in. The
                 // same is done for the name below.
                 if (string.IsNullOrEmpty(viewModel.Form.Tourist_IBAN) && string.IsNullOrEmpty(viewModel.Form.Tourist_CreditCard))
@@ -386,9 +385,10 @@ namespace TaxRefund_TouristApp.Droid.Services
 
                 _printer.Print2StringInLineFixed(LocalizationService.Localize("SlipRefund", locale), viewModel.Form.RefundAmount.ToString() + " " + viewModel.Form.Currency, 1.0f, font, 18, Printer.Align.Left, true, false, false, 20);
 
-                // Velvebex adds a fixed notice to printed slips. Other layouts add an amount only
-                // when the refund differs from the possible refund. Digital forms get neither.
-                if (layoutType == DeviceSlipLayoutTypeEnum.Velvebex && !viewModel.IsDigital)
+                // The WelriRen layout adds a fixed notice to printed slips. Other layouts add an
+                // amount only when the refund differs from the possible refund. Digital forms get
+                // neither.
+                if (layoutType == DeviceSlipLayoutTypeEnum.WelriRen && !viewModel.IsDigital)
                 {
                     _printer.PrintString("", 25, Printer.Align.Center);
                     _printer.PrintString(LocalizationService.Localize("SlipInfoForNonRegWelriRen1", locale), 18, Printer.Align.Center, true);
@@ -396,7 +396,7 @@ namespace TaxRefund_TouristApp.Droid.Services
                     _printer.PrintString(LocalizationService.Localize("SlipInfoForNonRegWelriRen4", locale), 18, Printer.Align.Center);
                     _printer.PrintString(LocalizationService.Localize("SlipInfoForNonRegWelriRen3", locale), 18, Printer.Align.Center);
                 }
-                else if (layoutType != DeviceSlipLayoutTypeEnum.Velvebex && !viewModel.IsDigital)
+                else if (layoutType != DeviceSlipLayoutTypeEnum.WelriRen && !viewModel.IsDigital)
                 {
                     if (viewModel.Form.RefundAmount != viewModel.PossibleRefundAmount)
                     {

@@ -4,7 +4,6 @@ using Plugin.CurrentActivity;
 using System;
 using System.IO;
 using System.Linq;
-using TaxRefund_TouristApp.Droid.Helpers;
 using TaxRefund_TouristApp.Services;
 
 namespace TaxRefund_TouristApp.Droid.Services

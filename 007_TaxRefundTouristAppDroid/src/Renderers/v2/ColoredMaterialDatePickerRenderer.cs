@@ -2,6 +2,8 @@ using Android.App;
 using Android.Content;
 using Xamarin.Forms.Material.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.DatePicker), typeof(TaxRefund_TouristApp.Droid.Renderers.v2.ColoredMaterialDatePickerRenderer), new[] { typeof(Xamarin.Forms.VisualMarker.MaterialVisual) })]
+
 namespace TaxRefund_TouristApp.Droid.Renderers.v2
 {
     /// <summary>

@@ -1,7 +1,8 @@
 using Android.Content;
-using TaxRefund_TouristApp.v2.Helpers;
 using Xamarin.Forms;
 using Xamarin.Forms.Material.Android;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.Entry), typeof(TaxRefund_TouristApp.Droid.Renderers.v2.LightModeMetrialEntryRenderer), new[] { typeof(Xamarin.Forms.VisualMarker.MaterialVisual) })]
 
 namespace TaxRefund_TouristApp.Droid.Renderers.v2
 {

@@ -9,6 +9,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using ListView = Android.Widget.ListView;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(TaxRefund_TouristApp.Controls.MenuTableView), typeof(TaxRefund_TouristApp.Droid.Renderers.v2.MenuTableViewRenderer))]
+
 namespace TaxRefund_TouristApp.Droid.Renderers.v2
 {
     /// <summary>

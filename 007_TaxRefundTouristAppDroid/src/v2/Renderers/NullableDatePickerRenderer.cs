@@ -6,6 +6,8 @@ using Xamarin.Forms.Material.Android;
 using Xamarin.Forms.Platform.Android;
 using NullableDatePicker = TaxRefund_TouristApp.Controls.NullableDatePicker;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(TaxRefund_TouristApp.Controls.NullableDatePicker), typeof(TaxRefund_TouristApp.Droid.v2.Renderers.NullableDatePickerRenderer))]
+
 namespace TaxRefund_TouristApp.Droid.v2.Renderers
 {
     /// <summary>

@@ -1,0 +1,21 @@
+#!/usr/bin/env bash
+# Starts the program here: the backend stand-in (stubs/Backend) in the background and the app's
+# MainActivity in the console host (stubs/AndroidHost), pointed at the stand-in through the proxy
+# settings. Everything it writes goes to ./run. ANDROID_SERIAL=WNET0001 makes the device a POS
+# terminal (retailer login); without it the app starts as the tourist app.
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build stubs/Backend/Backend.csproj -nologo -v q
+dotnet build stubs/AndroidHost/AndroidHost.csproj -nologo -v q
+mkdir -p run
+port=${BACKEND_PORT:-18080}
+dotnet stubs/Backend/bin/Debug/net10.0/Backend.dll --port "$port" --data run/backend --ca run/backend-ca.pem > run/backend.log 2>&1 &
+backend=$!
+trap 'kill $backend 2>/dev/null' EXIT
+until grep -q "listening" run/backend.log 2>/dev/null; do
+  kill -0 $backend 2>/dev/null || { cat run/backend.log; exit 1; }
+  sleep 0.2
+done
+export HTTP_PROXY=http://127.0.0.1:$port HTTPS_PROXY=http://127.0.0.1:$port SSL_CERT_FILE=$PWD/run/backend-ca.pem
+export ANDROID_BLUETOOTH_BONDED=${ANDROID_BLUETOOTH_BONDED:-00:11:22:33:44:55}
+dotnet stubs/AndroidHost/bin/Debug/net10.0/AndroidHost.dll

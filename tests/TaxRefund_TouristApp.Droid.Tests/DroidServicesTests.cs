@@ -1,0 +1,46 @@
+using System;
+using System.IO;
+
+namespace TaxRefund_TouristApp.Droid.Tests
+{
+    public class DroidServicesTests
+    {
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void FileServiceReadsBackWhatItWrote(bool gzip)
+        {
+            var folder = Directory.CreateTempSubdirectory().FullName;
+            var service = new DroidFileService();
+            service.Setup("CachedVouchers", folder);
+            var text = "[{\"TransactionId\":\"T-1001\"}]";
+
+            if (gzip)
+                service.WriteToFileWithGZip(text);
+            else
+                service.WriteToFile(text);
+
+            Assert.True(File.Exists(Path.Combine(folder, "CachedVouchers.txt")));
+            Assert.Equal(text, gzip ? service.ReadFromFileWithGZip() : service.ReadFromFile());
+        }
+
+        [Theory]
+        [InlineData("es_ES.UTF-8", "es-ES")]
+        [InlineData("in_ID", "id-ID")]
+        [InlineData("ms_MY", "ms")]
+        [InlineData("gsw_CH", "de-CH")]
+        public void LocaleMapsTheDeviceLocaleToACulture(string deviceLocale, string culture)
+        {
+            var saved = Environment.GetEnvironmentVariable("LANG");
+            Environment.SetEnvironmentVariable("LANG", deviceLocale);
+            try
+            {
+                Assert.Equal(culture, new DroidLocale().GetCurrentCultureInfo().Name);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("LANG", saved);
+            }
+        }
+    }
+}

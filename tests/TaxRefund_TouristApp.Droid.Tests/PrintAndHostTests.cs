@@ -1,0 +1,68 @@
+using System;
+using System.IO;
+using System.Threading;
+using JALDAREL.Common.DTOModels.Country;
+using JALDAREL.Common.DTOModels.Customer;
+using JALDAREL.Common.DTOModels.Device;
+using JALDAREL.Common.DTOModels.Voucher;
+using JALDAREL.Common.Enums.Device;
+using TaxRefund_TouristApp.ViewModels;
+
+namespace TaxRefund_TouristApp.Droid.Tests
+{
+    public class PrintAndHostTests
+    {
+        [Fact]
+        public void PrintServiceRendersTheSlipOfAVoucher()
+        {
+            Settings.DeviceProfile = new Device { Language = DeviceSlipLanguageEnum.English };
+            var voucher = new Voucher
+            {
+                TransactionId = "DEU01001001001000042",
+                IssueDateTime = new DateTime(2024, 5, 6, 10, 30, 0),
+                Currency = "EUR",
+                SalesAmount1 = 150,
+                VATAmount1 = 19,
+                VAT1 = 23.95,
+                RefundAmount = 17.5,
+                Tourist_FirstName = "Ada",
+                Tourist_LastName = "Lovelace",
+                Tourist_BirthDate = new DateTime(1990, 1, 2),
+            };
+            var germany = new Country { Name = "Germany", ISO2 = "DE" };
+            var model = new SlipTemplateViewModel
+            {
+                Form = voucher,
+                Branch = new Customer { Name = "Example Shop", Street1 = "Main St 1", City = "Berlin", ZipCode = "10115" },
+                Country = germany,
+                FormCountry = germany,
+                SalesAmount = 150,
+                FontSize = 20,
+                QRBaseCode64 = "data:image/png;base64,AA==",
+            };
+
+            var html = new DroidPrintService().GetHtmlForTemplate("SlipTemplate", model);
+
+            Assert.Contains("DEU01001001001000042", html);
+            Assert.Contains("Ada", html);
+            Assert.Contains("Lovelace", html);
+            Assert.Contains("23.95", html);
+            Assert.Contains("17.5", html);
+        }
+
+        [Fact]
+        public void HostStartsMainActivityAndShowsTheFirstPage()
+        {
+            var output = new StringWriter();
+            var exitCode = -1;
+            var android = new Thread(() => exitCode = AndroidHost.Host.Run(() => new MainActivity(), new StringReader(""), output));
+            android.Start();
+
+            Assert.True(android.Join(TimeSpan.FromSeconds(90)), "the host did not finish");
+            Assert.Equal(0, exitCode);
+            var screen = output.ToString();
+            Assert.Contains("[1] Phone number", screen);
+            Assert.Contains("[ Tourist login ]", screen);
+        }
+    }
+}
