@@ -2,7 +2,8 @@
 # Starts the program here: the backend stand-in (stubs/Backend) in the background and the app's
 # MainActivity in the console host (stubs/AndroidHost), pointed at the stand-in through the proxy
 # settings. Everything it writes goes to ./run. ANDROID_SERIAL=WNET0001 makes the device a POS
-# terminal (retailer login); without it the app starts as the tourist app.
+# terminal (retailer login); without it the app starts as the tourist app. The app's settings and
+# secrets are kept in run/settings.
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build stubs/Backend/Backend.csproj -nologo -v q
@@ -18,4 +19,5 @@ until grep -q "listening" run/backend.log 2>/dev/null; do
 done
 export HTTP_PROXY=http://127.0.0.1:$port HTTPS_PROXY=http://127.0.0.1:$port SSL_CERT_FILE=$PWD/run/backend-ca.pem
 export ANDROID_BLUETOOTH_BONDED=${ANDROID_BLUETOOTH_BONDED:-00:11:22:33:44:55}
+export TAXREFUND_PLUGIN_DATA=${TAXREFUND_PLUGIN_DATA:-$PWD/run/settings}
 dotnet stubs/AndroidHost/bin/Debug/net10.0/AndroidHost.dll
