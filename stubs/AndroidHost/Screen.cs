@@ -332,7 +332,13 @@ namespace AndroidHost
             int shown = 0;
             for (int g = 0; g < groups.Count; g++)
             {
-                if (groups[g].Header != null)
+                if (groups[g].Header != null && list.GroupHeaderTemplate != null && Content(list.GroupHeaderTemplate, groups[g].Header, list) is Cell header)
+                {
+                    header.BindingContext = groups[g].Header;
+                    header.Parent = list;
+                    view.Line(depth, TextOf(header));
+                }
+                else if (groups[g].Header != null)
                     view.Line(depth, (list.GroupDisplayBinding != null ? null : groups[g].Header.ToString()) ?? "");
                 for (int i = 0; i < groups[g].Items.Count; i++)
                 {

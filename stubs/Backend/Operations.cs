@@ -93,7 +93,11 @@ namespace Backend
             var number = _store.NextNumber("Voucher/" + device["Id"], (string)device["Provider_Id"]);
             var formNumber = ((V2Device)Json.ToObject(device, typeof(V2Device))).GenerateNextVoucherNumber(number);
             var phone = (string)request["TouristPhoneNumber"];
-            var data = request["TouristData"] as JObject ?? new JObject();
+            // A registered tourist (a v2 code holds only the phone number) brings their own data
+            // and country.
+            var tourist = string.IsNullOrEmpty(phone) ? null : _store.Where("Tourist", "PhoneNumber", phone).FirstOrDefault();
+            var data = request["TouristData"] as JObject ?? tourist ?? new JObject();
+            var touristCountryId = (int?)request["TouristCountryId"] > 0 ? request["TouristCountryId"] : tourist?["CountryId"] ?? request["TouristCountryId"];
 
             var form = new JObject
             {
@@ -112,9 +116,9 @@ namespace Backend
                 ["StoreInvoiceNumber"] = request["KPOInvoiceNumber"] ?? request["InvoiceId"],
                 ["StoreTillNumber"] = request["TillNumber"],
                 ["ReceiptNumber"] = request["ReceiptNumber"],
-                ["Tourist_Id"] = _store.Where("Tourist", "PhoneNumber", phone).FirstOrDefault()?["Id"] ?? Guid.Empty.ToString(),
+                ["Tourist_Id"] = tourist?["Id"] ?? Guid.Empty.ToString(),
                 ["Tourist_PhoneNumber"] = phone,
-                ["Tourist_Country_Id"] = request["TouristCountryId"],
+                ["Tourist_Country_Id"] = touristCountryId,
                 ["Tourist_FirstName"] = data["FirstName"],
                 ["Tourist_LastName"] = data["LastName"],
                 ["Tourist_PassportNumber"] = data["DocumentNumber"],
@@ -150,12 +154,12 @@ namespace Backend
                 ["IssuedForm"] = form,
                 ["Branch"] = branch,
                 ["BranchCountry"] = country,
-                ["TouristCountry"] = _store.Get("Country", Json.Text(request["TouristCountryId"])),
+                ["TouristCountry"] = _store.Get("Country", Json.Text(touristCountryId)),
                 ["Device"] = device,
                 ["ProductCategoryDescription"] = category?["Name"],
                 ["ProductCategorySwissDescription"] = category?["SwissDescription"],
-                ["UpgradedRefundAmount"] = 0,
-                ["IsDigital"] = false
+                ["UpgradedRefundAmount"] = UpgradedRefund(sales, Json.Text(refundTableId), Json.Text(device["Country_Id"]), issued),
+                ["IsDigital"] = (string)form["Tourist_Id"] != Guid.Empty.ToString()
             };
         }
 
@@ -246,7 +250,7 @@ namespace Backend
             if (refunded.Any())
             {
                 var agent = Json.Text(device["RefundAgentId"]) ?? Guid.Empty.ToString();
-                var amount = refunded.Sum(x => Json.Number(x["RefundAmount"]));
+                var amount = Math.Round(refunded.Sum(x => Json.Number(x["RefundAmount"])), 2);
                 receipt = _store.Add("Receipt", new JObject
                 {
                     ["NumberInRefundAgent"] = _store.NextNumber("Receipt/" + agent),
@@ -254,10 +258,10 @@ namespace Backend
                     ["RefundAgentUserId"] = device["NumberInBranch"],
                     ["NumberOfForms"] = refunded.Count,
                     ["RefundAmount"] = amount,
-                    ["CashFee"] = cashFee,
-                    ["NetRefund"] = amount - cashFee,
+                    ["CashFee"] = Math.Round(cashFee, 2),
+                    ["NetRefund"] = Math.Round(amount - cashFee, 2),
                     ["Currency"] = refunded[0]["Currency"],
-                    ["FormIds"] = string.Join(",", refunded.Select(x => (string)x["Id"])),
+                    ["FormIds"] = string.Join(";", refunded.Select(x => (string)x["Id"])),
                     ["Date"] = DateTime.UtcNow,
                     ["IsFromDevice"] = true
                 }, typeof(int));
@@ -272,16 +276,17 @@ namespace Backend
         }
 
         /// <summary>
-        /// Reports/Retailer: the issued forms of the device in the period (the day, for an end of
-        /// day report without dates), counted and summed.
+        /// Reports/Retailer: the issued forms of the device in the period from its first to its last
+        /// day (today, for an end of day report without dates), counted and summed; the answer
+        /// gives the period it used.
         /// </summary>
         public JObject RetailerReport(Func<string, string> query)
         {
             var deviceId = query("DeviceId");
             var from = Date(query("DateFrom")) ?? (query("IsEndOfDayReport") == "True" ? DateTime.UtcNow.Date : DateTime.MinValue);
-            var to = Date(query("DateTo")) ?? DateTime.MaxValue;
+            var to = Date(query("DateTo")) ?? DateTime.UtcNow;
             var forms = _store.Where("Voucher", "Device_Id", deviceId)
-                .Where(x => Status(x) != Created && Status(x) != Voided && Date(x["IssueDateTime"]) is DateTime issued && issued >= from && issued <= to)
+                .Where(x => Status(x) != Created && Status(x) != Voided && Date(x["IssueDateTime"]) is DateTime issued && issued >= from.Date && issued < to.Date.AddDays(1))
                 .ToList();
 
             return new JObject
@@ -289,8 +294,8 @@ namespace Backend
                 ["DeviceId"] = deviceId,
                 ["IsDetailed"] = query("IsDetailed") == "True",
                 ["IsEndOfDayReport"] = query("IsEndOfDayReport") == "True",
-                ["DateFrom"] = query("DateFrom") == null ? null : from,
-                ["DateTo"] = query("DateTo") == null ? null : to,
+                ["DateFrom"] = from,
+                ["DateTo"] = to,
                 ["FormsIssuedCount"] = forms.Count,
                 ["TotalSIS"] = Math.Round(forms.Sum(x => Json.Number(x["SalesAmount1"]) + Json.Number(x["SalesAmount2"]) + Json.Number(x["SalesAmount3"])), 2),
                 ["TotalVAT"] = Math.Round(forms.Sum(x => Json.Number(x["VAT1"]) + Json.Number(x["VAT2"]) + Json.Number(x["VAT3"])), 2),
@@ -356,8 +361,20 @@ namespace Backend
                 ["RefundTableId"] = int.Parse(args[3]),
                 ["RefundAmountResult"] = Result(args[5] == "True", calculation.Refund),
                 ["TouristFeeResult"] = Result(args[6] == "True", calculation.TouristFee),
-                ["RetailerFeeResult"] = Result(args[7] == "True", calculation.RetailerFee)
+                ["RetailerFeeResult"] = Result(args[7] == "True", calculation.RetailerFee),
+                ["CalculateUpgradedRefundAmount"] = args[8] != "True",
+                ["UpgradedRefundAmountResult"] = Result(args[8] != "True", UpgradedRefund(sales, args[3], args[4], args.Count > 10 ? Date(args[10]) : null))
             };
+        }
+
+        /// <summary>
+        /// The refund a registered (digital) tourist would get: by the refund table's child table
+        /// where it has one, else by the table itself.
+        /// </summary>
+        public double UpgradedRefund(double[] sales, string refundTableId, string countryId, DateTime? date)
+        {
+            var child = Json.Text(Need("RefundTable", refundTableId, "Refund table")["ChildTableId"]);
+            return Calculate(sales, string.IsNullOrEmpty(child) ? refundTableId : child, countryId, date).Refund;
         }
 
         /// <summary>

@@ -107,7 +107,7 @@ namespace Backend
                 return Count(found, query.ColumnsToBeSelected, query.IsDistinctCount);
             if (query.IsSumEnabled)
                 return Sum(found, query.ColumnsToBeSelected, query.IsDistinctSum);
-            return new JArray(Select(found, query.ColumnsToBeSelected));
+            return new JArray(Select(found, query.ColumnsToBeSelected, type));
         }
 
         /// <summary>
@@ -122,8 +122,8 @@ namespace Backend
             if (query.IsSumEnabled && query.ColumnsToBeSelected.Any())
                 return Sum(found, query.ColumnsToBeSelected, query.QueryMode == JALDAREL.Common.V2.Models.QueryMode.SumDistinct);
             if (query.SelectFirstOrDefault)
-                return Select(found.Take(1), query.ColumnsToBeSelected).FirstOrDefault() ?? (JToken)JValue.CreateNull();
-            return new JArray(Select(found, query.ColumnsToBeSelected));
+                return Select(found.Take(1), query.ColumnsToBeSelected, type).FirstOrDefault() ?? (JToken)JValue.CreateNull();
+            return new JArray(Select(found, query.ColumnsToBeSelected, type));
         }
 
         private static MethodInfo Generic(string name, Type type)
@@ -175,11 +175,22 @@ namespace Backend
             return distinct ? values.Distinct().Sum() : values.Sum();
         }
 
-        private static IEnumerable<JObject> Select(IEnumerable<JObject> rows, List<string> columns)
+        private static IEnumerable<JObject> Select(IEnumerable<JObject> rows, List<string> columns, Type type)
         {
             if (columns == null || !columns.Any())
                 return rows;
-            return rows.Select(x => new JObject(columns.Select(c => new JProperty(c, Field(x, c) ?? JValue.CreateNull()))));
+            return rows.Select(x => new JObject(columns.Select(c => new JProperty(c, Field(x, c) is JToken value && value.Type != JTokenType.Null ? value : Unset(type, c)))));
+        }
+
+        /// <summary>
+        /// A column the row holds no value for reads as the entity's default, as a table column
+        /// of that type would (0001-01-01 for a DateTime, 0 for a number, null where nullable).
+        /// </summary>
+        private static JToken Unset(Type type, string column)
+        {
+            var property = type.GetProperty(column, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+            var kind = property?.PropertyType;
+            return kind != null && kind.IsValueType && Nullable.GetUnderlyingType(kind) == null ? JToken.FromObject(Activator.CreateInstance(kind)) : JValue.CreateNull();
         }
 
         private static JToken Field(JObject row, string name)

@@ -50,7 +50,8 @@ namespace Backend
                     case "Queue/Post":
                         return Reply.Ok(_operations.Enqueue(args[0], (string)body));
                     case "Tourist/GetForCustomer":
-                        return One(_store.Where("Tourist", "PhoneNumber", args[0]).FirstOrDefault());
+                        // No tourist with this number is no error: the answer is empty (null).
+                        return Reply.Ok(_store.Where("Tourist", "PhoneNumber", args[0]).FirstOrDefault());
                     case "Tourist/GetVIPSForCustomer":
                         var touristIds = _store.Where("VIP", "CustomerId", args[0]).Select(x => (string)x["TouristId"]).ToList();
                         return Reply.Ok(new JArray(_store.All("Tourist").Where(x => touristIds.Contains((string)x["Id"], StringComparer.OrdinalIgnoreCase))));

@@ -31,7 +31,7 @@ namespace Xamarin.Forms.Platform.Android
         /// to the application's main page; when no page takes it the activity finishes.</summary>
         public override void OnBackPressed()
         {
-            var mainPage = application?.MainPage;
+            var mainPage = application == null ? null : HostScreen.MainPage;
             var modal = mainPage?.Navigation.ModalStack.LastOrDefault();
             if (modal != null)
             {

@@ -17,9 +17,19 @@ namespace Xamarin.Forms.Platform.Android
         static readonly List<object> dialogs = new List<object>();
         static List<Page> shown = new List<Page>();
         static Application application;
+        static Page mainPage;
 
         internal static void Show(Application app)
         {
+            // As Android's platform does, the page shown is the main page last announced (a main
+            // page whose setting failed, such as a flyout page without detail, is not shown).
+            if (application != app)
+                app.PropertyChanged += (sender, args) =>
+                {
+                    if (args.PropertyName == nameof(Application.MainPage))
+                        mainPage = app.MainPage;
+                };
+            mainPage = app.MainPage;
             if (application == null)
             {
                 MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, Page.AlertSignalName, (page, args) => Ask(args));
@@ -60,11 +70,14 @@ namespace Xamarin.Forms.Platform.Android
             }
         }
 
+        /// <summary>The application's main page as shown.</summary>
+        public static Page MainPage => mainPage ?? application?.MainPage;
+
         /// <summary>The pages on screen, from the outermost to the one shown.</summary>
         public static IReadOnlyList<Page> VisiblePages()
         {
             var pages = new List<Page>();
-            var page = application?.MainPage?.Navigation.ModalStack.LastOrDefault() ?? application?.MainPage;
+            var page = MainPage?.Navigation.ModalStack.LastOrDefault() ?? MainPage;
             while (page != null)
             {
                 pages.Add(page);

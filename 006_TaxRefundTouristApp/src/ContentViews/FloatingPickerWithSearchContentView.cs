@@ -7,7 +7,8 @@ namespace TaxRefund_TouristApp.ContentViews
 {
     /// <summary>
     /// An AutoSuggestBox (type to filter, tap a suggestion to choose it) with a floating caption
-    /// (its placeholder) and a required-field message. Choosing a suggestion sets SelectedItem.
+    /// (its placeholder) and a required-field message. Choosing a suggestion sets SelectedItem and
+    /// shows the item's DisplayMemberPath (or TextMemberPath) in the box.
     /// TextChanged and SuggestionChosen are passed on with the AutoSuggestBox as sender.
     /// </summary>
     public class FloatingPickerWithSearchContentView : FloatingContentView
@@ -16,7 +17,7 @@ namespace TaxRefund_TouristApp.ContentViews
         public static readonly BindableProperty PlaceholderProperty = BindableProperty.Create(nameof(Placeholder), typeof(string), typeof(FloatingPickerWithSearchContentView), null, propertyChanged: (bindable, oldVal, newVal) => ((FloatingPickerWithSearchContentView)bindable).Box.PlaceholderText = (string)newVal);
         public static readonly BindableProperty TextColorProperty = BindableProperty.Create(nameof(TextColor), typeof(Color), typeof(FloatingPickerWithSearchContentView), Color.Default, propertyChanged: (bindable, oldVal, newVal) => ((FloatingPickerWithSearchContentView)bindable).Box.TextColor = (Color)newVal);
         public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(nameof(ItemsSource), typeof(IList), typeof(FloatingPickerWithSearchContentView), null, propertyChanged: (bindable, oldVal, newVal) => ((FloatingPickerWithSearchContentView)bindable).Box.ItemsSource = (IList)newVal);
-        public static readonly BindableProperty DisplayMemberPathProperty = BindableProperty.Create(nameof(DisplayMemberPath), typeof(string), typeof(FloatingPickerWithSearchContentView), null, propertyChanged: (bindable, oldVal, newVal) => ((FloatingPickerWithSearchContentView)bindable).Box.DisplayMemberPath = (string)newVal);
+        public static readonly BindableProperty DisplayMemberPathProperty = BindableProperty.Create(nameof(DisplayMemberPath), typeof(string), typeof(FloatingPickerWithSearchContentView), null, propertyChanged: (bindable, oldVal, newVal) => ((FloatingPickerWithSearchContentView)bindable).OnDisplayMemberPathChanged((string)newVal));
         public static readonly BindableProperty TextMemberPathProperty = BindableProperty.Create(nameof(TextMemberPath), typeof(string), typeof(FloatingPickerWithSearchContentView), null, propertyChanged: (bindable, oldVal, newVal) => ((FloatingPickerWithSearchContentView)bindable).Box.TextMemberPath = (string)newVal);
         public static readonly BindableProperty SelectedItemProperty = BindableProperty.Create(nameof(SelectedItem), typeof(object), typeof(FloatingPickerWithSearchContentView), null, BindingMode.TwoWay, propertyChanged: (bindable, oldVal, newVal) => ((FloatingPickerWithSearchContentView)bindable).UpdateCaption());
 
@@ -60,6 +61,17 @@ namespace TaxRefund_TouristApp.ContentViews
         protected override string Caption => Placeholder;
 
         protected override bool HasValue => SelectedItem != null;
+
+        /// <summary>
+        /// A chosen item shows in the box as it shows in the list, unless TextMemberPath names
+        /// another member.
+        /// </summary>
+        private void OnDisplayMemberPathChanged(string path)
+        {
+            Box.DisplayMemberPath = path;
+            if (TextMemberPath == null)
+                Box.TextMemberPath = path;
+        }
 
         private void OnTextChanged(string text)
         {

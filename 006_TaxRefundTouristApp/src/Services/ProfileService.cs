@@ -159,14 +159,14 @@ namespace TaxRefund_TouristApp.Services
             CrossJobs.Current.Cancel("RefreshAccessTokenJob");
 
             // A key is deleted only when a value is present; empty entries are left as they are.
-            if (!string.IsNullOrEmpty(CrossKeyChain.Current.GetKey("WelleVikDevicePassword")))
+            if (!string.IsNullOrEmpty(CrossKeyChain.Current.GetKey("DigitalTaxFreeDevicePassword")))
             {
-                CrossKeyChain.Current.DeleteKey("WelleVikDevicePassword");
+                CrossKeyChain.Current.DeleteKey("DigitalTaxFreeDevicePassword");
             }
 
-            if (!string.IsNullOrEmpty(CrossKeyChain.Current.GetKey("WelleVikDeviceUsername")))
+            if (!string.IsNullOrEmpty(CrossKeyChain.Current.GetKey("DigitalTaxFreeDeviceUsername")))
             {
-                CrossKeyChain.Current.DeleteKey("WelleVikDeviceUsername");
+                CrossKeyChain.Current.DeleteKey("DigitalTaxFreeDeviceUsername");
             }
 
             Settings.IsAppleTerminal = false;
@@ -177,14 +177,14 @@ namespace TaxRefund_TouristApp.Services
         /// </summary>
         public static void ResetBiometrics()
         {
-            if (!string.IsNullOrEmpty(CrossKeyChain.Current.GetKey("WelleVikUsername")))
+            if (!string.IsNullOrEmpty(CrossKeyChain.Current.GetKey("DigitalTaxFreeUsername")))
             {
-                CrossKeyChain.Current.DeleteKey("WelleVikUsername");
+                CrossKeyChain.Current.DeleteKey("DigitalTaxFreeUsername");
             }
 
-            if (!string.IsNullOrEmpty(CrossKeyChain.Current.GetKey("WelleVikPassword")))
+            if (!string.IsNullOrEmpty(CrossKeyChain.Current.GetKey("DigitalTaxFreePassword")))
             {
-                CrossKeyChain.Current.DeleteKey("WelleVikPassword");
+                CrossKeyChain.Current.DeleteKey("DigitalTaxFreePassword");
             }
         }
     }

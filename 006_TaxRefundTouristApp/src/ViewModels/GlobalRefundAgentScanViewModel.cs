@@ -94,12 +94,17 @@ namespace TaxRefund_TouristApp.ViewModels
                     return;
                 }
 
-                Form = form;
-                FirstName = form.Tourist_FirstName;
-                TouristCountry = Countries.FirstOrDefault(x => x.Id == form.Tourist_Country_Id);
                 SalesAmount1 = form.SalesAmount1?.ToString(CultureInfo.CurrentCulture);
                 SalesAmount2 = form.SalesAmount2?.ToString(CultureInfo.CurrentCulture);
                 SalesAmount3 = form.SalesAmount3?.ToString(CultureInfo.CurrentCulture);
+                // The Form setter sums all three amounts, so a form still lacking one (the agent
+                // enters them here) counts it as 0.
+                form.SalesAmount1 ??= 0;
+                form.SalesAmount2 ??= 0;
+                form.SalesAmount3 ??= 0;
+                Form = form;
+                FirstName = form.Tourist_FirstName;
+                TouristCountry = Countries.FirstOrDefault(x => x.Id == form.Tourist_Country_Id);
                 IsFilledForm = true;
 
                 RequestFocus(string.IsNullOrEmpty(FirstName) ? "FocusOnFirstName" : "FocusOnSalesAmount1");
@@ -139,6 +144,8 @@ namespace TaxRefund_TouristApp.ViewModels
             if (Form == null || Forms.Any(x => x.TransactionId == Form.TransactionId))
                 return;
 
+            // Tapping Add does not take the focus from the last amount typed, so it is read here.
+            SalesAmountUnfocused();
             Form.Tourist_FirstName = FirstName;
             if (TouristCountry != null)
                 Form.Tourist_Country_Id = TouristCountry.Id;

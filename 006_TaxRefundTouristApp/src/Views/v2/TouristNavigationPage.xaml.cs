@@ -100,26 +100,27 @@ namespace TaxRefund_TouristApp.Views.v2
 
         async void FAQsCell_Tapped(object sender, EventArgs e)
         {
-            // FAQs in app
+            // FAQs in app: the pages of the root namespace hold the questions and answers (the v2
+            // pages have no content of their own).
             if (LocalizationService.GetCurrentLocale().Equals(LocalizationService.EnglishCultureInfo))
             {
-                await Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new FAQ_en());
+                await Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new TaxRefund_TouristApp.FAQ_en());
             }
             else if (LocalizationService.GetCurrentLocale().Equals(LocalizationService.LithuanianCultureInfo))
             {
-                await Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new FAQ_lt());
+                await Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new TaxRefund_TouristApp.FAQ_lt());
             }
             else if (LocalizationService.GetCurrentLocale().Equals(LocalizationService.RussianCultureInfo))
             {
-                await Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new FAQ_ru());
+                await Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new TaxRefund_TouristApp.FAQ_ru());
             }
             else if (LocalizationService.GetCurrentLocale().Equals(LocalizationService.GermanCultureInfo))
             {
-                await Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new FAQ_de());
+                await Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new TaxRefund_TouristApp.FAQ_de());
             }
             else
             {
-                await Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new FAQ_en());
+                await Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new TaxRefund_TouristApp.FAQ_en());
             }
         }
 

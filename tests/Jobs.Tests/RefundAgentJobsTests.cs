@@ -1,0 +1,132 @@
+using Newtonsoft.Json.Linq;
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace Jobs.Tests
+{
+    // The refund agent's jobs on the seeded refund desk (a POS device with the refund agent flags
+    // and no issuing), refunding the seeded forms of the shop's other till: form 1 is stamped by
+    // customs, form 2 still needs its stamp date and names only its first sales amount.
+    public class RefundAgentJobsTests
+    {
+        const string Activate = "tap trolly_icon_big.png\nscan LTU01001001002,Device123!,2c7e9a14-5d3b-4e8f-a1c6-7b9d0e2f4a63,be240fca-d09e-4f2c-b7cf-4bf3c732a898\n";
+        const string Stamped = "LTU010010010030000001", Unstamped = "LTU010010010030000002";
+        // The stamped form scanned, the other typed and added with its stamp date (the issue date).
+        const string AddBoth = "tap Scan\nscan " + Stamped + "\ntype 1 " + Unstamped + "\ntap Add\n";
+
+        [Fact]
+        public void PayingOutTheScannedFormsCompletesThemAndPrintsTheReport()
+        {
+            using (var run = new AppRun())
+            {
+                var screen = run.Run(Activate + AddBoth + "tap Pay out", serial: "WNET0001");
+
+                Assert.Contains(Unstamped + "  242 €  32.6 €", screen);
+                Assert.All(run.Backend.Store.All("Voucher").Where(x => ((string)x["TransactionId"]).StartsWith("LTU01001001003")),
+                    x => Assert.Equal(4, (int)x["Status"]));
+                var report = run.Printed("page-*.html");
+                Assert.Contains("50.4 EUR", report);   // refunded
+                Assert.Contains("48.4 EUR", report);   // paid out, less the cash fee of 1 EUR a form
+            }
+        }
+
+        [Fact]
+        public void TheReceiptsListShowsThePayoutAndPrintsItsCopy()
+        {
+            using (var run = new AppRun())
+            {
+                var screen = run.Run(Activate + AddBoth + "tap Pay out and don't print\ntap menu\ntap NAVIGATION REFUND AGENT RECEIPTS TEXT\ntap 48.4 €\ntap Print receipt copy", serial: "WNET0001");
+
+                Assert.Contains("4f8a2c6e-1b3d-4e5f-9a7c-0d2e4f6a8b01\n4f8a2c6e-1b3d-4e5f-9a7c-0d2e4f6a8b02", screen);
+                Assert.Contains("48.4 EUR", run.Printed("page-*.html"));
+            }
+        }
+
+        [Fact]
+        public void TheGlobalScanPageCompletesAFormsMissingSalesAmounts()
+        {
+            using (var run = new AppRun())
+            {
+                var screen = run.Run(Activate + "tap menu\ntap logo.png\ntype 1 " + Unstamped + "\ntap Search\ntype 5 10\ntap Add", serial: "WNET0001");
+
+                Assert.Contains("[2] First name: \"John\"", screen);
+                Assert.Contains(Unstamped + "  252 €", screen);
+            }
+        }
+
+        [Fact]
+        public void TheSupportPageFollowsTheChosenLanguage()
+        {
+            using (var run = new AppRun())
+            {
+                var screen = run.Run(Activate + "tap menu\ntap CN\ntap menu\ntap NAVIGATION SUPPORT TEXT\ntap menu\ntap LT\ntap menu\ntap NAVIGATION SUPPORT TEXT", serial: "WNET0001");
+
+                Assert.Contains("请致电 +370 600 000 00", screen);
+                Assert.Contains("skambinkite +370 600 000 00", screen);
+            }
+        }
+
+        [Fact]
+        public void TheTokenRenewalJobRenewsATokenAboutToExpire()
+        {
+            using (var run = new AppRun())
+            {
+                run.Run(Activate, serial: "WNET0001");
+                var file = Path.Combine(run.Folder, "settings", "settings.json");
+                var settings = JObject.Parse(File.ReadAllText(file));
+                var refreshToken = (string)settings["RefreshToken"];
+                settings["AccessTokenExpirationDate"] = DateTime.Now.AddMinutes(5).ToString("o");
+                File.WriteAllText(file, settings.ToString());
+
+                run.Run("tap menu", serial: "WNET0001");
+
+                settings = JObject.Parse(File.ReadAllText(file));
+                Assert.NotEqual(refreshToken, (string)settings["RefreshToken"]);
+                Assert.True(DateTime.Parse((string)settings["AccessTokenExpirationDate"]) > DateTime.Now.AddMinutes(30));
+            }
+        }
+
+        [Fact]
+        public async Task TheRefundDeskIsToldWhenItsConnectionIsBack()
+        {
+            using (var run = new AppRun())
+            {
+                run.Run(Activate, serial: "WNET0001");
+
+                // Offline: the app in a network namespace of its own, with only loopback, until a
+                // link comes up there after some seconds.
+                var root = AppContext.BaseDirectory;
+                while (!File.Exists(Path.Combine(root, "JALDAREL.sln")))
+                    root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
+                var host = Directory.GetFiles(Path.Combine(root, "stubs", "AndroidHost", "bin"), "AndroidHost.dll", SearchOption.AllDirectories)
+                    .OrderByDescending(File.GetLastWriteTimeUtc).First();
+                var start = new ProcessStartInfo("unshare", "-rn sh -c \"ip link set lo up; (sleep 8; ip link add v0 type veth peer name v1; ip link set v0 up; ip link set v1 up) & exec dotnet '" + host + "'\"")
+                {
+                    WorkingDirectory = run.Folder,
+                    RedirectStandardInput = true,
+                    RedirectStandardOutput = true,
+                    RedirectStandardError = true
+                };
+                start.Environment["TAXREFUND_PLUGIN_DATA"] = Path.Combine(run.Folder, "settings");
+                start.Environment["ANDROID_SERIAL"] = "WNET0001";
+                start.Environment["ANDROID_BLUETOOTH_BONDED"] = "00:11:22:33:44:55";
+
+                using (var app = Process.Start(start))
+                {
+                    var error = app.StandardError.ReadToEndAsync();
+                    var screen = app.StandardOutput.ReadToEndAsync();
+                    app.StandardInput.WriteLine("type 1 " + Stamped);
+                    await Task.Delay(15000);
+                    app.StandardInput.Close();
+                    Assert.True(app.WaitForExit(60000), "the app did not quit");
+
+                    Assert.Contains("Digital Tax Free: Connection is back", await screen + await error);
+                    Assert.DoesNotContain("Total payment amount", await screen);   // typed offline: not checked
+                }
+            }
+        }
+    }
+}
