@@ -129,7 +129,7 @@ namespace TaxRefund_TouristApp
         public static Color ThemeColor1 { get; } = Color.FromHex(ThemeColor1Hex);
         public static Color ThemeColor2 { get; } = Color.FromHex(ThemeColor2Hex);
 
-        public static string GenericQueueConnectionString { get; } = "DefaultEndpointsProtocol=https;AccountName=<storage-account-name>;AccountKey=<storage-account-key>";
+        public static string GenericQueueConnectionString { get; } = "QueueEndpoint=https://queue.backend.example";
 
         public static string ScanBotSDKLicenceKey { get; } = "<scanbot-sdk-licence-key>";
 

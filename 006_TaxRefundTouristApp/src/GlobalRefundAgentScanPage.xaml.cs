@@ -16,6 +16,7 @@ namespace TaxRefund_TouristApp
         public GlobalRefundAgentScanPage()
         {
             InitializeComponent();
+            FormsListView.ItemTemplate = CreateVoucherItemTemplate();
             Title = LocalizationService.Localize("ScanFormRA");
             _viewModel = new GlobalRefundAgentScanViewModel(Navigation);
             _viewModel.PropertyChanged += ViewModelPropertyChanged;

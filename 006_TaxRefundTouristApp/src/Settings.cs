@@ -235,8 +235,8 @@ namespace TaxRefund_TouristApp
                 if (value.Any())
                 {
                     file.WriteToFile(JsonConvert.SerializeObject(value));
-                    // Every successful write starts the refresh-forms job through
-                    // OnPropertyChanged.
+                    // Every successful write, except the refill's own, starts the
+                    // refresh-forms job through OnPropertyChanged.
                     OnPropertyChanged(nameof(CachedVouchersForCreation));
                 }
             }
@@ -459,8 +459,9 @@ namespace TaxRefund_TouristApp
         private static void OnPropertyChanged(string name)
         {
             // Matched by the literal property name, so it has to stay equal to
-            // nameof(CachedVouchersForCreation).
-            if(name.Equals("CachedVouchersForCreation"))
+            // nameof(CachedVouchersForCreation). The refill's own write (UpdateLocalForms) starts
+            // no new refill, or each refill would start the next one without end.
+            if(name.Equals("CachedVouchersForCreation") && !IsRefillingFormsLocally)
             {
                 var jobService = new JobsService();
                 jobService.StartRefreshFormsJob(true);

@@ -284,8 +284,7 @@ namespace TaxRefund_TouristApp
 
 					if (StampedSwitch.IsToggled)
 					{
-						// Offline, this matches only Announced. The server query for the same
-						// switch also matches AnnouncedAndPartiallyValidated.
+						// Offline, as in the server query for the same switch, this matches InformedFromTourist.
 						orRequest = PredicateBuilder.Or(orRequest, x => x.Status == StatusEnum.InformedFromTourist);
 					}
 
@@ -626,7 +625,6 @@ namespace TaxRefund_TouristApp
 			        Elements = new List<IWhereQueryGroupElement>()
 			        {
 				        ParameterizedQuery.GenerateWhereQueryElement("Status",StatusEnum.InformedFromTourist,CompareOperatorEnum.Equals),
-				        ParameterizedQuery.GenerateWhereQueryElement("Status",StatusEnum.InformedFromTourist,CompareOperatorEnum.Equals),
 			        },
 			        Operation = WhereOperationEnum.Or
 		        };
@@ -735,7 +733,6 @@ namespace TaxRefund_TouristApp
 			        GroupWithParentesis = true,
 			        Elements = new List<IWhereQueryableGroupElement>()
 			        {
-				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("Status",JALDAREL.Common.V2.Enums.Voucher.StatusEnum.InformedFromTourist,JALDAREL.Common.V2.Enums.CompareOperatorEnum.Equals),
 				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("Status",JALDAREL.Common.V2.Enums.Voucher.StatusEnum.InformedFromTourist,JALDAREL.Common.V2.Enums.CompareOperatorEnum.Equals),
 			        },
 			        Operation = JALDAREL.Common.V2.Enums.WhereOperatorEnum.Or

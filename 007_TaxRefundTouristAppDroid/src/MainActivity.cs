@@ -31,6 +31,7 @@ namespace TaxRefund_TouristApp.Droid
             DependencyService.Register<DroidIPAddressService>();
             DependencyService.Register<DroidKeyboardService>();
             DependencyService.Register<DroidLocale>();
+            DependencyService.Register<DroidNetworkService>();
             DependencyService.Register<DroidNotificationsService>();
             DependencyService.Register<DroidPostNotificationsService>();
             DependencyService.Register<DroidPrintService>();

@@ -1,6 +1,6 @@
 // Stand-in of the product's REST backend (not in this repository): the backend's own part of the
 // aggregate calls (device activation, issuing, voiding, refund check and refund, the retailer
-// report), the refund calculation and the queue jobs (form refill, form save), done plainly over
+// report), the refund calculation and the queue jobs (form refill, form save, SMS), done plainly over
 // the stored data. The refund and fee arithmetic is 001's RefundTable.
 using JALDAREL.Common.DTOModels.Country;
 using JALDAREL.Common.V2.Enums;
@@ -378,7 +378,7 @@ namespace Backend
         }
 
         /// <summary>
-        /// Queue/Post/{queue}: keeps the message and runs the backend's job for it.
+        /// Queue/Post/{queue} and the storage queues: keeps the message and runs the backend's job for it.
         /// </summary>
         public string Enqueue(string queue, string message)
         {
@@ -389,6 +389,9 @@ namespace Backend
                 Refill((string)job["DeviceId"], (int?)job["CurrentFormsLocally"] ?? 0);
             else if (queue.StartsWith("voucherscreateupdatequeue"))
                 SaveForm(job);
+            else if (queue.StartsWith("notifications") && (int?)job["Type"] == 0)
+                // 002's SMSNotification: the text is "sent" to the outbox (SMS set), as UrlShortener/SendSMS does.
+                _store.Add("SMS", new JObject { ["From"] = job["Sender"], ["To"] = job["ToPhoneNumber"], ["Body"] = job["Body"], ["Date"] = DateTime.UtcNow }, typeof(int));
 
             return message;
         }

@@ -1,6 +1,7 @@
 // Stand-in of the product's REST backend (not in this repository): the one handler behind Kestrel.
 // It sends each request by its path: connect/token and api/Users to the identity part, .../api/v2/...
-// to the v2 services (Service Fabric routes), everything else under api/ to the v1 services.
+// to the v2 services (Service Fabric routes), everything else under api/ to the v1 services; requests
+// to the storage queue host (the app's queue connection string) go to QueueStorageApi.
 using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -29,10 +30,12 @@ namespace Backend
         private readonly V1Api _v1;
         private readonly V2Api _v2;
         private readonly IdentityApi _identity;
+        private readonly QueueStorageApi _queues;
 
         public Router(DataStore store)
         {
             var operations = new Operations(store);
+            _queues = new QueueStorageApi(store, operations);
             _identity = new IdentityApi(store);
             _v1 = new V1Api(store, operations);
             _v2 = new V2Api(store, operations, _identity);
@@ -40,6 +43,11 @@ namespace Backend
 
         public async Task HandleAsync(HttpContext context)
         {
+            if (context.Request.Host.Host == "queue.backend.example")
+            {
+                await _queues.HandleAsync(context);
+                return;
+            }
             Reply reply;
             try
             {

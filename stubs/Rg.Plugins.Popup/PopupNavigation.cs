@@ -62,14 +62,8 @@ namespace Rg.Plugins.Popup.Services
 
 namespace Rg.Plugins.Popup.Extensions
 {
-    using Rg.Plugins.Popup.Services;
-
+    // The app imports this namespace but calls none of its extensions.
     public static class NavigationExtensions
     {
-        public static Task PushPopupAsync(this INavigation sender, PopupPage page, bool animate = true)
-            => PopupNavigation.Instance.PushAsync(page, animate);
-
-        public static Task PopPopupAsync(this INavigation sender, bool animate = true)
-            => PopupNavigation.Instance.PopAsync(animate);
     }
 }

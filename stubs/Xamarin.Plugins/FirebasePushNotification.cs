@@ -1,8 +1,7 @@
 // Stand-in for Plugin.FirebasePushNotification: topic subscriptions are kept for the session; no
-// push service reaches this host, so OnNotificationReceived is raised only through Receive.
+// push service reaches this host, so OnNotificationReceived is never raised.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace Plugin.FirebasePushNotification
 {
@@ -22,7 +21,6 @@ namespace Plugin.FirebasePushNotification
     {
         string[] SubscribedTopics { get; }
         void Subscribe(string topic);
-        void Unsubscribe(string topic);
         event FirebasePushNotificationDataEventHandler OnNotificationReceived;
     }
 
@@ -42,23 +40,7 @@ namespace Plugin.FirebasePushNotification
                     topics.Add(topic);
         }
 
-        public void Unsubscribe(string topic)
-        {
-            lock (topics)
-                topics.Remove(topic);
-        }
-
         public event FirebasePushNotificationDataEventHandler OnNotificationReceived;
-
-        /// <summary>
-        /// Delivers a message as the push service would, when it is aimed at a subscribed topic
-        /// (or at no topic).
-        /// </summary>
-        public void Receive(IDictionary<string, object> data, string topic = null)
-        {
-            if (topic == null || SubscribedTopics.Contains(topic))
-                OnNotificationReceived?.Invoke(this, new FirebasePushNotificationDataEventArgs(data));
-        }
     }
 
     public static class CrossFirebasePushNotification

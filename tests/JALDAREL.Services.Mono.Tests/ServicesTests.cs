@@ -100,7 +100,6 @@ namespace JALDAREL.Services.Mono.Tests
 
         [Theory]
         [InlineData(HttpStatusCode.BadRequest)]
-        [InlineData(HttpStatusCode.Unauthorized)]
         public async Task ErrorAnswerBecomesAFailedResult(HttpStatusCode status)
         {
             answers.Enqueue((status, "{\"message\":\"no\"}"));

@@ -38,7 +38,7 @@ namespace Jobs.Tests
         {
             using (var run = new AppRun())
             {
-                var screen = run.Run(Activate + AddBoth + "tap Pay out and don't print\ntap menu\ntap NAVIGATION REFUND AGENT RECEIPTS TEXT\ntap 48.4 €\ntap Print receipt copy", serial: "WNET0001");
+                var screen = run.Run(Activate + AddBoth + "tap Pay out and don't print\ntap menu\ntap NAVIGATION REFUND AGENT RECEIPTS TEXT\ntap 48.4€\ntap Print receipt copy", serial: "WNET0001");
 
                 Assert.Contains("4f8a2c6e-1b3d-4e5f-9a7c-0d2e4f6a8b01\n4f8a2c6e-1b3d-4e5f-9a7c-0d2e4f6a8b02", screen);
                 Assert.Contains("48.4 EUR", run.Printed("page-*.html"));

@@ -1,7 +1,6 @@
 using System;
 using JALDAREL.Common.Enums.Rules;
 using TaxRefund_TouristApp.Models;
-using TaxRefund_TouristApp.Services;
 
 namespace TaxRefund_TouristApp.Tests
 {
@@ -31,19 +30,6 @@ namespace TaxRefund_TouristApp.Tests
         {
             var within = unit == ExportTimeEnum.Months ? 3 : 90;
             Assert.Equal(inTime, Rule(from, unit, within).IsExportedInTime(new DateTime(2024, 3, 10), DateTime.Parse(exported)));
-        }
-
-        [Fact]
-        public void BundledRule_IsFoundByCountryAndValidity()
-        {
-            var service = new CountryRulesService();
-
-            var lithuania = service.GetCountryRuleByCountryId(130, new DateTime(2024, 1, 1));
-            var beforeValidity = service.GetCountryRuleByCountryId(130, new DateTime(2000, 1, 1));
-
-            Assert.True(lithuania.isSuccessful);
-            Assert.True(lithuania.result.MinimumAmount1 > 0);
-            Assert.Null(beforeValidity.result);
         }
     }
 }

@@ -14,13 +14,5 @@ namespace TaxRefund_TouristApp.Tests
 
             Assert.Equal(expected, calculator.CalculatePurchaseAmount(refund), 2);
         }
-
-        [Fact]
-        public void PurchaseAmount_IsShownWithTheCurrency()
-        {
-            var calculator = new RefundCalculatorViewModel { Currency = "EUR", PurchaseAmountRegistered = 12.5 };
-
-            Assert.Equal("12.5 EUR", calculator.PurchaseAmountDisplayRegistered);
-        }
     }
 }

@@ -49,8 +49,7 @@ namespace TaxRefund_TouristApp.ContentViews
         /// </summary>
         public Task Reevaluate(bool animate = true)
         {
-            CaptionLabel.Text = Caption;
-            CaptionLabel.IsVisible = HasValue && !string.IsNullOrEmpty(Caption);
+            UpdateCaption();
             RequiredLabel.Text = LocalizationService.Localize("RequiredMessage", Caption);
             RequiredLabel.IsVisible = IsRequired && IsVisible && !HasValue;
             return Task.CompletedTask;

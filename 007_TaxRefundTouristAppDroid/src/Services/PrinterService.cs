@@ -334,7 +334,7 @@ namespace TaxRefund_TouristApp.Droid.Services
                 // The label is the combined CC/IBAN text when neither value is set. Otherwise it
                 // is IBAN or card, chosen by RefundMethod. The IBAN keeps its first two
                 // characters, and the rest goes through ReplaceCharsFromTheStart('*', 4), as does
-                // the card number. When RefundMethod is IBAN, an IBAN shorter than 2 characters
+                // the card number. When RefundMethod is BankTransfer, an IBAN shorter than 2 characters
                 // makes Substring throw.
                 _printer.Print2StringInLineFixed((string.IsNullOrEmpty(viewModel.Form.Tourist_IBAN) && string.IsNullOrEmpty(viewModel.Form.Tourist_CreditCard) ? LocalizationService.Localize("SlipCCIBAN", locale) : viewModel.Form.Tourist_RefundMethod == RefundMethodEnum.BankTransfer ? LocalizationService.Localize("SlipIBAN", locale) : LocalizationService.Localize("SlipCC", locale)) + ":",
                     viewModel.Form.Tourist_RefundMethod == RefundMethodEnum.BankTransfer ?

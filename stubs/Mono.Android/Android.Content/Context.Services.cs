@@ -11,9 +11,11 @@ namespace Android.Content
 {
     public abstract partial class Context
     {
+        public const string ConnectivityService = "connectivity";
         public const string InputMethodService = "input_method";
         public const string NotificationService = "notification";
         public const string TelephonyService = "phone";
+        public const string WifiService = "wifi";
 
         static readonly Dictionary<string, global::Java.Lang.Object> services = new Dictionary<string, global::Java.Lang.Object>();
         static readonly Lazy<PackageManager> packageManager = new Lazy<PackageManager>(() => new PackageManager.Installed());
@@ -35,7 +37,9 @@ namespace Android.Content
                     {
                         case InputMethodService: service = new Android.Views.InputMethods.InputMethodManager(); break;
                         case NotificationService: service = new Android.App.NotificationManager(); break;
+                        case ConnectivityService: service = new Android.Net.ConnectivityManager(); break;
                         case TelephonyService: service = new Android.Telephony.TelephonyManager(); break;
+                        case WifiService: service = new Android.Net.Wifi.WifiManager(); break;
                         default: return null;
                     }
                     services[name] = service;

@@ -115,9 +115,9 @@ namespace TaxRefund_TouristApp.ViewModels.v2
 
             var shoppingComplete = false;
 
-            // Incomplete and Pending count as shopping not finished; any other status, including
-            // Voided, counts as finished.
-            if (Voucher.Status == StatusEnum.Created || Voucher.Status == StatusEnum.Created)
+            // Created counts as shopping not finished; any other status, including Voided, counts
+            // as finished.
+            if (Voucher.Status == StatusEnum.Created)
             {
                 FormStatuses.Add(new FormStatus(
                     title: LocalizationService.Localize("FormStatusShopping"),

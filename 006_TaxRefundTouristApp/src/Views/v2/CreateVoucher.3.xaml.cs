@@ -32,9 +32,9 @@ namespace TaxRefund_TouristApp.Views.v2
     {
         protected override async void OnAppearing()
         {
-            // These device types and RU receipt modes put their first focus on a different field,
+            // These device types and the mandatory receipt number mode put their first focus on a different field,
             // chosen further down, so SalesAmount1 only takes focus on the other devices.
-            if (Settings.DeviceProfile.Type != DeviceTypeEnum.GalrotroInShopApp && Settings.DeviceProfile.Type != DeviceTypeEnum.Mobile && !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.MandatoryReceiptNumber) && !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.MandatoryReceiptNumber))
+            if (Settings.DeviceProfile.Type != DeviceTypeEnum.GalrotroInShopApp && Settings.DeviceProfile.Type != DeviceTypeEnum.Mobile && !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.MandatoryReceiptNumber))
             {
                 Xamarin.Forms.Device.BeginInvokeOnMainThread(() => SalesAmount1.Focus());
             }
@@ -170,8 +170,8 @@ namespace TaxRefund_TouristApp.Views.v2
                     ATScanReceiptQRNoticeLabel.IsVisible = true;
                 }
 
-                //toggle sales receipt textfield display for RU
-                if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.MandatoryReceiptNumber) || Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.MandatoryReceiptNumber))
+                //toggle sales receipt textfield display when a receipt number is mandatory
+                if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.MandatoryReceiptNumber))
                 {
                     if (!model.InvoiceKPOVisible && !Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum.IssuingOnlyWithKPOOrInvoice))
                     {

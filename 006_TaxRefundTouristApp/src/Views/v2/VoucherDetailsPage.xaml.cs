@@ -196,9 +196,8 @@ namespace TaxRefund_TouristApp.Views.v2
 
             voucherDetailsKeyValuePairs.Add(new ListViewKeyValuePair(LocalizationService.Localize("RefundAmountLabel"), $"{(voucher.RefundAmount != null ? ((double)voucher.RefundAmount).ToString("N2") : 0.ToString("N2"))} {currencySymbol}"));
 
-            // Relies on the order of StatusEnum: Stamped and every later value except Paid shows a
-            // stamp date.
-            if (voucher.Status >= StatusEnum.Stamped && voucher.Status != StatusEnum.Completed)
+            // Relies on the order of StatusEnum: Stamped and every later value shows a stamp date.
+            if (voucher.Status >= StatusEnum.Stamped)
                 voucherDetailsKeyValuePairs.Add(new ListViewKeyValuePair(LocalizationService.Localize("FormStampDateLabel"), voucher.StampDate != null && !voucher.StampDate.Equals(DateTime.MinValue) ? CultureInfoHelper.ConvertDateTimeToShortDateCultureSpecific(voucher.StampDate.Value.ToLocalTime(), LocalizationService.GetCurrentLocale()) : ""));
 
             // Payment rows appear only when a real payment date exists and the amount is positive.
@@ -209,9 +208,8 @@ namespace TaxRefund_TouristApp.Views.v2
                 voucherDetailsKeyValuePairs.Add(new ListViewKeyValuePair(LocalizationService.Localize("FormPaymentAmountLabel"), $"{voucher.PaymentAmount.ToString("N2")} {currencySymbol}"));
             }
 
-            // Completed and later, except Paid and Rejected, shows the completion date. This also
-            // depends on the enum order.
-            if (voucher.Status >= StatusEnum.Completed && voucher.Status != StatusEnum.Completed && voucher.Status != StatusEnum.Voided)
+            // Completed and later shows the completion date. This also depends on the enum order.
+            if (voucher.Status >= StatusEnum.Completed)
                 voucherDetailsKeyValuePairs.Add(new ListViewKeyValuePair(LocalizationService.Localize("FormCompleteDateLabel"), voucher.CompleteDate != null ? CultureInfoHelper.ConvertDateTimeToShortDateCultureSpecific(voucher.CompleteDate.Value.ToLocalTime(), LocalizationService.GetCurrentLocale()) : ""));
 
             var listViewVoucherDetails = new ListView(ListViewCachingStrategy.RecycleElement)

@@ -15,7 +15,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2.Register.Wizard
     public class RegisterRefundMethodWizardStepViewModel : RefundMethodFormViewModel
     {
         /// <summary>
-        /// The methods offered, in the order the picker lists them.
+        /// The methods offered, in the order the picker lists them; the values are RefundMethodEnum's.
         /// </summary>
         public enum RefundMethodType
         {
@@ -38,7 +38,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2.Register.Wizard
 
         public override List<string> RefundMethodTypeNames => Enum.GetNames(typeof(RefundMethodType)).Select(x => LocalizationService.Localize(x.SplitCamelCase())).ToList();
 
-        protected override RefundMethodEnum SelectedMethod => Type == RefundMethodType.CreditCard ? RefundMethodEnum.CreditCard : Type == RefundMethodType.BankTransfer ? RefundMethodEnum.BankTransfer : RefundMethodEnum.Cash;
+        protected override RefundMethodEnum SelectedMethod => (RefundMethodEnum)Type;
 
         /// <summary>
         /// The wizard moves on only when the chosen method has what it needs; otherwise the

@@ -1,0 +1,76 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading;
+
+namespace Jobs.Tests
+{
+    /// <summary>
+    /// The logged-out tourist's jobs from the login page: registering and resetting the password.
+    /// </summary>
+    public class RegistrationJobsTests
+    {
+        /// <summary>
+        /// As AppRun.Run, but the commands after the first are typed once the backend holds the
+        /// security code SMS, with {code} standing for the code it sent.
+        /// </summary>
+        static string RunWithSmsCode(AppRun run, string beforeCode, string afterCode)
+        {
+            var root = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "JALDAREL.sln")))
+                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
+            var host = Directory.GetFiles(Path.Combine(root, "stubs", "AndroidHost", "bin"), "AndroidHost.dll", SearchOption.AllDirectories).OrderByDescending(File.GetLastWriteTimeUtc).First();
+            var start = new ProcessStartInfo("dotnet", "\"" + host + "\"") { WorkingDirectory = run.Folder, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true };
+            start.Environment["HTTP_PROXY"] = start.Environment["HTTPS_PROXY"] = "http://127.0.0.1:" + run.Backend.Port;
+            start.Environment["SSL_CERT_FILE"] = run.Backend.Authority.CertificatePath;
+            start.Environment["TAXREFUND_PLUGIN_DATA"] = Path.Combine(run.Folder, "settings");
+
+            using (var app = Process.Start(start))
+            {
+                var screen = app.StandardOutput.ReadToEndAsync();
+                var error = app.StandardError.ReadToEndAsync();
+                app.StandardInput.WriteLine(beforeCode);
+                app.StandardInput.Flush();
+                for (var i = 0; i < 240 && !run.Backend.Store.All("SMS").Any(); i++)
+                    Thread.Sleep(250);
+                var code = Regex.Match((string)run.Backend.Store.All("SMS").Last()["Body"], "\\d{5}").Value;
+                app.StandardInput.Write(afterCode.Replace("{code}", code) + "\nquit\n");
+                app.StandardInput.Close();
+                Assert.True(app.WaitForExit(180000), "the app did not quit");
+                return screen.Result + error.Result;
+            }
+        }
+
+        [Fact]
+        public void ANewTouristRegistersWithTheSmsCodeAndReachesTheHomePage()
+        {
+            using (var run = new AppRun())
+            {
+                var screen = RunWithSmsCode(run, "tap Register\ntype Phone number: +370 600 12345\ntap Next wizard step",
+                    "type Security code label 2: {code}\ntap Next wizard step\n"
+                    + "type First name: Ana\ntype Last name: Cohen\ntype date: 05/01/1990\ntype Email address: ana@example.com\n"
+                    + "type Password: Secret123!\ntype Confirm password: Secret123!\ntype switch: on\ntap Next wizard step\n"
+                    + "type Select country of residence: Israel\ntap Israel\ntype Street 1: Herzl 5\ntype City: Haifa\ntype ZIP code: 3100001\ntype Passport number: IL7654321\ntap Next wizard step\n"
+                    + "tap Finish wizard step");
+
+                Assert.Equal("0037060012345", (string)run.Backend.Store.All("SMS").Single()["To"]);
+                Assert.Contains("Home title", screen.Split("> tap Finish wizard step")[1]);
+                var tourist = run.Backend.Store.Where("Tourist", "PhoneNumber", "0037060012345").Single();
+                Assert.Equal("0037060012345", (string)run.Backend.Store.Get("User", (string)tourist["UserId"])["UserName"]);
+            }
+        }
+
+        [Fact]
+        public void ForgotPasswordAsksTheServerToResetTheTouristsPassword()
+        {
+            using (var run = new AppRun())
+            {
+                var screen = run.Run("tap Forgot password\ntype Phone number: " + AppRun.TouristPhone + "\ntap Reset password");
+                Assert.Contains("Reset password complete message", screen);
+                Assert.Equal("ab28aeb8-c276-4286-8e76-ada47efdbcd8", (string)run.Backend.Store.All("PasswordReset").Single()["UserId"]);
+            }
+        }
+    }
+}
