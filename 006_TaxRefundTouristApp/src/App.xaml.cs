@@ -325,37 +325,14 @@ namespace TaxRefund_TouristApp
                 {
                     if (!string.IsNullOrEmpty(Settings.RefreshToken) && IsBusyWithRefreshToken == false)
                     {
-                        var refreshtokenModel = new List<KeyValuePair<string, string>>
-                        {
-                            new KeyValuePair<string, string>("refresh_token", Settings.RefreshToken),
-                            new KeyValuePair<string, string>("grant_type", "refresh_token"),
-                            new KeyValuePair<string, string>("client_id", AppConfig.ClientId),
-                            new KeyValuePair<string, string>("client_secret", AppConfig.ClientSecret)
-                        };
-
-                        var refreshtokenclient = HttpClientService.HttpClient;
-                        
-                        var content = new FormUrlEncodedContent(refreshtokenModel);
-
                         // Set before the await so that a second call arriving while the request is
                         // in flight skips the refresh instead of sending the same refresh token
                         // twice.
                         IsBusyWithRefreshToken = true;
-                        var response = await refreshtokenclient.PostAsync($"{AppConfig.IdentityServerUrl}/connect/token", content);
+                        var response = await PostRefreshTokenAsync();
 
                         if (response.IsSuccessStatusCode)
                         {
-                            var responseContent =  await response.Content.ReadAsStringAsync();
-                            TokenResponse tokenResponse = JsonConvert.DeserializeObject<TokenResponse>(responseContent);
-                            
-                            Settings.AccessToken = tokenResponse.access_token;
-                            // Expiry is measured from the local clock when the response arrives.
-                            // An expires_in of 3600 gives now plus one hour.
-                            Settings.AccessTokenExpirationDate = DateTime.Now.AddSeconds(tokenResponse.expires_in);
-                            // The refresh token from the response replaces the stored one, so the
-                            // old one is not reused on the next renewal.
-                            Settings.RefreshToken = tokenResponse.refresh_token;
-                            
                             IsBusyWithRefreshToken = false;
                         }
                         else
@@ -374,6 +351,40 @@ namespace TaxRefund_TouristApp
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Posts the stored refresh token to connect/token; on success the new tokens are stored.
+        /// </summary>
+        public static async Task<HttpResponseMessage> PostRefreshTokenAsync()
+        {
+            var refreshtokenModel = new List<KeyValuePair<string, string>>
+            {
+                new KeyValuePair<string, string>("refresh_token", Settings.RefreshToken),
+                new KeyValuePair<string, string>("grant_type", "refresh_token"),
+                new KeyValuePair<string, string>("client_id", AppConfig.ClientId),
+                new KeyValuePair<string, string>("client_secret", AppConfig.ClientSecret)
+            };
+
+            var refreshtokenclient = HttpClientService.HttpClient;
+            
+            var content = new FormUrlEncodedContent(refreshtokenModel);
+            var response = await refreshtokenclient.PostAsync($"{AppConfig.IdentityServerUrl}/connect/token", content);
+
+            if (response.IsSuccessStatusCode)
+            {
+                var responseContent =  await response.Content.ReadAsStringAsync();
+                TokenResponse tokenResponse = JsonConvert.DeserializeObject<TokenResponse>(responseContent);
+                
+                Settings.AccessToken = tokenResponse.access_token;
+                // Expiry is measured from the local clock when the response arrives.
+                // An expires_in of 3600 gives now plus one hour.
+                Settings.AccessTokenExpirationDate = DateTime.Now.AddSeconds(tokenResponse.expires_in);
+                // The refresh token from the response replaces the stored one, so the
+                // old one is not reused on the next renewal.
+                Settings.RefreshToken = tokenResponse.refresh_token;
+            }
+            return response;
         }
 
         public bool IsLoggedOfPage(Page page)

@@ -1,8 +1,10 @@
 // Stand-in of the product's REST backend (not in this repository): the backend's own part of the
 // aggregate calls (device activation, issuing, voiding, refund check and refund, the retailer
 // report), the refund calculation and the queue jobs (form refill, form save, SMS), done plainly over
-// the stored data. The refund and fee arithmetic is 001's RefundTable.
+// the stored data. The refund and fee arithmetic is 001's (RefundTable, CashFeeTableLine, RefundAgentHelpers).
 using JALDAREL.Common.DTOModels.Country;
+using JALDAREL.Common.DTOModels.RefundAgentCashFeeTable;
+using JALDAREL.Common.Helpers;
 using JALDAREL.Common.V2.Enums;
 using Newtonsoft.Json.Linq;
 using System;
@@ -204,7 +206,7 @@ namespace Backend
                 ["TransactionId"] = form["TransactionId"],
                 ["SalesAmount"] = Json.Number(form["SalesAmount1"]) + Json.Number(form["SalesAmount2"]) + Json.Number(form["SalesAmount3"]),
                 ["RefundAmount"] = Json.Number(form["RefundAmount"]),
-                ["PaymentAmount"] = Json.Number(form["RefundAmount"]) - fees.Tourist,
+                ["PaymentAmount"] = RefundAgentHelpers.CalculatePaymentAmount(Json.Number(form["RefundAmount"]), fees.Tourist),
                 ["RefundTableId"] = formDevice?["RefundTableId"] ?? 0,
                 ["TouristRefundCashFee"] = fees.Tourist,
                 ["ProviderRefundCashFee"] = fees.Provider,
@@ -234,7 +236,7 @@ namespace Backend
                     var fees = CashFee(device["Id"], Json.Number(form["RefundAmount"]));
                     form["Status"] = Completed;
                     form["CompleteDate"] = form["PaymentDate"] = DateTime.UtcNow;
-                    form["PaymentAmount"] = Json.Number(form["RefundAmount"]) - fees.Tourist;
+                    form["PaymentAmount"] = RefundAgentHelpers.CalculatePaymentAmount(Json.Number(form["RefundAmount"]), fees.Tourist);
                     if (model["StampDate"] != null && model["StampDate"].Type != JTokenType.Null)
                         form["StampDate"] = model["StampDate"];
                     refunded.Add(_store.Update("Voucher", form));
@@ -259,7 +261,7 @@ namespace Backend
                     ["NumberOfForms"] = refunded.Count,
                     ["RefundAmount"] = amount,
                     ["CashFee"] = Math.Round(cashFee, 2),
-                    ["NetRefund"] = Math.Round(amount - cashFee, 2),
+                    ["NetRefund"] = Math.Round(refunded.Sum(x => Json.Number(x["PaymentAmount"])), 2),
                     ["Currency"] = refunded[0]["Currency"],
                     ["FormIds"] = string.Join(";", refunded.Select(x => (string)x["Id"])),
                     ["Date"] = DateTime.UtcNow,
@@ -486,9 +488,9 @@ namespace Backend
             if (line == null)
                 return (0, 0);
 
-            var fee = (bool?)line["Percentage"] != false ? refund * Json.Number(line["CashFeeAmount"]) / 100 : Json.Number(line["CashFeeAmount"]);
-            var touristShare = line["TouristPays"] == null || line["TouristPays"].Type == JTokenType.Null ? 100 : Json.Number(line["TouristPays"]);
-            return (Math.Round(fee * touristShare / 100, 2), Math.Round(fee * Json.Number(line["ProviderPays"]) / 100, 2));
+            var feeLine = line.ToObject<CashFeeTableLine>();
+            var fee = feeLine.CalculateCashFee(refund);
+            return (feeLine.CalculateTouristPays(fee), feeLine.CalculateProviderPays(fee));
         }
 
         /// <summary>

@@ -144,6 +144,34 @@ namespace Backend
         }
 
         /// <summary>
+        /// Applies a v2 query to a store's rows: every where, IN and group element in turn (so they
+        /// all must hold), then, unless counting, the order elements (the first one with OrderBy,
+        /// the rest with ThenBy) and Skip and Take. The mode and the selected columns are left to
+        /// the caller, who picks the rows, the first row, the count or the sum from the result.
+        /// </summary>
+        public static IQueryable<T> CompileQuery<T>(this V2Query q, IQueryable<T> query, bool ignoreNotMappedProperties = true) where T : IDTFBaseEntity
+        {
+            foreach (var element in q.QueryElements.Where(x => x is IWhereQueryableGroupElement))
+                query = element.Compile(query, ignoreNotMappedProperties);
+
+            if (q.IsCountEnabled)
+                return query;
+
+            var orderByElements = q.QueryElements.OfType<JALDAREL.Common.V2.Models.Query.OrderByQueryableElement>().ToList();
+            for (var i = 0; i < orderByElements.Count; i++)
+                query = orderByElements[i].Compile(query, i == 0);
+
+            if (q.Skip.HasValue && q.Take.HasValue)
+                return new JALDAREL.Common.V2.Models.Query.SkipAndTakeQueryableElement(q.Skip.Value, q.Take.Value).Compile(query);
+            if (q.Skip.HasValue)
+                query = query.Skip(q.Skip.Value);
+            if (q.Take.HasValue)
+                query = query.Take(q.Take.Value);
+
+            return query;
+        }
+
+        /// <summary>
         /// Runs the compiled query over the rows read as T and gives back the stored rows it kept,
         /// in its order (so fields of the other API version are not lost).
         /// </summary>

@@ -19,7 +19,7 @@ namespace JALDAREL.Common.V2.Tests
             new Voucher { Id = Guid.NewGuid(), TransactionId = transactionId, Status = status, PaymentAmount = paymentAmount, IssueDateTime = new DateTime(2024, 5, day), Device_Id = device ?? Device };
 
         [Fact]
-        public void CompileQuery_AfterTheJsonTrip_FiltersOrdersAndPagesLikeTheClientAsked()
+        public void QueryElements_AfterTheJsonTrip_FilterAndOrderLikeTheClientAsked()
         {
             var forms = new List<Voucher>
             {
@@ -41,13 +41,13 @@ namespace JALDAREL.Common.V2.Tests
                 ParameterizedQuery.GenerateWhereQueryElement(nameof(Voucher.Device_Id), Device.ToString()));
             query.AddInQueryElement(nameof(Voucher.TransactionId), "A1", "A2", "A3", "A4", "A5", "A7");
             query.AddOrderByQueryElement(nameof(Voucher.IssueDateTime), OrderDirectionEnum.Descending);
-            query.Skip = 1;
-            query.Take = 2;
 
             var received = JsonConvert.DeserializeObject<ParameterizedQuery>(JsonConvert.SerializeObject(query));
-            var result = received.CompileQuery(forms.AsQueryable()).Select(x => x.TransactionId).ToList();
+            var result = forms.AsQueryable();
+            foreach (var element in received.QueryElements)
+                result = element.Compile(result);
 
-            Assert.Equal(new[] { "A3", "A1" }, result);
+            Assert.Equal(new[] { "A3", "A1" }, new SkipAndTakeQueryableElement(1, 2).Compile(result).Select(x => x.TransactionId));
         }
     }
 }

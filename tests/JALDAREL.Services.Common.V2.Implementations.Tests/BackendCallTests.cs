@@ -51,7 +51,7 @@ namespace JALDAREL.Services.Common.V2.Implementations.Tests
             Assert.Equal("Bearer t1", sent.Headers["Authorization"]);
             Assert.Equal("de", sent.Headers["Accept-Language"]);
             var stored = new[] { new Voucher { TransactionId = "LT-1" }, new Voucher { TransactionId = "LT-2" } }.AsQueryable();
-            Assert.Equal("LT-1", JsonConvert.DeserializeObject<ParameterizedQuery>(sent.Body).CompileQuery(stored).Single().TransactionId);
+            Assert.Equal("LT-1", JsonConvert.DeserializeObject<ParameterizedQuery>(sent.Body).QueryElements.Single().Compile(stored).Single().TransactionId);
             Assert.Equal(error == "", response.IsSuccess);
             if (response.IsSuccess)
                 Assert.Equal("LT-1", ((PaginatedResponse<IEnumerable<Voucher>>)response).Content.Single().TransactionId);

@@ -28,8 +28,10 @@ namespace Jobs.Tests
         /// <summary>
         /// Starts the app, types the commands (one a line) and returns what the screen showed. A POS
         /// terminal serial makes it the retailer's app; the settings stay between runs of one AppRun.
+        /// Once the commands are typed, later (which may wait) gives the commands typed next; change
+        /// alters how the app is started.
         /// </summary>
-        public string Run(string commands, string serial = null, string bluetooth = "00:11:22:33:44:55")
+        public string Run(string commands, string serial = null, string bluetooth = "00:11:22:33:44:55", Func<string> later = null, Action<ProcessStartInfo> change = null)
         {
             var root = AppContext.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "JALDAREL.sln")))
@@ -52,13 +54,17 @@ namespace Jobs.Tests
             start.Environment["MONO_ANDROID_CALL_LOG"] = Path.Combine(Folder, "device-calls.log");
             if (serial != null)
                 start.Environment["ANDROID_SERIAL"] = serial;
+            change?.Invoke(start);
 
             using (var app = Process.Start(start))
             {
                 var error = app.StandardError.ReadToEndAsync();
-                app.StandardInput.Write(commands.Trim() + "\nquit\n");
-                app.StandardInput.Close();
                 var screen = app.StandardOutput.ReadToEndAsync();
+                app.StandardInput.Write(commands.Trim() + "\n");
+                if (later != null)
+                    app.StandardInput.Write(later() + "\n");
+                app.StandardInput.Write("quit\n");
+                app.StandardInput.Close();
                 Assert.True(app.WaitForExit(180000), "the app did not quit");
                 return screen.Result + error.Result;
             }

@@ -1,9 +1,5 @@
-using Newtonsoft.Json.Linq;
-using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Threading.Tasks;
+using System.Threading;
 
 namespace Jobs.Tests
 {
@@ -24,12 +20,12 @@ namespace Jobs.Tests
             {
                 var screen = run.Run(Activate + AddBoth + "tap Pay out", serial: "WNET0001");
 
-                Assert.Contains(Unstamped + "  242 €  32.6 €", screen);
+                Assert.Contains(Unstamped + "  242 €  32.5 €", screen);
                 Assert.All(run.Backend.Store.All("Voucher").Where(x => ((string)x["TransactionId"]).StartsWith("LTU01001001003")),
                     x => Assert.Equal(4, (int)x["Status"]));
                 var report = run.Printed("page-*.html");
                 Assert.Contains("50.4 EUR", report);   // refunded
-                Assert.Contains("48.4 EUR", report);   // paid out, less the cash fee of 1 EUR a form
+                Assert.Contains("48 EUR", report);     // paid out: each form less the cash fee of 1 EUR, floored to 0.5
             }
         }
 
@@ -38,10 +34,10 @@ namespace Jobs.Tests
         {
             using (var run = new AppRun())
             {
-                var screen = run.Run(Activate + AddBoth + "tap Pay out and don't print\ntap menu\ntap NAVIGATION REFUND AGENT RECEIPTS TEXT\ntap 48.4€\ntap Print receipt copy", serial: "WNET0001");
+                var screen = run.Run(Activate + AddBoth + "tap Pay out and don't print\ntap menu\ntap NAVIGATION REFUND AGENT RECEIPTS TEXT\ntap 48€\ntap Print receipt copy", serial: "WNET0001");
 
                 Assert.Contains("4f8a2c6e-1b3d-4e5f-9a7c-0d2e4f6a8b01\n4f8a2c6e-1b3d-4e5f-9a7c-0d2e4f6a8b02", screen);
-                Assert.Contains("48.4 EUR", run.Printed("page-*.html"));
+                Assert.Contains("48 EUR", run.Printed("page-*.html"));
             }
         }
 
@@ -70,27 +66,7 @@ namespace Jobs.Tests
         }
 
         [Fact]
-        public void TheTokenRenewalJobRenewsATokenAboutToExpire()
-        {
-            using (var run = new AppRun())
-            {
-                run.Run(Activate, serial: "WNET0001");
-                var file = Path.Combine(run.Folder, "settings", "settings.json");
-                var settings = JObject.Parse(File.ReadAllText(file));
-                var refreshToken = (string)settings["RefreshToken"];
-                settings["AccessTokenExpirationDate"] = DateTime.Now.AddMinutes(5).ToString("o");
-                File.WriteAllText(file, settings.ToString());
-
-                run.Run("tap menu", serial: "WNET0001");
-
-                settings = JObject.Parse(File.ReadAllText(file));
-                Assert.NotEqual(refreshToken, (string)settings["RefreshToken"]);
-                Assert.True(DateTime.Parse((string)settings["AccessTokenExpirationDate"]) > DateTime.Now.AddMinutes(30));
-            }
-        }
-
-        [Fact]
-        public async Task TheRefundDeskIsToldWhenItsConnectionIsBack()
+        public void TheRefundDeskIsToldWhenItsConnectionIsBack()
         {
             using (var run = new AppRun())
             {
@@ -98,34 +74,14 @@ namespace Jobs.Tests
 
                 // Offline: the app in a network namespace of its own, with only loopback, until a
                 // link comes up there after some seconds.
-                var root = AppContext.BaseDirectory;
-                while (!File.Exists(Path.Combine(root, "JALDAREL.sln")))
-                    root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-                var host = Directory.GetFiles(Path.Combine(root, "stubs", "AndroidHost", "bin"), "AndroidHost.dll", SearchOption.AllDirectories)
-                    .OrderByDescending(File.GetLastWriteTimeUtc).First();
-                var start = new ProcessStartInfo("unshare", "-rn sh -c \"ip link set lo up; (sleep 8; ip link add v0 type veth peer name v1; ip link set v0 up; ip link set v1 up) & exec dotnet '" + host + "'\"")
+                var screen = run.Run("type 1 " + Stamped, serial: "WNET0001", later: () => { Thread.Sleep(15000); return ""; }, change: start =>
                 {
-                    WorkingDirectory = run.Folder,
-                    RedirectStandardInput = true,
-                    RedirectStandardOutput = true,
-                    RedirectStandardError = true
-                };
-                start.Environment["TAXREFUND_PLUGIN_DATA"] = Path.Combine(run.Folder, "settings");
-                start.Environment["ANDROID_SERIAL"] = "WNET0001";
-                start.Environment["ANDROID_BLUETOOTH_BONDED"] = "00:11:22:33:44:55";
+                    start.Arguments = "-rn sh -c \"ip link set lo up; (sleep 8; ip link add v0 type veth peer name v1; ip link set v0 up; ip link set v1 up) & exec dotnet " + start.Arguments.Replace('"', '\'') + "\"";
+                    start.FileName = "unshare";
+                });
 
-                using (var app = Process.Start(start))
-                {
-                    var error = app.StandardError.ReadToEndAsync();
-                    var screen = app.StandardOutput.ReadToEndAsync();
-                    app.StandardInput.WriteLine("type 1 " + Stamped);
-                    await Task.Delay(15000);
-                    app.StandardInput.Close();
-                    Assert.True(app.WaitForExit(60000), "the app did not quit");
-
-                    Assert.Contains("Digital Tax Free: Connection is back", await screen + await error);
-                    Assert.DoesNotContain("Total payment amount", await screen);   // typed offline: not checked
-                }
+                Assert.Contains("Digital Tax Free: Connection is back", screen);
+                Assert.DoesNotContain("Total payment amount", screen);   // typed offline: not checked
             }
         }
     }

@@ -1,6 +1,3 @@
-using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -18,29 +15,13 @@ namespace Jobs.Tests
         /// </summary>
         static string RunWithSmsCode(AppRun run, string beforeCode, string afterCode)
         {
-            var root = AppContext.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "JALDAREL.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            var host = Directory.GetFiles(Path.Combine(root, "stubs", "AndroidHost", "bin"), "AndroidHost.dll", SearchOption.AllDirectories).OrderByDescending(File.GetLastWriteTimeUtc).First();
-            var start = new ProcessStartInfo("dotnet", "\"" + host + "\"") { WorkingDirectory = run.Folder, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true };
-            start.Environment["HTTP_PROXY"] = start.Environment["HTTPS_PROXY"] = "http://127.0.0.1:" + run.Backend.Port;
-            start.Environment["SSL_CERT_FILE"] = run.Backend.Authority.CertificatePath;
-            start.Environment["TAXREFUND_PLUGIN_DATA"] = Path.Combine(run.Folder, "settings");
-
-            using (var app = Process.Start(start))
+            return run.Run(beforeCode, later: () =>
             {
-                var screen = app.StandardOutput.ReadToEndAsync();
-                var error = app.StandardError.ReadToEndAsync();
-                app.StandardInput.WriteLine(beforeCode);
-                app.StandardInput.Flush();
                 for (var i = 0; i < 240 && !run.Backend.Store.All("SMS").Any(); i++)
                     Thread.Sleep(250);
                 var code = Regex.Match((string)run.Backend.Store.All("SMS").Last()["Body"], "\\d{5}").Value;
-                app.StandardInput.Write(afterCode.Replace("{code}", code) + "\nquit\n");
-                app.StandardInput.Close();
-                Assert.True(app.WaitForExit(180000), "the app did not quit");
-                return screen.Result + error.Result;
-            }
+                return afterCode.Replace("{code}", code);
+            });
         }
 
         [Fact]

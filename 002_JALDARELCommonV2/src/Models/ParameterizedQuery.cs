@@ -12,7 +12,6 @@ namespace JALDAREL.Common.V2.Models
     /// <summary>
     /// A query that a client posts to "resource/Query": where, IN and order elements, the columns
     /// to select, paging and the mode that says what comes back (rows, first row, count or sum).
-    /// The server runs it over its store through CompileQuery.
     /// </summary>
     public class ParameterizedQuery
     {
@@ -107,34 +106,6 @@ namespace JALDAREL.Common.V2.Models
         public static WhereQueryableElementGroup GenerateWhereQueryElementGroup(bool groupWithParentesis, WhereOperatorEnum operation = WhereOperatorEnum.And, params IWhereQueryableGroupElement[] group)
         {
             return new WhereQueryableElementGroup(groupWithParentesis, operation, group);
-        }
-
-        /// <summary>
-        /// Applies the query to a store's rows: every where, IN and group element in turn (so they
-        /// all must hold), then, unless counting, the order elements (the first one with OrderBy,
-        /// the rest with ThenBy) and Skip and Take. The mode and the selected columns are left to
-        /// the caller, who picks the rows, the first row, the count or the sum from the result.
-        /// </summary>
-        public IQueryable<T> CompileQuery<T>(IQueryable<T> query, bool ignoreNotMappedProperties = true) where T : IDTFBaseEntity
-        {
-            foreach (var element in QueryElements.Where(x => x is IWhereQueryableGroupElement))
-                query = element.Compile(query, ignoreNotMappedProperties);
-
-            if (IsCountEnabled)
-                return query;
-
-            var orderByElements = QueryElements.OfType<OrderByQueryableElement>().ToList();
-            for (var i = 0; i < orderByElements.Count; i++)
-                query = orderByElements[i].Compile(query, i == 0);
-
-            if (Skip.HasValue && Take.HasValue)
-                return new SkipAndTakeQueryableElement(Skip.Value, Take.Value).Compile(query);
-            if (Skip.HasValue)
-                query = query.Skip(Skip.Value);
-            if (Take.HasValue)
-                query = query.Take(Take.Value);
-
-            return query;
         }
     }
 }

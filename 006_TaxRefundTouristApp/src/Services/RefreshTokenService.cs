@@ -8,7 +8,7 @@ namespace TaxRefund_TouristApp.Services
 {
     /// <summary>
     /// Renews the stored access token with the stored refresh token at the identity server, once
-    /// the token is within timeInAdvance of its expiry. The new tokens are saved in Settings and
+    /// the token is within timeInAdvance of its expiry. App.PostRefreshTokenAsync saves the new tokens and
     /// the new access token is the result; a token not yet due, a missing refresh token or a
     /// refused refresh gives a failed result. While nobody is logged in (registration, password
     /// reset) the app's own client-credentials token is the result, as the v2 AccessTokenProvider
@@ -41,24 +41,13 @@ namespace TaxRefund_TouristApp.Services
                 return new HttpRequestResult<string>(new System.Collections.Generic.List<HttpRequestResultError> { new HttpRequestResultError { message = "The access token is not due for renewal." } });
             }
 
-            var response = await HttpClientService.HttpClient.RequestRefreshTokenAsync(new RefreshTokenRequest
+            var response = await App.PostRefreshTokenAsync();
+            if (!response.IsSuccessStatusCode)
             {
-                Address = AppConfig.LoginUrl,
-                ClientId = AppConfig.ClientId,
-                ClientSecret = AppConfig.ClientSecret,
-                RefreshToken = Settings.RefreshToken
-            });
-
-            if (response.IsError)
-            {
-                return new HttpRequestResult<string>(new System.Collections.Generic.List<HttpRequestResultError> { new HttpRequestResultError { message = response.Error } }) { statusCode = (int)response.HttpStatusCode };
+                return new HttpRequestResult<string>(new System.Collections.Generic.List<HttpRequestResultError> { new HttpRequestResultError { message = response.ReasonPhrase } }) { statusCode = (int)response.StatusCode };
             }
 
-            Settings.AccessToken = response.AccessToken;
-            Settings.AccessTokenExpirationDate = DateTime.Now.AddSeconds(response.ExpiresIn);
-            Settings.RefreshToken = response.RefreshToken;
-
-            return new HttpRequestResult<string> { isSuccessful = true, result = response.AccessToken };
+            return new HttpRequestResult<string> { isSuccessful = true, result = Settings.AccessToken };
         }
     }
 }

@@ -29,11 +29,6 @@ namespace Android.App
 
         public class DateSetEventArgs : EventArgs
         {
-            public DateSetEventArgs(DateTime date)
-            {
-                Date = date;
-            }
-
             public DateTime Date { get; }
         }
     }
@@ -43,12 +38,6 @@ namespace Android.Content
 {
     public partial class DialogClickEventArgs : EventArgs
     {
-        public DialogClickEventArgs(int which)
-        {
-            Which = which;
-        }
-
-        public int Which { get; }
     }
 }
 

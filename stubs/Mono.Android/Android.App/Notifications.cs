@@ -16,7 +16,6 @@ namespace Android.App
 
         public string Title { get; set; }
         public string Text { get; set; }
-        public string ChannelId { get; set; }
         public long When { get; set; }
     }
 
@@ -27,13 +26,9 @@ namespace Android.App
             : base(JNIEnv.AllocObject("android/app/NotificationChannel"), JniHandleOwnership.TransferLocalRef)
         {
             Id = id;
-            Name = name;
-            Importance = importance;
         }
 
         public string Id { get; }
-        public string Name { get; }
-        public NotificationImportance Importance { get; }
         public string Description { get; set; }
     }
 
@@ -62,18 +57,11 @@ namespace Android.App
 
     public enum NotificationImportance
     {
-        None = 0,
-        Min = 1,
-        Low = 2,
         Default = 3,
-        High = 4,
-        Max = 5,
     }
 
     public enum NotificationVisibility
     {
-        Secret = -1,
-        Private = 0,
         Public = 1,
     }
 

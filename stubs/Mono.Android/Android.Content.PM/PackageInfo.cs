@@ -11,7 +11,6 @@ namespace Android.Content.PM
         {
         }
 
-        public string PackageName { get; set; }
         public string VersionName { get; set; }
         public int VersionCode { get; set; }
     }

@@ -15,7 +15,7 @@ namespace Android.Content.PM
         {
             if (packageName != Manifest.Package)
                 throw new NameNotFoundException(packageName);
-            return new PackageInfo { PackageName = packageName, VersionName = Manifest.VersionName, VersionCode = Manifest.VersionCode };
+            return new PackageInfo { VersionName = Manifest.VersionName, VersionCode = Manifest.VersionCode };
         }
 
         static (string, string, int) ReadManifest()
@@ -46,6 +46,5 @@ namespace Android.Content.PM
     [Flags]
     public enum PackageInfoFlags
     {
-        None = 0,
     }
 }

@@ -8,12 +8,6 @@ namespace Android.Content
         public ComponentName(string pkg, string cls)
             : base(JNIEnv.AllocObject("android/content/ComponentName"), JniHandleOwnership.TransferLocalRef)
         {
-            PackageName = pkg;
-            ClassName = cls;
         }
-
-        public string PackageName { get; }
-
-        public string ClassName { get; }
     }
 }

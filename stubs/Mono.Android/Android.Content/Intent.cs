@@ -2,8 +2,6 @@
 // with extras), IntentFilter, BroadcastReceiver (receives broadcast intents) and the BindService
 // flags.
 using System;
-using System.Collections.Generic;
-using Android.OS;
 using Android.Runtime;
 
 namespace Android.Content
@@ -11,30 +9,17 @@ namespace Android.Content
     [Register("android/content/Intent", DoNotGenerateAcw = true)]
     public partial class Intent : global::Java.Lang.Object
     {
-        readonly Dictionary<string, IParcelable> extras = new Dictionary<string, IParcelable>();
-
         public Intent()
             : base(JNIEnv.AllocObject("android/content/Intent"), JniHandleOwnership.TransferLocalRef)
         {
         }
 
-        public string Action { get; set; }
+        public string Action { get; }
 
-        public ComponentName Component { get; private set; }
+        public Intent SetComponent(ComponentName component) => this;
 
-        public Intent SetComponent(ComponentName component)
-        {
-            Component = component;
-            return this;
-        }
-
-        public Intent PutExtra(string name, IParcelable value)
-        {
-            extras[name] = value;
-            return this;
-        }
-
-        public global::Java.Lang.Object GetParcelableExtra(string name) => extras.TryGetValue(name, out var value) ? value as global::Java.Lang.Object : null;
+        /// <summary>Null: nothing on the host puts extras into an intent.</summary>
+        public global::Java.Lang.Object GetParcelableExtra(string name) => null;
     }
 
     [Register("android/content/IntentFilter", DoNotGenerateAcw = true)]
@@ -43,10 +28,7 @@ namespace Android.Content
         public IntentFilter(string action)
             : base(JNIEnv.AllocObject("android/content/IntentFilter"), JniHandleOwnership.TransferLocalRef)
         {
-            Action = action;
         }
-
-        internal string Action { get; }
     }
 
     [Register("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
@@ -63,7 +45,6 @@ namespace Android.Content
     [Flags]
     public enum Bind
     {
-        None = 0,
         AutoCreate = 1,
     }
 }

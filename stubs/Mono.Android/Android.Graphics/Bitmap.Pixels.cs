@@ -74,12 +74,6 @@ namespace Android.Graphics
             IsRecycled = true;
         }
 
-        public int DescribeContents() => 0;
-
-        public void WriteToParcel(Parcel dest, ParcelableWriteFlags flags)
-        {
-        }
-
         public sealed partial class CompressFormat : global::Java.Lang.Object
         {
             CompressFormat()

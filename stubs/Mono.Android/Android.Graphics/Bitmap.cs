@@ -23,14 +23,11 @@ namespace Android.Graphics
                 throw new global::System.ArgumentException("width and height must be > 0");
             this.width = width;
             this.height = height;
-            BitmapConfig = config;
         }
 
         public int Width => width;
 
         public int Height => height;
-
-        public Config BitmapConfig { get; }
 
         public static Bitmap CreateBitmap(int width, int height, Config config) => new Bitmap(width, height, config);
 

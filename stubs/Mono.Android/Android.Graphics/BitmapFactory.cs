@@ -14,11 +14,6 @@ namespace Android.Graphics
     [Register("android/graphics/BitmapFactory", DoNotGenerateAcw = true)]
     public partial class BitmapFactory : global::Java.Lang.Object
     {
-        internal BitmapFactory(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
         /// <summary>The image in the file, shrunk by opts.InSampleSize; with opts.InJustDecodeBounds
         /// only its size is read (into opts) and null returned. Null when the file is no image.</summary>
         public static Bitmap DecodeFile(string pathName, Options opts)
@@ -71,10 +66,7 @@ namespace Android.Graphics
         public Canvas(Bitmap bitmap)
             : base(JNIEnv.AllocObject("android/graphics/Canvas"), JniHandleOwnership.TransferLocalRef)
         {
-            Bitmap = bitmap;
         }
-
-        internal Bitmap Bitmap { get; }
     }
 
     [Register("android/graphics/Matrix", DoNotGenerateAcw = true)]
@@ -98,9 +90,5 @@ namespace Android.Graphics
     [Register("android/graphics/Paint", DoNotGenerateAcw = true)]
     public partial class Paint : global::Java.Lang.Object
     {
-        public Paint()
-            : base(JNIEnv.AllocObject("android/graphics/Paint"), JniHandleOwnership.TransferLocalRef)
-        {
-        }
     }
 }

@@ -1,7 +1,6 @@
 // Stand-in for Mono.Android: android.os.Build (what device this is). The host is a device of no
 // maker: the model is the machine's name, the serial number its ANDROID_SERIAL variable
 // (Android's own name for it), and the Android version is 11 (API 30), a POS terminal's.
-using System;
 using Android.Runtime;
 
 namespace Android.OS
@@ -9,11 +8,6 @@ namespace Android.OS
     [Register("android/os/Build", DoNotGenerateAcw = true)]
     public partial class Build : global::Java.Lang.Object
     {
-        internal Build(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
         public static string Model => System.Environment.MachineName;
 
         public static string Serial => System.Environment.GetEnvironmentVariable("ANDROID_SERIAL") ?? "unknown";
@@ -27,14 +21,8 @@ namespace Android.OS
     public enum BuildVersionCodes
     {
         Kitkat = 19,
-        Lollipop = 21,
-        M = 23,
-        N = 24,
         O = 26,
-        P = 28,
-        Q = 29,
         R = 30,
-        S = 31,
         Tiramisu = 33,
     }
 }

@@ -1,7 +1,6 @@
 // Stand-in for Mono.Android: android.os.Environment (the device's storage folders). The device's
 // shared storage is the folder ./run/storage under the current folder (ANDROID_STORAGE names
 // another); the public folders are made inside it when asked for.
-using System;
 using System.IO;
 using Android.Runtime;
 
@@ -10,11 +9,6 @@ namespace Android.OS
     [Register("android/os/Environment", DoNotGenerateAcw = true)]
     public partial class Environment : global::Java.Lang.Object
     {
-        internal Environment(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-
         public static string DirectoryDownloads => "Download";
 
         public static global::Java.IO.File ExternalStorageDirectory => Folder(System.Environment.GetEnvironmentVariable("ANDROID_STORAGE") ?? Path.Combine("run", "storage"));

@@ -61,9 +61,6 @@ namespace Android.OS
         {
         }
 
-        public int What { get; set; }
-        public int Arg1 { get; set; }
-        public int Arg2 { get; set; }
         public Messenger ReplyTo { get; set; }
         public Handler Target { get; set; }
         public long When { get; internal set; }
@@ -77,7 +74,7 @@ namespace Android.OS
 
         public static Message Obtain(Handler h) => new Message { Target = h };
 
-        public static Message Obtain(Handler h, int what, int arg1, int arg2) => new Message { Target = h, What = what, Arg1 = arg1, Arg2 = arg2 };
+        public static Message Obtain(Handler h, int what, int arg1, int arg2) => new Message { Target = h };
     }
 
     /// <summary>A reference to a Handler that another component can send messages to; in this
@@ -98,8 +95,6 @@ namespace Android.OS
         {
             binder = target as MessengerBinder ?? throw new ArgumentException("The binder is not a messenger's", nameof(target));
         }
-
-        public IBinder Binder => binder;
 
         public void Send(Message message) => binder.Target.SendMessage(message);
 

@@ -6,6 +6,5 @@ namespace Android.OS
     [Register("android/os/IBinder$DeathRecipient", "", "Android.OS.IBinderDeathRecipientInvoker")]
     public partial interface IBinderDeathRecipient : IJavaObject
     {
-        void BinderDied();
     }
 }

@@ -8,9 +8,6 @@ namespace Android.OS
     [Register("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
     public partial interface IParcelable : IJavaObject
     {
-        int DescribeContents();
-
-        void WriteToParcel(Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
     }
 
     [Register("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
@@ -30,7 +27,5 @@ namespace Android.OS
     [Flags]
     public enum ParcelableWriteFlags
     {
-        None = 0,
-        ReturnValue = 1,
     }
 }

@@ -15,8 +15,6 @@ namespace Android.Runtime
         public static IntPtr NewLocalRef(IntPtr jobject) => JavaVM.NewRef(JavaVM.Get(jobject));
         public static void DeleteLocalRef(IntPtr jobject) => JavaVM.DeleteRef(jobject);
         public static void DeleteGlobalRef(IntPtr jobject) => JavaVM.DeleteRef(jobject);
-        public static void DeleteWeakGlobalRef(IntPtr jobject) => JavaVM.DeleteRef(jobject);
-        public static bool IsSameObject(IntPtr ref1, IntPtr ref2) => JavaVM.Get(ref1) == JavaVM.Get(ref2);
 
         public static void DeleteRef(IntPtr handle, JniHandleOwnership transfer)
         {
@@ -29,13 +27,9 @@ namespace Android.Runtime
             return value == null ? IntPtr.Zero : NewLocalRef(value.Handle);
         }
 
-        public static IntPtr ToJniHandle(IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-
         // ---- classes ----
 
         public static IntPtr FindClass(string classname) => JavaVM.NewRef(JavaVM.Class(classname.Replace('.', '/')));
-
-        public static IntPtr FindClass(Type type) => FindClass(JavaVM.JavaNameOf(type));
 
         public static IntPtr GetObjectClass(IntPtr jobject) => JavaVM.NewRef(JavaVM.Class(JavaVM.Get(jobject).ClassName));
 
@@ -53,22 +47,6 @@ namespace Android.Runtime
 
         // ---- construction ----
 
-        public static unsafe IntPtr StartCreateInstance(Type type, string jniCtorSignature, JValue* constructorParameters)
-        {
-            return StartCreateInstance(JavaVM.JavaNameOf(type), jniCtorSignature, constructorParameters);
-        }
-
-        public static unsafe IntPtr StartCreateInstance(Type type, string jniCtorSignature, params JValue[] constructorParameters)
-        {
-            fixed (JValue* args = constructorParameters)
-                return StartCreateInstance(type, jniCtorSignature, args);
-        }
-
-        public static unsafe IntPtr StartCreateInstance(IntPtr jclass, string jniCtorSignature, JValue* constructorParameters)
-        {
-            return StartCreateInstance(JavaVM.ClassNameOf(jclass), jniCtorSignature, constructorParameters);
-        }
-
         public static unsafe IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, params JValue[] constructorParameters)
         {
             fixed (JValue* args = constructorParameters)
@@ -82,23 +60,13 @@ namespace Android.Runtime
             return handle;
         }
 
-        public static unsafe void FinishCreateInstance(IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
-        {
-        }
-
         public static unsafe void FinishCreateInstance(IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters)
-        {
-        }
-
-        public static unsafe void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters)
         {
         }
 
         // ---- method ids and calls ----
 
         public static IntPtr GetMethodID(IntPtr kls, string name, string signature) => JavaVM.MethodId(JavaVM.ClassNameOf(kls), name, signature);
-
-        public static IntPtr GetStaticMethodID(IntPtr kls, string name, string signature) => JavaVM.MethodId(JavaVM.ClassNameOf(kls), name, signature);
 
         static unsafe object Call(IntPtr jobject, IntPtr jmethod, JValue* args)
         {
@@ -108,37 +76,15 @@ namespace Android.Runtime
             return JavaVM.Call(method.Class, method.Name, method.Signature, jobject, (long*)args);
         }
 
-        static unsafe object CallStatic(IntPtr jclass, IntPtr jmethod, JValue* args)
-        {
-            var method = JavaVM.Method(jmethod);
-            return JavaVM.Call(method.Class, method.Name, method.Signature, IntPtr.Zero, (long*)args);
-        }
-
         public static unsafe void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* args) => Call(jobject, jmethod, args);
         public static unsafe void CallVoidMethod(IntPtr jobject, IntPtr jmethod) => Call(jobject, jmethod, null);
-        public static unsafe void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue[] args) { fixed (JValue* p = args) Call(jobject, jmethod, p); }
         public static unsafe bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* args) => (bool)Call(jobject, jmethod, args);
         public static unsafe bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod) => (bool)Call(jobject, jmethod, null);
-        public static unsafe sbyte CallByteMethod(IntPtr jobject, IntPtr jmethod, JValue* args) => (sbyte)Call(jobject, jmethod, args);
-        public static unsafe sbyte CallByteMethod(IntPtr jobject, IntPtr jmethod) => (sbyte)Call(jobject, jmethod, null);
-        public static unsafe char CallCharMethod(IntPtr jobject, IntPtr jmethod, JValue* args) => (char)Call(jobject, jmethod, args);
-        public static unsafe short CallShortMethod(IntPtr jobject, IntPtr jmethod, JValue* args) => (short)Call(jobject, jmethod, args);
-        public static unsafe short CallShortMethod(IntPtr jobject, IntPtr jmethod) => (short)Call(jobject, jmethod, null);
         public static unsafe int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* args) => (int)Call(jobject, jmethod, args);
         public static unsafe int CallIntMethod(IntPtr jobject, IntPtr jmethod) => (int)Call(jobject, jmethod, null);
-        public static unsafe long CallLongMethod(IntPtr jobject, IntPtr jmethod, JValue* args) => (long)Call(jobject, jmethod, args);
-        public static unsafe long CallLongMethod(IntPtr jobject, IntPtr jmethod) => (long)Call(jobject, jmethod, null);
         public static unsafe float CallFloatMethod(IntPtr jobject, IntPtr jmethod, JValue* args) => (float)Call(jobject, jmethod, args);
-        public static unsafe float CallFloatMethod(IntPtr jobject, IntPtr jmethod) => (float)Call(jobject, jmethod, null);
-        public static unsafe double CallDoubleMethod(IntPtr jobject, IntPtr jmethod, JValue* args) => (double)Call(jobject, jmethod, args);
         public static unsafe IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* args) => (IntPtr)Call(jobject, jmethod, args);
         public static unsafe IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => (IntPtr)Call(jobject, jmethod, null);
-        public static unsafe IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue[] args) { fixed (JValue* p = args) return (IntPtr)Call(jobject, jmethod, p); }
-
-        public static unsafe void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, JValue* args) => CallStatic(jclass, jmethod, args);
-        public static unsafe int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, JValue* args) => (int)CallStatic(jclass, jmethod, args);
-        public static unsafe IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* args) => (IntPtr)CallStatic(jclass, jmethod, args);
-        public static unsafe IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod) => (IntPtr)CallStatic(jclass, jmethod, null);
 
         // ---- strings ----
 
@@ -178,14 +124,6 @@ namespace Android.Runtime
             return JavaVM.NewRef(new JavaObject(ArrayClassName(typeof(T)), array.Clone()));
         }
 
-        public static IntPtr NewArray(Array array, Type elementType)
-        {
-            if (array == null)
-                return IntPtr.Zero;
-            return JavaVM.NewRef(new JavaObject(ArrayClassName(elementType), array.Clone()));
-        }
-
-        public static int GetArrayLength(IntPtr array_ptr) => array_ptr == IntPtr.Zero ? 0 : ((Array)JavaVM.Get(array_ptr).Value).Length;
 
         public static Array GetArray(IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
         {
@@ -198,7 +136,6 @@ namespace Android.Runtime
             return copy;
         }
 
-        public static T[] GetArray<T>(IntPtr array_ptr) => (T[])GetArray(array_ptr, JniHandleOwnership.DoNotTransfer, typeof(T));
 
         public static void CopyArray<T>(IntPtr src, T[] dest)
         {
@@ -208,20 +145,6 @@ namespace Android.Runtime
         }
 
         public static void CopyArray<T>(T[] src, IntPtr dest)
-        {
-            if (src == null || dest == IntPtr.Zero)
-                return;
-            CopyElements(src, (Array)JavaVM.Get(dest).Value);
-        }
-
-        public static void CopyArray(IntPtr src, Array dest, Type elementType)
-        {
-            if (src == IntPtr.Zero || dest == null)
-                return;
-            CopyElements((Array)JavaVM.Get(src).Value, dest);
-        }
-
-        public static void CopyArray(Array src, Type elementType, IntPtr dest)
         {
             if (src == null || dest == IntPtr.Zero)
                 return;

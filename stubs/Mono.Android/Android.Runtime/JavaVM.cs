@@ -233,7 +233,7 @@ namespace Android.Runtime
                 values[n] = Decode(types[n], args[n]);
             if (target != IntPtr.Zero && className == null)
                 className = Get(target).ClassName;
-            JniCallLog.Add(new JniCall(className, name, signature, target == IntPtr.Zero, values));
+            JniCallLog.Add(new JniCall(className, name, signature, values));
             var returnType = signature.Substring(signature.IndexOf(')') + 1);
             return Answer(returnType, types.Count == 0 ? (target == IntPtr.Zero ? className : null) + "." + name + signature : null, target);
         }

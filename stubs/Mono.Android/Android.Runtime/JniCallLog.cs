@@ -1,7 +1,7 @@
 // Stand-in for the device behind Mono.Android's JNI: there is no Java VM and no POS hardware on
 // this machine, so every call that the bindings send to Java lands here and is recorded. The log
 // can be read in process (JniCallLog.Calls) and, when the environment variable
-// MONO_ANDROID_CALL_LOG names a file (or FilePath is set), each call is appended to it as a line.
+// MONO_ANDROID_CALL_LOG names a file, each call is appended to it as a line.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -11,12 +11,11 @@ namespace Android.Runtime
 {
     public sealed class JniCall
     {
-        internal JniCall(string className, string methodName, string signature, bool isStatic, object[] arguments)
+        internal JniCall(string className, string methodName, string signature, object[] arguments)
         {
             ClassName = className;
             MethodName = methodName;
             Signature = signature;
-            IsStatic = isStatic;
             Arguments = arguments;
         }
 
@@ -26,7 +25,6 @@ namespace Android.Runtime
         public string MethodName { get; }
         /// <summary>JNI signature, e.g. (Ljava/lang/String;I)V.</summary>
         public string Signature { get; }
-        public bool IsStatic { get; }
         /// <summary>Arguments as Java got them: primitives boxed, strings and arrays as values,
         /// objects as their managed peer (or "class@handle" when they have none).</summary>
         public IReadOnlyList<object> Arguments { get; }
@@ -57,7 +55,7 @@ namespace Android.Runtime
         static readonly List<JniCall> calls = new List<JniCall>();
 
         /// <summary>File each call is appended to; null keeps the log in memory only.</summary>
-        public static string FilePath { get; set; } = Environment.GetEnvironmentVariable("MONO_ANDROID_CALL_LOG");
+        public static string FilePath { get; } = Environment.GetEnvironmentVariable("MONO_ANDROID_CALL_LOG");
 
         public static IReadOnlyList<JniCall> Calls
         {

@@ -15,15 +15,10 @@ namespace Android.Runtime
         public RegisterAttribute(string name, string signature, string connector)
             : this(name)
         {
-            Signature = signature;
-            Connector = connector;
         }
 
         public string Name { get; set; }
-        public string Signature { get; set; }
-        public string Connector { get; set; }
         public bool DoNotGenerateAcw { get; set; }
-        public int ApiSince { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue, AllowMultiple = false)]

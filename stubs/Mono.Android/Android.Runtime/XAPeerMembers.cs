@@ -10,10 +10,5 @@ namespace Android.Runtime
             : base(jniPeerTypeName, managedPeerType)
         {
         }
-
-        public XAPeerMembers(string jniPeerTypeName, Type managedPeerType, bool isInterface)
-            : base(jniPeerTypeName, managedPeerType, isInterface)
-        {
-        }
     }
 }

@@ -8,12 +8,6 @@ namespace Android.Telephony
     [Register("android/telephony/SignalStrength", DoNotGenerateAcw = true)]
     public partial class SignalStrength : global::Java.Lang.Object
     {
-        internal SignalStrength(int level)
-            : base(JNIEnv.AllocObject("android/telephony/SignalStrength"), JniHandleOwnership.TransferLocalRef)
-        {
-            Level = level;
-        }
-
         /// <summary>0 (none or unknown), 1 poor, 2 moderate, 3 good, 4 great.</summary>
         public int Level { get; }
     }

@@ -8,12 +8,7 @@ namespace Android.Text
     [Flags]
     public enum InputTypes
     {
-        Null = 0,
-        ClassText = 1,
         ClassNumber = 2,
-        ClassPhone = 3,
-        ClassDatetime = 4,
-        NumberFlagSigned = 4096,
         NumberFlagDecimal = 8192,
     }
 
@@ -28,15 +23,11 @@ namespace Android.Text.Method
     [Register("android/text/method/DigitsKeyListener", DoNotGenerateAcw = true)]
     public partial class DigitsKeyListener : global::Java.Lang.Object, IKeyListener
     {
-        DigitsKeyListener(string accepted)
+        DigitsKeyListener()
             : base(JNIEnv.AllocObject("android/text/method/DigitsKeyListener"), JniHandleOwnership.TransferLocalRef)
         {
-            Accepted = accepted;
         }
 
-        /// <summary>The characters typing may enter.</summary>
-        public string Accepted { get; }
-
-        public static DigitsKeyListener GetInstance(string accepted) => new DigitsKeyListener(accepted);
+        public static DigitsKeyListener GetInstance(string accepted) => new DigitsKeyListener();
     }
 }

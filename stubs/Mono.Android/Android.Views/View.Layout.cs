@@ -23,20 +23,16 @@ namespace Android.Views
 
         public bool DrawingCacheEnabled { get; set; }
 
-        public LayerType LayerType { get; private set; }
-
         public int MeasuredWidth { get; private set; }
 
         public int MeasuredHeight { get; private set; }
 
-        public int Width { get; private set; }
-
-        public int Height { get; private set; }
-
         /// <summary>Null while the view is not attached to a window, as here always.</summary>
         public IBinder WindowToken => null;
 
-        public void SetLayerType(LayerType layerType, Paint paint) => LayerType = layerType;
+        public void SetLayerType(LayerType layerType, Paint paint)
+        {
+        }
 
         public void ClearFocus()
         {
@@ -57,8 +53,6 @@ namespace Android.Views
 
         public void Layout(int l, int t, int r, int b)
         {
-            Width = r - l;
-            Height = b - t;
         }
 
         public virtual void Draw(Canvas canvas) => OnDraw(canvas);
@@ -82,20 +76,15 @@ namespace Android.Views
     public enum MeasureSpecMode
     {
         Unspecified = 0,
-        Exactly = 1 << 30,
-        AtMost = 2 << 30,
     }
 
     public enum ViewStates
     {
-        Visible = 0,
-        Invisible = 4,
         Gone = 8,
     }
 
     public enum LayerType
     {
-        None = 0,
         Software = 1,
         Hardware = 2,
     }

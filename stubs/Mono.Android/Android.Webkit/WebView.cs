@@ -77,29 +77,25 @@ namespace Android.Webkit
 
         public bool JavaScriptEnabled { get; set; }
         public bool DomStorageEnabled { get; set; }
-        public bool AppCacheEnabled { get; private set; }
         public CacheModes CacheMode { get; set; }
-        public RenderPriority Priority { get; private set; }
 
-        public void SetAppCacheEnabled(bool flag) => AppCacheEnabled = flag;
+        public void SetAppCacheEnabled(bool flag)
+        {
+        }
 
-        public void SetRenderPriority(RenderPriority priority) => Priority = priority;
+        public void SetRenderPriority(RenderPriority priority)
+        {
+        }
 
         public enum RenderPriority
         {
-            Normal = 0,
             High = 1,
-            Low = 2,
         }
     }
 
     public enum CacheModes
     {
-        Default = -1,
-        Normal = 0,
-        CacheElseNetwork = 1,
         NoCache = 2,
-        CacheOnly = 3,
     }
 
     [Register("android/webkit/WebViewClient", DoNotGenerateAcw = true)]

@@ -17,11 +17,11 @@ namespace Android.Widget
 
         public string Text { get; set; }
 
-        public InputTypes InputType { get; set; }
-
         public IKeyListener KeyListener { get; set; }
 
-        public void SetRawInputType(InputTypes type) => InputType = type;
+        public void SetRawInputType(InputTypes type)
+        {
+        }
     }
 
     [Register("android/widget/EditText", DoNotGenerateAcw = true)]

@@ -6,6 +6,5 @@ namespace Java.Interop
     public interface IJavaPeerable : IDisposable
     {
         JniObjectReference PeerReference { get; }
-        JniPeerMembers JniPeerMembers { get; }
     }
 }

@@ -8,14 +8,12 @@ namespace Java.Interop
         Invalid = 0,
         Local = 1,
         Global = 2,
-        WeakGlobal = 3,
     }
 
     public struct JniObjectReference
     {
         public IntPtr Handle { get; private set; }
         public JniObjectReferenceType Type { get; private set; }
-        public bool IsValid => Handle != IntPtr.Zero;
 
         public JniObjectReference(IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
         {

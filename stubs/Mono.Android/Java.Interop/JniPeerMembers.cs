@@ -11,17 +11,11 @@ namespace Java.Interop
         JniType jniPeerType;
 
         public JniPeerMembers(string jniPeerTypeName, Type managedPeerType)
-            : this(jniPeerTypeName, managedPeerType, false)
-        {
-        }
-
-        public JniPeerMembers(string jniPeerTypeName, Type managedPeerType, bool isInterface)
         {
             if (jniPeerTypeName == null)
                 throw new ArgumentNullException(nameof(jniPeerTypeName));
             JniPeerTypeName = jniPeerTypeName;
             ManagedPeerType = managedPeerType;
-            IsInterface = isInterface;
             InstanceMethods = new JniInstanceMethods(this);
             StaticMethods = new JniStaticMethods(this);
             InstanceFields = new JniInstanceFields(this);
@@ -31,7 +25,6 @@ namespace Java.Interop
 
         public string JniPeerTypeName { get; }
         public Type ManagedPeerType { get; }
-        public bool IsInterface { get; }
         public JniType JniPeerType => jniPeerType ?? (jniPeerType = new JniType(JniPeerTypeName));
         public JniInstanceMethods InstanceMethods { get; }
         public JniStaticMethods StaticMethods { get; }
@@ -78,28 +71,16 @@ namespace Java.Interop
             public unsafe void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke(encodedMember, self, parameters);
             public unsafe bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool)Invoke(encodedMember, self, parameters);
             public unsafe sbyte InvokeVirtualSByteMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (sbyte)Invoke(encodedMember, self, parameters);
-            public unsafe char InvokeVirtualCharMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (char)Invoke(encodedMember, self, parameters);
             public unsafe short InvokeVirtualInt16Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (short)Invoke(encodedMember, self, parameters);
             public unsafe int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int)Invoke(encodedMember, self, parameters);
             public unsafe long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long)Invoke(encodedMember, self, parameters);
             public unsafe float InvokeVirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (float)Invoke(encodedMember, self, parameters);
-            public unsafe double InvokeVirtualDoubleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (double)Invoke(encodedMember, self, parameters);
             public unsafe JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference((IntPtr)Invoke(encodedMember, self, parameters), JniObjectReferenceType.Local);
 
             public unsafe void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke(encodedMember, self, parameters);
             public unsafe bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool)Invoke(encodedMember, self, parameters);
-            public unsafe sbyte InvokeAbstractSByteMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (sbyte)Invoke(encodedMember, self, parameters);
-            public unsafe char InvokeAbstractCharMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (char)Invoke(encodedMember, self, parameters);
-            public unsafe double InvokeAbstractDoubleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (double)Invoke(encodedMember, self, parameters);
-            public unsafe short InvokeAbstractInt16Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (short)Invoke(encodedMember, self, parameters);
             public unsafe int InvokeAbstractInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int)Invoke(encodedMember, self, parameters);
-            public unsafe long InvokeAbstractInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long)Invoke(encodedMember, self, parameters);
-            public unsafe float InvokeAbstractSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (float)Invoke(encodedMember, self, parameters);
             public unsafe JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference((IntPtr)Invoke(encodedMember, self, parameters), JniObjectReferenceType.Local);
-
-            public unsafe void InvokeNonvirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke(encodedMember, self, parameters);
-            public unsafe int InvokeNonvirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int)Invoke(encodedMember, self, parameters);
-            public unsafe JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference((IntPtr)Invoke(encodedMember, self, parameters), JniObjectReferenceType.Local);
         }
 
         public sealed class JniStaticMethods
@@ -117,11 +98,8 @@ namespace Java.Interop
                 return JavaVM.Call(members.JniPeerTypeName, name, signature, IntPtr.Zero, (long*)parameters);
             }
 
-            public unsafe void InvokeVoidMethod(string encodedMember, JniArgumentValue* parameters) => Invoke(encodedMember, parameters);
             public unsafe bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters) => (bool)Invoke(encodedMember, parameters);
-            public unsafe sbyte InvokeSByteMethod(string encodedMember, JniArgumentValue* parameters) => (sbyte)Invoke(encodedMember, parameters);
             public unsafe int InvokeInt32Method(string encodedMember, JniArgumentValue* parameters) => (int)Invoke(encodedMember, parameters);
-            public unsafe long InvokeInt64Method(string encodedMember, JniArgumentValue* parameters) => (long)Invoke(encodedMember, parameters);
             public unsafe JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters) => new JniObjectReference((IntPtr)Invoke(encodedMember, parameters), JniObjectReferenceType.Local);
         }
 
@@ -138,16 +116,8 @@ namespace Java.Interop
             void Set(string encodedMember, IJavaPeerable self, object value) => JavaVM.SetField(Target(self), members.JniPeerTypeName, encodedMember, value);
 
             public bool GetBooleanValue(string encodedMember, IJavaPeerable self) => Get<bool>(encodedMember, self);
-            public sbyte GetSByteValue(string encodedMember, IJavaPeerable self) => Get<sbyte>(encodedMember, self);
-            public int GetInt32Value(string encodedMember, IJavaPeerable self) => Get<int>(encodedMember, self);
-            public long GetInt64Value(string encodedMember, IJavaPeerable self) => Get<long>(encodedMember, self);
-            public JniObjectReference GetObjectValue(string encodedMember, IJavaPeerable self) => new JniObjectReference(JavaVM.NewRef(Get<JavaObject>(encodedMember, self)), JniObjectReferenceType.Local);
 
             public void SetValue(string encodedMember, IJavaPeerable self, bool value) => Set(encodedMember, self, value);
-            public void SetValue(string encodedMember, IJavaPeerable self, sbyte value) => Set(encodedMember, self, value);
-            public void SetValue(string encodedMember, IJavaPeerable self, int value) => Set(encodedMember, self, value);
-            public void SetValue(string encodedMember, IJavaPeerable self, long value) => Set(encodedMember, self, value);
-            public void SetValue(string encodedMember, IJavaPeerable self, JniObjectReference value) => Set(encodedMember, self, JavaVM.Get(value.Handle));
         }
 
         public sealed class JniStaticFields
@@ -162,8 +132,6 @@ namespace Java.Interop
             T Get<T>(string encodedMember) => JavaVM.GetField(IntPtr.Zero, members.JniPeerTypeName, encodedMember) is T value ? value : default;
             void Set(string encodedMember, object value) => JavaVM.SetField(IntPtr.Zero, members.JniPeerTypeName, encodedMember, value);
 
-            public bool GetBooleanValue(string encodedMember) => Get<bool>(encodedMember);
-            public int GetInt32Value(string encodedMember) => Get<int>(encodedMember);
             public JniObjectReference GetObjectValue(string encodedMember)
             {
                 var value = Get<JavaObject>(encodedMember);
@@ -178,8 +146,6 @@ namespace Java.Interop
                 return new JniObjectReference(JavaVM.NewRef(value), JniObjectReferenceType.Local);
             }
 
-            public void SetValue(string encodedMember, bool value) => Set(encodedMember, value);
-            public void SetValue(string encodedMember, int value) => Set(encodedMember, value);
             public void SetValue(string encodedMember, JniObjectReference value) => Set(encodedMember, JavaVM.Get(value.Handle));
         }
     }

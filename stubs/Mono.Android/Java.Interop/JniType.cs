@@ -6,12 +6,10 @@ namespace Java.Interop
 {
     public sealed class JniType
     {
-        public string Name { get; }
         public JniObjectReference PeerReference { get; }
 
         public JniType(string classname)
         {
-            Name = classname;
             // A global reference to the class object, kept for the life of the process.
             PeerReference = new JniObjectReference(JNIEnv.NewGlobalRef(JNIEnv.FindClass(classname)), JniObjectReferenceType.Global);
         }

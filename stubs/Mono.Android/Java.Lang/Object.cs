@@ -39,8 +39,6 @@ namespace Java.Lang
 
         protected virtual Type ThresholdType => typeof(Object);
 
-        internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
-
         protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
         {
             if (value == IntPtr.Zero)

@@ -21,8 +21,6 @@ namespace Java.Lang
 
         public JniObjectReference PeerReference => peer.PeerReference;
 
-        public virtual JniPeerMembers JniPeerMembers => peer.JniPeerMembers;
-
         public void Dispose() => peer.Dispose();
     }
 
