@@ -3,11 +3,16 @@
 # MainActivity in the console host (stubs/AndroidHost), pointed at the stand-in through the proxy
 # settings. Everything it writes goes to ./run. ANDROID_SERIAL=WNET0001 makes the device a POS
 # terminal (retailer login); without it the app starts as the tourist app. The app's settings and
-# secrets are kept in run/settings.
+# secrets are kept in run/settings. `./start.sh calls COMMAND ARGS...` runs the libraries' example
+# (examples/ServiceCalls) instead of the app, against the same stand-ins.
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build stubs/Backend/Backend.csproj -nologo -v q
-dotnet build stubs/AndroidHost/AndroidHost.csproj -nologo -v q
+if [ "${1:-}" = calls ]; then
+  dotnet build examples/ServiceCalls/ServiceCalls.csproj -nologo -v q
+else
+  dotnet build stubs/AndroidHost/AndroidHost.csproj -nologo -v q
+fi
 mkdir -p run
 port=${BACKEND_PORT:-18080}
 dotnet stubs/Backend/bin/Debug/net10.0/Backend.dll --port "$port" --data run/backend --ca run/backend-ca.pem > run/backend.log 2>&1 &
@@ -20,4 +25,9 @@ done
 export HTTP_PROXY=http://127.0.0.1:$port HTTPS_PROXY=http://127.0.0.1:$port SSL_CERT_FILE=$PWD/run/backend-ca.pem
 export ANDROID_BLUETOOTH_BONDED=${ANDROID_BLUETOOTH_BONDED:-00:11:22:33:44:55}
 export TAXREFUND_PLUGIN_DATA=${TAXREFUND_PLUGIN_DATA:-$PWD/run/settings}
-dotnet stubs/AndroidHost/bin/Debug/net10.0/AndroidHost.dll
+if [ "${1:-}" = calls ]; then
+  shift
+  dotnet examples/ServiceCalls/bin/Debug/net10.0/ServiceCalls.dll "$@"
+else
+  dotnet stubs/AndroidHost/bin/Debug/net10.0/AndroidHost.dll
+fi
