@@ -19,13 +19,13 @@ namespace ServiceCalls
 
         static partial void AddBackendCalls();
         static partial void AddOutsideServiceCalls();
-        static partial void AddStorageCalls();
+        static partial void AddLocalServiceCalls();
 
         public static int Main(string[] args)
         {
             AddBackendCalls();
             AddOutsideServiceCalls();
-            AddStorageCalls();
+            AddLocalServiceCalls();
 
             if (args.Length == 0 || !Commands.TryGetValue(args[0], out var command))
             {
