@@ -124,7 +124,11 @@ namespace TaxRefund_TouristApp
                     }
                     catch {}
                 }
-                  MainPage = new MainPage();
+                  // A logged-in tourist's MainPage has already made the tourist's home page the
+                  // root; that flyout has no Detail and cannot be set as the main page.
+                  var mainPage = new MainPage();
+                  if (!Settings.LoggedIn || !Settings.IsTourist)
+                      MainPage = mainPage;
             }
             catch(Exception e)
             {

@@ -242,9 +242,10 @@ namespace TaxRefund_TouristApp
                         watchService.UpdateApplicationContext(applicationContext);
                     }
 
-                    // Replacing MainPage takes this page out of the app. The state is reset
-                    // afterwards in case the page is reused.
-                    Application.Current.MainPage = new MainPage();
+                    // MainPage makes the tourist's home page the application's root, which takes
+                    // this page out of the app; the flyout itself has no Detail and is not set as
+                    // the main page. The state is reset afterwards in case the page is reused.
+                    new MainPage();
                     LoginButton.IsEnabled = true;
                     Tourist.IsBusy = false;
                 }

@@ -51,9 +51,10 @@ namespace TaxRefund_TouristApp
                     if (!subscribedTopics.Contains("tourists"))
                         CrossFirebasePushNotification.Current.Subscribe("tourists");
 
-                    // Tourists get a plain NavigationPage as the application's root, which
-                    // replaces this flyout. The tourist menu built later is attached to this
-                    // instance, which is no longer the root page.
+                    // Tourists get a plain NavigationPage as the application's root instead of
+                    // this flyout, which gets no Detail, so callers keep that root rather than
+                    // set this page as the main page. The tourist menu built later is attached
+                    // to this instance, which is not shown.
                     Xamarin.Forms.Application.Current.MainPage = new NavigationPage(new HomePage_Tourist())
                     {
                         BarBackgroundColor = App.MasterDetailPageBarColor,

@@ -143,6 +143,21 @@ namespace Jobs.Tests
         }
 
         /// <summary>
+        /// With "Log in automatically" on, the next start opens the tourist's home page; with it
+        /// off, the start logs the tourist out.
+        /// </summary>
+        [Fact]
+        public void StayingSignedInOpensTheHomePageAtTheNextStart()
+        {
+            using (var run = new AppRun())
+            {
+                run.Run(Account + "type Log in automatically when the app opens: on");
+                Assert.Contains("Home title", run.Run("tap <f007>\ntype Log in automatically when the app opens: off").Split("> tap")[0]);
+                Assert.Contains("[ Tourist login ]", run.Run(""));
+            }
+        }
+
+        /// <summary>
         /// The renewal job starts with the app: a stored session ten minutes or less from its
         /// expiry has its refresh token exchanged at the identity server.
         /// </summary>

@@ -290,12 +290,15 @@ namespace TaxRefund_TouristApp.ViewModels.v2.Register.Wizard
     		}
 
             // MainPage is replaced on the UI thread. This runs last, so the watch context has
-            // already been sent.
+            // already been sent. A logged-in tourist's MainPage has made the tourist's home page
+            // the root itself and, having no Detail, is not set as the main page.
             Device.BeginInvokeOnMainThread(() =>
             {
                 try
                 {
-                    Application.Current.MainPage = new MainPage();
+                    var mainPage = new MainPage();
+                    if (!Settings.LoggedIn || !Settings.IsTourist)
+                        Application.Current.MainPage = mainPage;
                 }
                 catch 
                 {
