@@ -381,7 +381,7 @@ namespace TaxRefund_TouristApp
 
         private void RefundAgentReceiptsButton_Clicked(object sender, EventArgs e)
         {
-            Detail = new NavigationPage(new RefundAgentReceiptsPage())
+            Detail = new NavigationPage(new Views.v2.RefundAgentReceiptsPage())
             {
                 BarBackgroundColor = App.MasterDetailPageBarColor,
                 BarTextColor = App.MasterDetailPageTextColor

@@ -7,8 +7,9 @@ namespace TaxRefund_TouristApp.ContentViews
 {
     /// <summary>
     /// An AutoSuggestBox (type to filter, tap a suggestion to choose it) with a floating caption
-    /// (its placeholder) and a required-field message. Choosing a suggestion sets SelectedItem and
-    /// shows the item's DisplayMemberPath (or TextMemberPath) in the box.
+    /// (its placeholder) and a required-field message. Choosing a suggestion sets SelectedItem; the
+    /// selected item (chosen or set through the binding) shows in the box by its DisplayMemberPath
+    /// (or TextMemberPath).
     /// TextChanged and SuggestionChosen are passed on with the AutoSuggestBox as sender.
     /// </summary>
     public class FloatingPickerWithSearchContentView : FloatingContentView
@@ -19,7 +20,7 @@ namespace TaxRefund_TouristApp.ContentViews
         public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(nameof(ItemsSource), typeof(IList), typeof(FloatingPickerWithSearchContentView), null, propertyChanged: (bindable, oldVal, newVal) => ((FloatingPickerWithSearchContentView)bindable).Box.ItemsSource = (IList)newVal);
         public static readonly BindableProperty DisplayMemberPathProperty = BindableProperty.Create(nameof(DisplayMemberPath), typeof(string), typeof(FloatingPickerWithSearchContentView), null, propertyChanged: (bindable, oldVal, newVal) => ((FloatingPickerWithSearchContentView)bindable).OnDisplayMemberPathChanged((string)newVal));
         public static readonly BindableProperty TextMemberPathProperty = BindableProperty.Create(nameof(TextMemberPath), typeof(string), typeof(FloatingPickerWithSearchContentView), null, propertyChanged: (bindable, oldVal, newVal) => ((FloatingPickerWithSearchContentView)bindable).Box.TextMemberPath = (string)newVal);
-        public static readonly BindableProperty SelectedItemProperty = BindableProperty.Create(nameof(SelectedItem), typeof(object), typeof(FloatingPickerWithSearchContentView), null, BindingMode.TwoWay, propertyChanged: (bindable, oldVal, newVal) => ((FloatingPickerWithSearchContentView)bindable).UpdateCaption());
+        public static readonly BindableProperty SelectedItemProperty = BindableProperty.Create(nameof(SelectedItem), typeof(object), typeof(FloatingPickerWithSearchContentView), null, BindingMode.TwoWay, propertyChanged: (bindable, oldVal, newVal) => ((FloatingPickerWithSearchContentView)bindable).OnSelectedItemChanged(newVal));
 
         private readonly AutoSuggestBox Box;
 
@@ -71,6 +72,15 @@ namespace TaxRefund_TouristApp.ContentViews
             Box.DisplayMemberPath = path;
             if (TextMemberPath == null)
                 Box.TextMemberPath = path;
+        }
+
+        /// <summary>
+        /// An item selected in code (through the binding) shows in the box as a chosen one does.
+        /// </summary>
+        private void OnSelectedItemChanged(object item)
+        {
+            Text = item == null ? null : (string.IsNullOrEmpty(Box.TextMemberPath) ? item : item.GetType().GetProperty(Box.TextMemberPath)?.GetValue(item))?.ToString();
+            UpdateCaption();
         }
 
         private void OnTextChanged(string text)

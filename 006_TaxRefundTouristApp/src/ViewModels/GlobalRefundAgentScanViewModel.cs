@@ -5,6 +5,8 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using JALDAREL.Common.DTOModels.Voucher;
+using JALDAREL.Common.V2.Models.Aggregate;
+using JALDAREL.Services.Common.V2.Implementations;
 using TaxRefund_TouristApp.Services;
 using Xamarin.Forms;
 
@@ -14,13 +16,15 @@ namespace TaxRefund_TouristApp.ViewModels
     /// Backs the scan page of a global refund agent device: a form is looked up by its transaction
     /// id (typed or scanned), the agent completes the tourist's first name, country and sales
     /// amounts, and adds it to the list of forms being refunded (FormsLV, with totals from
-    /// RefundAgentScanViewModel). The page moves the focus when a "FocusOn..." property change is
-    /// raised.
+    /// RefundAgentScanViewModel). Each added form gets the refund, cash fee and payment amount of
+    /// the refund desk's check, and the refund desk's scan (Desk) pays the added forms out. The page
+    /// moves the focus when a "FocusOn..." property change is raised.
     /// </summary>
     public class GlobalRefundAgentScanViewModel : RefundAgentScanViewModel
     {
         private readonly INavigation _navigation;
         private readonly Services.IVoucherService _voucherService = new VoucherService();
+        private readonly AggregateAPI _api;
         private string _firstName;
         private string _salesAmount1;
         private string _salesAmount2;
@@ -40,8 +44,30 @@ namespace TaxRefund_TouristApp.ViewModels
                 CurrentTransId = result?.TrimStart('0');
                 SearchCommand.Execute(null);
             }));
-            AddCommand = new Command(AddForm);
+            AddCommand = new Command(async () => await AddFormAsync());
+
+            _api = new AggregateAPI(new Services.v2.AccessTokenProvider(), LocalizationService.GetCurrentLocale())
+            {
+                UnauthorizedAction = App.RestSharpUnauthorizedAction
+            };
+            Desk = new v2.RefundAgentScanViewModel(_api, navigation, Settings.CountryRule, DependencyService.Get<IPrintService>(), Settings.RefundAgentProfile);
+            // The desk empties its list once the forms are paid out; this list follows.
+            Desk.Vouchers.CollectionChanged += (sender, e) =>
+            {
+                if (Desk.Vouchers.Count == 0 && Forms.Any())
+                {
+                    Forms.Clear();
+                    FormsLV.Clear();
+                    OnPropertyChanged(nameof(TotalPaymentAmount));
+                }
+            };
         }
+
+        /// <summary>
+        /// The refund desk's scan holding the added forms: its payout refunds them and prints the
+        /// receipt.
+        /// </summary>
+        public v2.RefundAgentScanViewModel Desk { get; }
 
         public ICommand SearchCommand { get; }
         public ICommand ScanCommand { get; }
@@ -136,12 +162,13 @@ namespace TaxRefund_TouristApp.ViewModels
         }
 
         /// <summary>
-        /// Adds the loaded form, with the tourist's name and country entered, to the list and
-        /// readies the page for the next transaction id.
+        /// Adds the loaded form, with the tourist's name and country entered, to the list (and to
+        /// the desk's) with the refund desk's check of it, and readies the page for the next
+        /// transaction id.
         /// </summary>
-        private void AddForm()
+        private async Task AddFormAsync()
         {
-            if (Form == null || Forms.Any(x => x.TransactionId == Form.TransactionId))
+            if (Form == null || IsBusy || Forms.Any(x => x.TransactionId == Form.TransactionId))
                 return;
 
             // Tapping Add does not take the focus from the last amount typed, so it is read here.
@@ -150,8 +177,34 @@ namespace TaxRefund_TouristApp.ViewModels
             if (TouristCountry != null)
                 Form.Tourist_Country_Id = TouristCountry.Id;
 
+            IsBusy = true;
+            var response = await _api.RefundVoucherCheckAsync(new RefundVoucherCheckRequest()
+            {
+                TransactionId = Form.TransactionId,
+                DeviceId = new Guid(Settings.DeviceId)
+            });
+            IsBusy = false;
+
+            if (!response.IsSuccess)
+            {
+                await Application.Current.MainPage.DisplayAlert(Title, response.AsErrorString(), LocalizationService.Localize("OK"));
+                return;
+            }
+
+            var check = response.Content;
+            SetRefundAmount(check.RefundAmount, check.TouristPays, check.RetailerPays);
+            SetCommission(check.TouristRefundCashFee);
+            SetPaymentAmount(check.PaymentAmount);
+
             Forms.Add(Form);
             FormsLV.Add((VoucherRefundAgentScanViewModel)Form);
+            Desk.Vouchers.Add(new v2.RefundAgentScanFormViewModel()
+            {
+                TransactionId = check.TransactionId,
+                PaymentAmount = check.PaymentAmount,
+                Currency = check.Currency,
+                SalesAmount = check.SalesAmount
+            });
             OnPropertyChanged(nameof(TotalPaymentAmount));
 
             CurrentTransId = null;
