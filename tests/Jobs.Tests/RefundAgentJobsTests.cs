@@ -34,10 +34,11 @@ namespace Jobs.Tests
         {
             using (var run = new AppRun())
             {
-                var screen = run.Run(Activate + AddBoth + "tap Pay out and don't print\ntap menu\ntap NAVIGATION REFUND AGENT RECEIPTS TEXT\ntap 48€\ntap Print receipt copy", serial: "WNET0001");
+                // Two payouts, so two receipts: the list shows the newest first.
+                var screen = run.Run(Activate + "tap Scan\nscan " + Stamped + "\ntap Pay out and don't print\ntype 1 " + Unstamped + "\ntap Add\ntap Pay out and don't print\ntap menu\ntap NAVIGATION REFUND AGENT RECEIPTS TEXT\ntap 32.5€\ntap Print receipt copy", serial: "WNET0001");
 
-                Assert.Contains("4f8a2c6e-1b3d-4e5f-9a7c-0d2e4f6a8b01\n4f8a2c6e-1b3d-4e5f-9a7c-0d2e4f6a8b02", screen);
-                Assert.Contains("48 EUR", run.Printed("page-*.html"));
+                Assert.Matches("8b02  32\\.5€.*\n.*8b01  15\\.5€", screen);
+                Assert.Contains("32.5 EUR", run.Printed("page-*.html"));
             }
         }
 
@@ -50,6 +51,24 @@ namespace Jobs.Tests
 
                 Assert.Contains("[2] First name: \"John\"", screen);
                 Assert.Contains(Unstamped + "  252 €", screen);
+            }
+        }
+
+        [Fact]
+        public void TheGlobalScanPaysOutTheAddedForms()
+        {
+            using (var run = new AppRun())
+            {
+                var screen = run.Run(Activate + "tap menu\ntap logo.png\ntype 1 " + Unstamped + "\ntap Search\ntap Add\ntype 1 " + Stamped + "\ntap Search\ntap Add\ntap Pay out", serial: "WNET0001");
+
+                Assert.Contains("[3] Select country of residence: \"Israel\"", screen);
+                Assert.Contains(Unstamped + "  242 €  32.5 €", screen);
+                Assert.Contains(Stamped + "  121 €  15.5 €", screen);
+                Assert.All(run.Backend.Store.All("Voucher").Where(x => ((string)x["TransactionId"]).StartsWith("LTU01001001003")),
+                    x => Assert.Equal(4, (int)x["Status"]));
+                var receipt = Assert.Single(run.Backend.Store.All("Receipt"));
+                Assert.Equal(2, (int)receipt["NumberOfForms"]);
+                Assert.Contains("48 EUR", run.Printed("page-*.html"));
             }
         }
 
