@@ -151,11 +151,11 @@ namespace TaxRefund_TouristApp
 
                     // The amount is formatted in the current UI locale, then followed by the
                     // currency code.
-                    MinimumSalesAmount.Text = LocalizationService.Localize("MinimumSIS", minimumSalesAmount.ToString(LocalizationService.GetCurrentLocale()) + " " + currency);
+                    MinimumSalesAmount.Text = LocalizationService.Localize("MinimumSIS", LocalizationService.Localize("SalesAmountGeneric"), minimumSalesAmount.ToString(LocalizationService.GetCurrentLocale()) + " " + currency);
                 }
                 else
                 {
-                    MinimumSalesAmount.Text = LocalizationService.Localize("MinimumSIS", _countryRule.MinimumAmount1.ToString(LocalizationService.GetCurrentLocale()) + " " + currency);
+                    MinimumSalesAmount.Text = LocalizationService.Localize("MinimumSIS", LocalizationService.Localize("SalesAmountGeneric"), _countryRule.MinimumAmount1.ToString(LocalizationService.GetCurrentLocale()) + " " + currency);
                 }
 
                 MinimumSalesAmount.IsVisible = true;
@@ -403,6 +403,7 @@ namespace TaxRefund_TouristApp
                 {
                     // For an unknown tourist both figures are shown: the upgraded refund stands
                     // for what registering would give, the plain refund for staying unregistered.
+                    _refundCalculatorViewModel.RefundAmount = refundAmountCalculationResult.result.RefundAmountResult.result;
                     _refundCalculatorViewModel.PurchaseAmountRegistered = _refundCalculatorViewModel.CalculatePurchaseAmount(refundAmountCalculationResult.result.UpgradedRefundAmountResult.result);
                     _refundCalculatorViewModel.PurchaseAmountNonRegistered = _refundCalculatorViewModel.CalculatePurchaseAmount(refundAmountCalculationResult.result.RefundAmountResult.result);
 

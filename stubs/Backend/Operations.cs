@@ -90,14 +90,14 @@ namespace Backend
             var issued = Date(request["IssueDateTime"]) ?? DateTime.UtcNow;
             var refundTableId = (bool?)request["IsFullVAT"] == true && (int?)device["FullVATRefundTableId"] > 0 ? device["FullVATRefundTableId"] : device["RefundTableId"];
             var sales = new[] { Json.Number(request["SalesAmount1"]), Json.Number(request["SalesAmount2"]), Json.Number(request["SalesAmount3"]) };
-            var calculation = Calculate(sales, Json.Text(refundTableId), Json.Text(device["Country_Id"]), issued);
+            var phone = (string)request["TouristPhoneNumber"];
+            // A registered tourist (a v2 code holds only the phone number) brings their own data
+            // and country, and is refunded by the digital table.
+            var tourist = string.IsNullOrEmpty(phone) ? null : _store.Where("Tourist", "PhoneNumber", phone).FirstOrDefault();
+            var calculation = Calculate(sales, tourist != null ? DigitalTable(Json.Text(refundTableId)) : Json.Text(refundTableId), Json.Text(device["Country_Id"]), issued);
 
             var number = _store.NextNumber("Voucher/" + device["Id"], (string)device["Provider_Id"]);
             var formNumber = ((V2Device)Json.ToObject(device, typeof(V2Device))).GenerateNextVoucherNumber(number);
-            var phone = (string)request["TouristPhoneNumber"];
-            // A registered tourist (a v2 code holds only the phone number) brings their own data
-            // and country.
-            var tourist = string.IsNullOrEmpty(phone) ? null : _store.Where("Tourist", "PhoneNumber", phone).FirstOrDefault();
             var data = request["TouristData"] as JObject ?? tourist ?? new JObject();
             var touristCountryId = (int?)request["TouristCountryId"] > 0 ? request["TouristCountryId"] : tourist?["CountryId"] ?? request["TouristCountryId"];
 
@@ -352,7 +352,8 @@ namespace Backend
         public JObject CalculateV1(List<string> args)
         {
             var sales = args.Take(3).Select(x => double.Parse(x, CultureInfo.GetCultureInfo("en-US"))).ToArray();
-            var calculation = Calculate(sales, args[3], args[4], args.Count > 10 ? Date(args[10]) : null);
+            // A registered (digital) tourist's refund is worked out by the digital table.
+            var calculation = Calculate(sales, args[8] == "True" ? DigitalTable(args[3]) : args[3], args[4], args.Count > 10 ? Date(args[10]) : null);
             JObject Result(bool wanted, double value) => wanted ? new JObject { ["isSuccessful"] = true, ["result"] = value } : null;
 
             return new JObject
@@ -370,13 +371,21 @@ namespace Backend
         }
 
         /// <summary>
-        /// The refund a registered (digital) tourist would get: by the refund table's child table
-        /// where it has one, else by the table itself.
+        /// The refund a registered (digital) tourist would get, by the digital table.
         /// </summary>
         public double UpgradedRefund(double[] sales, string refundTableId, string countryId, DateTime? date)
         {
+            return Calculate(sales, DigitalTable(refundTableId), countryId, date).Refund;
+        }
+
+        /// <summary>
+        /// The table a registered (digital) tourist's refund is worked out by: the refund table's
+        /// child table where it has one, else the table itself.
+        /// </summary>
+        private string DigitalTable(string refundTableId)
+        {
             var child = Json.Text(Need("RefundTable", refundTableId, "Refund table")["ChildTableId"]);
-            return Calculate(sales, string.IsNullOrEmpty(child) ? refundTableId : child, countryId, date).Refund;
+            return string.IsNullOrEmpty(child) ? refundTableId : child;
         }
 
         /// <summary>

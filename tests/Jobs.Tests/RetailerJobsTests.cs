@@ -119,8 +119,15 @@ namespace Jobs.Tests
             {
                 var screen = run.Run(Activate + "tap menu\ntap NAVIGATION CALCULATOR TEXT\ntype Sales amount: 300\ntype Phone number: +37060000009\ntap Print offer", serial: "WNET0001");
 
+                // 300 EUR holds 52.07 EUR of 21 % VAT: the seeded table refunds 80 % of it (41.66),
+                // its child table for registered tourists 90 % (46.86).
+                var offer = run.Printed("page-*.html");
+                Assert.Contains("Sales amount must be at least 55.01 EUR.", screen);
                 Assert.Contains("258.34 EUR", screen);
-                Assert.Contains("258.34", run.Printed("page-*.html"));
+                Assert.Contains("253.14 EUR", screen);
+                Assert.Contains("Refund amount: 41.66 EUR", offer);
+                Assert.Contains(": 258.34 EUR", offer);
+                Assert.Contains(": 253.14 EUR", offer);
             }
         }
     }

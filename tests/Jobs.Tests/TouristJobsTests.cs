@@ -42,7 +42,7 @@ namespace Jobs.Tests
                 var form = Issue(run, "0037060000001");
                 var screen = run.Run(Login + "tap <f03a>\ntap " + form);
                 Assert.Contains("Form retailer name  Example Shop Vilnius", screen);
-                Assert.Contains("Refund amount  16.80 €", screen);
+                Assert.Contains("Refund amount  18.90 €", screen);
             }
         }
 

@@ -46,6 +46,11 @@ namespace JALDAREL.Services.Common.V2.Implementations
             if (text == null)
                 return new LocalizationResult(key);
 
+            // As the app's own resource lookup does, a "#{0}" is left out when no parameter is
+            // given: "Sales amount #{0}" is "Sales amount #1" with "1" and "Sales amount " without.
+            if (text.Contains("#") && (parameters?.Length ?? 0) == 0)
+                text = text.Replace("#{0}", "");
+
             for (var i = 0; i < (parameters?.Length ?? 0); i++)
                 text = text.Replace("{" + i + "}", forceUpperParameters ? parameters[i]?.ToUpper(locale) : parameters[i]);
 
