@@ -31,6 +31,7 @@ namespace Backend
         private readonly V2Api _v2;
         private readonly IdentityApi _identity;
         private readonly QueueStorageApi _queues;
+        private readonly OutsideServers _outside;
 
         public Router(DataStore store)
         {
@@ -39,6 +40,7 @@ namespace Backend
             _identity = new IdentityApi(store);
             _v1 = new V1Api(store, operations);
             _v2 = new V2Api(store, operations, _identity);
+            _outside = new OutsideServers(store);
         }
 
         public async Task HandleAsync(HttpContext context)
@@ -46,6 +48,11 @@ namespace Backend
             if (context.Request.Host.Host == "queue.backend.example")
             {
                 await _queues.HandleAsync(context);
+                return;
+            }
+            if (_outside.Serves(context.Request.Host.Host))
+            {
+                await _outside.HandleAsync(context);
                 return;
             }
             Reply reply;
