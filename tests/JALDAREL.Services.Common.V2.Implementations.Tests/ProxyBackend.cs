@@ -22,31 +22,21 @@ namespace JALDAREL.Services.Common.V2.Implementations.Tests
     /// The backend as this process reaches it: a listener on 127.0.0.1 set as the process's HTTP
     /// and HTTPS proxy (the proxy setting the app uses). Plain requests arrive in proxy form; a
     /// CONNECT tunnel is ended with TLS under a certificate made for the asked host and signed by
-    /// a CA made here and trusted through SSL_CERT_FILE, as the app trusts the backend stand-in's (its
-    /// private key lives only in this process). Each request is recorded and answered by Answer.
+    /// the test process's CA (TestCa), trusted through SSL_CERT_FILE as the app trusts the backend
+    /// stand-in's. Each request is recorded and answered by Answer.
     /// </summary>
     public sealed class ProxyBackend : IDisposable
     {
         private readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
         private readonly X509Certificate2 _ca;
-        private readonly string _caFile = Path.Combine(Path.GetTempPath(), "test-backend-ca-" + Guid.NewGuid() + ".pem");
         private readonly Dictionary<string, X509Certificate2> _certificates = new Dictionary<string, X509Certificate2>();
 
         public List<Received> Requests { get; } = new List<Received>();
         public Func<Received, (int Status, string Body)> Answer { get; set; } = _ => (404, "");
 
-        [DllImport("libc")]
-        private static extern int setenv(string name, string value, int overwrite);
-
         public ProxyBackend()
         {
-            var caRequest = new CertificateRequest("CN=JALDAREL test backend CA", RSA.Create(2048), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-            caRequest.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
-            caRequest.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.KeyCertSign, true));
-            _ca = caRequest.CreateSelfSigned(DateTimeOffset.UtcNow.AddHours(-1), DateTimeOffset.UtcNow.AddDays(1));
-            File.WriteAllText(_caFile, _ca.ExportCertificatePem());
-            // OpenSSL reads the trusted roots from the native environment when the first chain is built.
-            setenv("SSL_CERT_FILE", _caFile, 1);
+            _ca = TestCa.Certificate;
 
             _listener.Start();
             var proxy = new WebProxy($"http://127.0.0.1:{((IPEndPoint)_listener.LocalEndpoint).Port}");
@@ -156,7 +146,6 @@ namespace JALDAREL.Services.Common.V2.Implementations.Tests
         public void Dispose()
         {
             _listener.Stop();
-            File.Delete(_caFile);
         }
     }
 }

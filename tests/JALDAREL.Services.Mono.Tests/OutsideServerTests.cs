@@ -1,0 +1,105 @@
+using Backend;
+using JALDAREL.Common.DTOModels.EValidation;
+using JALDAREL.Services.Mono.Implementations;
+using Newtonsoft.Json.Linq;
+using SendGrid.Helpers.Mail;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Runtime.InteropServices;
+using System.Threading.Tasks;
+
+// The proxy setting is the process's own, which ServicesTests sets too: one test class at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace JALDAREL.Services.Mono.Tests
+{
+    /// <summary>
+    /// The backend stand-in, started in the test process with fresh data, as the proxy the outside
+    /// services' clients reach their hosts through; its CA is trusted through SSL_CERT_FILE.
+    /// </summary>
+    public sealed class OutsideServerHost : IDisposable
+    {
+        private readonly string _folder = Directory.CreateTempSubdirectory("outside-servers-").FullName;
+        public BackendHost Host { get; }
+
+        [DllImport("libc")]
+        private static extern int setenv(string name, string value, int overwrite);
+
+        public OutsideServerHost()
+        {
+            Host = new BackendHost(Path.Combine(_folder, "data"), Path.Combine(_folder, "ca.pem"), null);
+            Host.StartAsync(0).GetAwaiter().GetResult();
+            setenv("SSL_CERT_FILE", Host.Authority.CertificatePath, 1);
+            HttpClient.DefaultProxy = WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + Host.Port);
+        }
+
+        public JObject Last(string set) => Host.Store.All(set).Last();
+
+        public void Dispose()
+        {
+            Host.Dispose();
+            Directory.Delete(_folder, true);
+        }
+    }
+
+    public class OutsideServerTests : IClassFixture<OutsideServerHost>
+    {
+        private readonly OutsideServerHost _servers;
+
+        public OutsideServerTests(OutsideServerHost servers)
+        {
+            _servers = servers;
+        }
+
+        [Fact]
+        public async Task SMSSender_SendsATextForTheAccount()
+        {
+            using (var sender = new SMSSender("SKkey", "secret", "ACaccount", new Twilio.Types.PhoneNumber("+37060000099")))
+            {
+                var message = await sender.SendSMSAsync("Form LTU01 is ready", new Twilio.Types.PhoneNumber("+37060012345"));
+
+                var text = _servers.Last("SMS");
+                Assert.Equal($"{text["Sid"]} queued", $"{message.Sid} {message.Status}");
+                Assert.Equal("ACaccount +37060000099 +37060012345 Form LTU01 is ready", $"{text["AccountSid"]} {text["From"]} {text["To"]} {text["Body"]}");
+            }
+        }
+
+        [Fact]
+        public async Task EmailSender_SendsOneMailToAllReceivers()
+        {
+            var response = await new EmailSender("SG.key", "shop@shop.example", "Shop").SendEmailAsync(
+                new List<EmailAddress> { new EmailAddress("a@example.com"), new EmailAddress("b@example.com", "B") }, "Forms", "<b>2</b> forms");
+
+            var mail = _servers.Last("Mail");
+            Assert.Equal(HttpStatusCode.Accepted, response.StatusCode);
+            Assert.Equal(mail["MessageId"].ToString(), response.Headers.GetValues("X-Message-Id").Single());
+            Assert.Equal("Shop <shop@shop.example>|a@example.com,B <b@example.com>|Forms|<b>2</b> forms|<b>2</b> forms",
+                string.Join("|", mail["From"], string.Join(",", mail["To"]), mail["Subject"], mail["Text"], mail["Html"]));
+        }
+
+        [Fact]
+        public async Task Evalidation_ValidatesATransactionAndListsExitPoints()
+        {
+            var service = new EvalidationService("key");
+            var transaction = new Transaction
+            {
+                ExternalID = "LTU-7",
+                Tourist = new Tourist { Name = "Dana", Surname = "Levi", PassportNumber = "IL1", Nationality = "IL", Country = "IL" },
+                Merchant = new Merchant { ExternalID = "1", Name = "Shop", Address = "Main 1", City = "Vilnius", ZipCode = "01103", Country = "LT", VATID = "LT100000000017" },
+                Receipt = new Receipt { Number = "7", Date = "2025-01-03", Currency = "EUR", GrossAmount = 121, VATAmounts = new List<VATAmountJson>() }
+            };
+
+            var posted = await service.PostTransactionAsync(transaction);
+            var validated = (await service.GetValidatedTransactionByExternalIDAsync("LTU-7")).ValidatedTransaction;
+
+            Assert.True(posted.Success, posted.Message);
+            Assert.Equal("green False Levi", $"{validated.ValidationResult.ExportConfirmed} {validated.ValidationResult.EUResident} {validated.Transaction.Tourist.Surname}");
+            Assert.Equal("LTU-7", (string)_servers.Last("EValidationTransaction")["ExternalID"]);
+            Assert.Equal("Riga Airport", (await service.GetExitPointsByCountryAsync("LV")).ExitPoints.Single().Name);
+        }
+    }
+}
