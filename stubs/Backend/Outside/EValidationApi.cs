@@ -48,7 +48,10 @@ namespace Backend
                 await AnswerAsync(context, 200, new JObject { ["success"] = true, ["exitpoints"] = new JArray(points.Select(OutsideServers.WithoutId)) });
             }
             else if (method == "POST" || method == "PUT")
-                await AnswerAsync(context, 200, Store(Json.Parse<JObject>(await OutsideServers.TextAsync(context)), method == "PUT"));
+            {
+                var answer = Store(Json.Parse<JObject>(await OutsideServers.TextAsync(context)), method == "PUT");
+                await AnswerAsync(context, (bool)answer["success"] ? 200 : int.Parse((string)answer["errorCode"][0]), answer);
+            }
             else if (method == "GET" && path.Length == 3)
             {
                 var stored = _store.Where("EValidationTransaction", "ExternalID", path[2]).FirstOrDefault();
