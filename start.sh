@@ -10,6 +10,7 @@ cd "$(dirname "$0")"
 dotnet build stubs/Backend/Backend.csproj -nologo -v q
 if [ "${1:-}" = calls ]; then
   dotnet build examples/ServiceCalls/ServiceCalls.csproj -nologo -v q
+  dotnet build stubs/FormRecognizer/FormRecognizer.csproj -nologo -v q
 else
   dotnet build stubs/AndroidHost/AndroidHost.csproj -nologo -v q
 fi
@@ -27,6 +28,14 @@ export ANDROID_BLUETOOTH_BONDED=${ANDROID_BLUETOOTH_BONDED:-00:11:22:33:44:55}
 export TAXREFUND_PLUGIN_DATA=${TAXREFUND_PLUGIN_DATA:-$PWD/run/settings}
 if [ "${1:-}" = calls ]; then
   shift
+  # Azurite, the SFTP server, the Form Recognizer stand-in and Uniconta's local data (README).
+  . stubs/LocalServers/start-servers.sh run/servers
+  dotnet stubs/FormRecognizer/bin/Debug/net10.0/FormRecognizer.dll > run/servers/formrecognizer.log 2>&1 &
+  echo $! >> run/servers/pids
+  trap 'kill $backend $(cat run/servers/pids) 2>/dev/null' EXIT
+  until grep -qs listening run/servers/formrecognizer.log; do kill -0 $! || exit 1; sleep 0.2; done
+  export FORM_RECOGNIZER_ENDPOINT=$(sed -n 's/.*listening at //p' run/servers/formrecognizer.log) UNICONTA_LOCAL_DATA=$PWD/run/uniconta.json
+  [ -f run/uniconta.json ] || cp stubs/Uniconta/local-seed.json run/uniconta.json
   dotnet examples/ServiceCalls/bin/Debug/net10.0/ServiceCalls.dll "$@"
 else
   dotnet stubs/AndroidHost/bin/Debug/net10.0/AndroidHost.dll

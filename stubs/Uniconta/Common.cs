@@ -13,7 +13,9 @@ namespace Uniconta.Common
         ExpiredPassword,
         WrongPassword,
         NoConnection,
-        NotLoggedIn
+        NotLoggedIn,
+        RecordExists,
+        RecordNotFound
     }
 
     /// <summary>
@@ -28,6 +30,17 @@ namespace Uniconta.Common
         public event PropertyChangedEventHandler PropertyChanged;
 
         public int CompanyId { get; set; }
+
+        /// <summary>The record's number in the local server's data (0 until it is stored).</summary>
+        internal int RowId { get; set; }
+
+        internal IReadOnlyDictionary<int, object> UserFields => userFields;
+
+        internal string GetUserFieldName(int index)
+        {
+            lock (userFieldNames)
+                return userFieldNames.TryGetValue(GetType(), out List<string> names) && index < names.Count ? names[index] : null;
+        }
 
         public UnicontaBaseEntity Master { get; private set; }
 
