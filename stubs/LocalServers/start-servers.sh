@@ -7,7 +7,7 @@
 #   monex-public.asc (its secret half, monex-secret.asc, decrypts what was uploaded).
 # Sourced by start.sh and .ci/run: `. stubs/LocalServers/start-servers.sh DIR` installs what is
 # missing, starts both in the background (their process ids in DIR/pids) and exports the settings
-# below (also written to DIR/env as NAME=value lines).
+# below (also written to DIR/env as NAME=value lines; LOCAL_SERVERS names DIR).
 here=$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)
 servers=$(mkdir -p "$1" && cd "$1" && pwd)
 [ -x "$here/node_modules/.bin/azurite" ] || (cd "$here" && npm ci --no-audit --no-fund --loglevel=error)
@@ -47,7 +47,7 @@ endpoint() { echo "http://127.0.0.1:$(sed -n "s/.*$1 service is successfully lis
 export AZURE_STORAGE_CONNECTION_STRING="DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey=Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==;BlobEndpoint=$(endpoint Blob);QueueEndpoint=$(endpoint Queue);TableEndpoint=$(endpoint Table);"
 export MONEX_SFTP_HOST=127.0.0.1 MONEX_SFTP_PORT=$sftp_port MONEX_SFTP_USER=$(id -un) MONEX_SFTP_KEY=$servers/sshd/user_key
 export MONEX_SFTP_DIRECTORY=$servers/sftp/ MONEX_PGP_PUBLIC_KEY=$here/monex-public.asc
-export NO_PROXY=127.0.0.1,localhost no_proxy=127.0.0.1,localhost
+export NO_PROXY=127.0.0.1,localhost no_proxy=127.0.0.1,localhost LOCAL_SERVERS=$servers
 for name in AZURE_STORAGE_CONNECTION_STRING MONEX_SFTP_HOST MONEX_SFTP_PORT MONEX_SFTP_USER MONEX_SFTP_KEY MONEX_SFTP_DIRECTORY MONEX_PGP_PUBLIC_KEY; do
   echo "$name=${!name}"
 done > "$servers/env"
