@@ -32,7 +32,7 @@ if [ "${1:-}" = calls ]; then
   . stubs/LocalServers/start-servers.sh run/servers
   dotnet stubs/FormRecognizer/bin/Debug/net10.0/FormRecognizer.dll > run/servers/formrecognizer.log 2>&1 &
   echo $! >> run/servers/pids
-  trap 'kill $backend $(cat run/servers/pids) 2>/dev/null' EXIT
+  trap 'kill $backend 2>/dev/null; kill -9 $(cat run/servers/pids) 2>/dev/null' EXIT
   until grep -qs listening run/servers/formrecognizer.log; do kill -0 $! || exit 1; sleep 0.2; done
   export FORM_RECOGNIZER_ENDPOINT=$(sed -n 's/.*listening at //p' run/servers/formrecognizer.log) UNICONTA_LOCAL_DATA=$PWD/run/uniconta.json
   [ -f run/uniconta.json ] || cp stubs/Uniconta/local-seed.json run/uniconta.json

@@ -1,22 +1,23 @@
 # Stand-ins on this machine for outside servers that parts 003 and 004 reach by settings:
 # - Azurite (npm package "azurite", pinned in package.json and package-lock.json here): Azure
-#   Storage's blob, queue and table services, data in DIR/azurite;
+#   Storage's blob, queue and table services, data kept in memory while it runs;
 # - a throwaway OpenSSH server (Debian's openssh-server) on 127.0.0.1 in place of Monex's SFTP
 #   server: host and user keys made here in DIR/sshd, login by key as the user running it, SFTP
 #   only; the export's uploads land in DIR/sftp/. Monex's PGP key is stood in for by
 #   monex-public.asc (its secret half, monex-secret.asc, decrypts what was uploaded).
 # Sourced by start.sh and .ci/run: `. stubs/LocalServers/start-servers.sh DIR` installs what is
-# missing, starts both in the background (their process ids in DIR/pids) and exports the settings
+# missing, starts both in the background (their process ids in DIR/pids; end them with kill -9:
+# Azurite can stay up after SIGTERM) and exports the settings
 # below (also written to DIR/env as NAME=value lines; LOCAL_SERVERS names DIR).
 here=$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)
 servers=$(mkdir -p "$1" && cd "$1" && pwd)
 [ -x "$here/node_modules/.bin/azurite" ] || (cd "$here" && npm ci --no-audit --no-fund --loglevel=error)
 [ -x /usr/sbin/sshd ] || { apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq openssh-server; } > /dev/null
-mkdir -p "$servers/azurite" "$servers/sshd" "$servers/sftp"
+mkdir -p "$servers/sshd" "$servers/sftp"
 [ "$(id -u)" != 0 ] || mkdir -p /run/sshd
 : > "$servers/pids"
 
-"$here/node_modules/.bin/azurite" --silent --location "$servers/azurite" --blobPort 0 --queuePort 0 --tablePort 0 \
+"$here/node_modules/.bin/azurite" --silent --inMemoryPersistence --blobPort 0 --queuePort 0 --tablePort 0 \
   --skipApiVersionCheck --loose > "$servers/azurite.log" 2>&1 &
 echo $! >> "$servers/pids"
 
