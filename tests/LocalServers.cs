@@ -50,6 +50,7 @@ namespace JALDAREL.Tests
                 {
                     foreach (var id in File.ReadAllLines(Path.Combine(folder, "pids")))
                         try { Process.GetProcessById(int.Parse(id)).Kill(); } catch (ArgumentException) { }
+                    try { Directory.Delete(folder, true); } catch (IOException) { }
                 };
             }
             return File.ReadAllLines(Path.Combine(folder, "env")).Select(x => x.Split(new[] { '=' }, 2)).ToDictionary(x => x[0], x => x[1]);
