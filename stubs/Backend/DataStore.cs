@@ -130,6 +130,7 @@ namespace Backend
 
                 var value = (int)sequence["Value"] + 1;
                 sequence["Value"] = value;
+                sequence["LastUsed"] = DateTime.UtcNow;
                 Save("NumberSequence");
                 return value;
             }

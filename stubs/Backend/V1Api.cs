@@ -18,17 +18,21 @@ namespace Backend
     {
         private readonly DataStore _store;
         private readonly Operations _operations;
+        private readonly LibraryRoutes _library;
 
         public V1Api(DataStore store, Operations operations)
         {
             _store = store;
             _operations = operations;
+            _library = new LibraryRoutes(store, operations, this);
         }
 
         public async Task<Reply> HandleAsync(HttpContext context, List<string> path)
         {
             if (path.Count < 2)
                 return Reply.Fail(404, "No such route.");
+            if (LibraryRoutes.V1Alias(path) is List<string> alias)
+                return await HandleAsync(context, alias);
 
             var entity = path[0];
             var action = path[1];
@@ -39,6 +43,9 @@ namespace Backend
 
             try
             {
+                if (_library.V1(context, entity, action, args, body) is Reply library)
+                    return library;
+
                 switch (entity + "/" + action)
                 {
                     case "Voucher/Refill":
@@ -132,7 +139,7 @@ namespace Backend
         /// Tourist/PostAsVIP: the tourist (the one already held with that phone number, or a new
         /// one) is made a VIP of the customer.
         /// </summary>
-        private JObject PostAsVIP(JObject request)
+        public JObject PostAsVIP(JObject request)
         {
             var tourist = (JObject)request["Tourist"];
             tourist = _store.Where("Tourist", "PhoneNumber", (string)tourist["PhoneNumber"]).FirstOrDefault() ?? _store.Add("Tourist", tourist, typeof(Guid));

@@ -20,12 +20,14 @@ namespace Backend
         private readonly DataStore _store;
         private readonly Operations _operations;
         private readonly IdentityApi _identity;
+        private readonly LibraryRoutes _library;
 
         public V2Api(DataStore store, Operations operations, IdentityApi identity)
         {
             _store = store;
             _operations = operations;
             _identity = identity;
+            _library = new LibraryRoutes(store, operations, new V1Api(store, operations));
         }
 
         public async Task<Reply> HandleAsync(HttpContext context, string service, List<string> path)
@@ -73,6 +75,8 @@ namespace Backend
                         var file = DocumentPath(Query("touristId"), route.Contains("Identity") ? "" : "Residence");
                         return File.Exists(file) ? Ok(Convert.ToBase64String(File.ReadAllBytes(file))) : Fail(ErrorCodesEnum.NotFound, "No document.");
                 }
+                if (await _library.V2Async(context, service, route, body, Query) is Reply library)
+                    return library;
 
                 var id = Query("id") ?? (context.Request.HasFormContentType ? (await context.Request.ReadFormAsync())["id"].ToString() : null);
                 return Crud(method, service, path, body, id);
