@@ -22,14 +22,16 @@ namespace JALDAREL.Services.Common.V2.Implementations.Tests
     /// The backend as this process reaches it: a listener on 127.0.0.1 set as the process's HTTP
     /// and HTTPS proxy (the proxy setting the app uses). Plain requests arrive in proxy form; a
     /// CONNECT tunnel is ended with TLS under a certificate made for the asked host and signed by
-    /// a CA made here and trusted through SSL_CERT_FILE, as the app trusts the backend stand-in's (its
-    /// private key lives only in this process). Each request is recorded and answered by Answer.
+    /// a CA made here and trusted through SSL_CERT_FILE, as the app trusts the backend stand-in's.
+    /// OpenSSL reads SSL_CERT_FILE once a process, so the CA is one for the whole test process: every
+    /// ProxyBackend and the backend stand-in started here (CaFile, with its key beside it) sign with
+    /// it. Each request is recorded and answered by Answer.
     /// </summary>
     public sealed class ProxyBackend : IDisposable
     {
         private readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
-        private readonly X509Certificate2 _ca;
-        private readonly string _caFile = Path.Combine(Path.GetTempPath(), "test-backend-ca-" + Guid.NewGuid() + ".pem");
+        private static readonly Lazy<X509Certificate2> Authority = new Lazy<X509Certificate2>(MakeAuthority);
+        private readonly X509Certificate2 _ca = Authority.Value;
         private readonly Dictionary<string, X509Certificate2> _certificates = new Dictionary<string, X509Certificate2>();
 
         public List<Received> Requests { get; } = new List<Received>();
@@ -38,16 +40,32 @@ namespace JALDAREL.Services.Common.V2.Implementations.Tests
         [DllImport("libc")]
         private static extern int setenv(string name, string value, int overwrite);
 
-        public ProxyBackend()
+        private static readonly string CaPath = Path.Combine(Path.GetTempPath(), "test-backend-ca-" + Guid.NewGuid() + ".pem");
+
+        /// <summary>
+        /// The process's CA certificate file, made on first use; its key is in name.key.pem.
+        /// </summary>
+        public static string CaFile => Authority.Value == null ? null : CaPath;
+
+        private static X509Certificate2 MakeAuthority()
         {
-            var caRequest = new CertificateRequest("CN=JALDAREL test backend CA", RSA.Create(2048), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            var key = RSA.Create(2048);
+            var caRequest = new CertificateRequest("CN=JALDAREL test backend CA", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
             caRequest.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
             caRequest.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.KeyCertSign, true));
-            _ca = caRequest.CreateSelfSigned(DateTimeOffset.UtcNow.AddHours(-1), DateTimeOffset.UtcNow.AddDays(1));
-            File.WriteAllText(_caFile, _ca.ExportCertificatePem());
+            caRequest.CertificateExtensions.Add(new X509SubjectKeyIdentifierExtension(caRequest.PublicKey, false));
+            var ca = caRequest.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-2), DateTimeOffset.UtcNow.AddDays(1));
+            var keyFile = Path.ChangeExtension(CaPath, ".key.pem");
+            File.WriteAllText(CaPath, ca.ExportCertificatePem());
+            File.WriteAllText(keyFile, key.ExportPkcs8PrivateKeyPem());
+            AppDomain.CurrentDomain.ProcessExit += (sender, args) => { File.Delete(CaPath); File.Delete(keyFile); };
             // OpenSSL reads the trusted roots from the native environment when the first chain is built.
-            setenv("SSL_CERT_FILE", _caFile, 1);
+            setenv("SSL_CERT_FILE", CaPath, 1);
+            return ca;
+        }
 
+        public ProxyBackend()
+        {
             _listener.Start();
             var proxy = new WebProxy($"http://127.0.0.1:{((IPEndPoint)_listener.LocalEndpoint).Port}");
             HttpClient.DefaultProxy = proxy;
@@ -156,7 +174,6 @@ namespace JALDAREL.Services.Common.V2.Implementations.Tests
         public void Dispose()
         {
             _listener.Stop();
-            File.Delete(_caFile);
         }
     }
 }

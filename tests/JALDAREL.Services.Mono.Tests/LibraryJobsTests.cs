@@ -1,0 +1,94 @@
+using Backend;
+using JALDAREL.Common.DTOModels.RefundAgent;
+using JALDAREL.Common.Models;
+using JALDAREL.Services.Mono.Implementations;
+using JALDAREL.Services.Mono.Interfaces;
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Threading.Tasks;
+
+// The tests set the process's proxy and HttpClientService's token provider.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace JALDAREL.Services.Mono.Tests
+{
+    /// <summary>
+    /// The backend stand-in started in the test process from its seed, on a free port.
+    /// </summary>
+    public sealed class StandInBackend : IDisposable
+    {
+        private readonly string _folder = Directory.CreateTempSubdirectory("library-backend-").FullName;
+
+        public BackendHost Host { get; }
+
+        public StandInBackend()
+        {
+            Host = new BackendHost(Path.Combine(_folder, "data"), Path.Combine(_folder, "ca.pem"), Path.Combine(AppContext.BaseDirectory, "seed.json"));
+            Host.StartAsync(0).GetAwaiter().GetResult();
+        }
+
+        public void Dispose()
+        {
+            Host.Dispose();
+            Directory.Delete(_folder, true);
+        }
+    }
+
+    public class LibraryJobsTests : IClassFixture<StandInBackend>
+    {
+        private const string ShopAgent = "bfd81bb2-352f-4451-9f93-1b6d71f500cc";
+
+        private class TokenProvider : IAccessTokenProvider
+        {
+            public Task<HttpRequestResult<string>> GetAccessTokenAsync() => Task.FromResult(GetAccessToken());
+            public HttpRequestResult<string> GetAccessToken() => new HttpRequestResult<string> { isSuccessful = true, result = "token-1" };
+        }
+
+        public LibraryJobsTests(StandInBackend backend)
+        {
+            HttpClient.DefaultProxy = WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + backend.Host.Port);
+            HttpClientService.accessTokenProvider = new TokenProvider();
+            HttpClientService.UnauthorizedAction = null;
+        }
+
+        [Fact]
+        public async Task NumberSequence_GivesTheNextNumberOnEachCall()
+        {
+            var service = new NumberSequenceService();
+            var table = "Invoice" + Guid.NewGuid().ToString("N");
+
+            var first = await service.GetNumberSequenceForTableAsync(table, "1");
+            var second = await service.GetNumberSequenceForTableAsync(table, "1");
+
+            Assert.Equal((1, 2), (first.result, second.result));
+            Assert.Equal(2, (await service.GetNumberSequencesAsync()).result.Single(x => x.ForTable == table).Value);
+        }
+
+        [Fact]
+        public async Task RefundAgent_IsFoundByAUserAddedToIt()
+        {
+            var userId = Guid.NewGuid().ToString();
+
+            var added = await new RefundAgentUserService().CreateRefundAgentUserAsync(new RefundAgentUser { RefundAgentId = Guid.Parse(ShopAgent), UserId = userId });
+            var agent = await new RefundAgentService().GetRefundAgentByUserIdAsync(userId);
+
+            Assert.True(added.isSuccessful);
+            Assert.Equal(Guid.Parse(ShopAgent), agent.result.Id);
+            Assert.False((await new RefundAgentService().GetRefundAgentByUserIdAsync(Guid.NewGuid().ToString())).isSuccessful);
+        }
+
+        [Fact]
+        public async Task CountryRulesCheck_NamesTheRulesAFormBreaks()
+        {
+            var forms = (await new VoucherService().QueryVouchersAsync("where Country_Id = {0} order by TransactionId", 130)).result;
+            var rules = new CountryRulesService();
+
+            // Both seeded forms lack the passport number; only the first is stamped.
+            Assert.Equal("The tourist's passport number is required.", (await rules.CheckCountryRulesAsync(forms[0])).result);
+            Assert.Equal("The tourist's passport number is required. The form needs a customs stamp.", (await rules.CheckCountryRulesAsync(forms[1])).result);
+        }
+    }
+}
