@@ -82,7 +82,9 @@ namespace ServiceCalls
 
             Commands["rebate-by-table"] = ("REBATE_TABLE_ID TRANSACTION_ID...", async a =>
             {
-                var forms = await FormsAsync(a.Skip(1));
+                var (forms, error) = await FormsAsync(a.Skip(1));
+                if (error != null)
+                    return error;
                 var table = int.Parse(a[0]);
                 return forms.Count == 1
                     ? Show(await new RebateCalculationAPI(Login).CalculateAsync(new Rebate.RebateCalculationRequest { RebateTableId = table, Form = forms[0] }))
@@ -91,7 +93,9 @@ namespace ServiceCalls
 
             Commands["commission"] = ("COMMISSION_TABLE_ID TRANSACTION_ID...", async a =>
             {
-                var forms = await FormsAsync(a.Skip(1));
+                var (forms, error) = await FormsAsync(a.Skip(1));
+                if (error != null)
+                    return error;
                 var table = int.Parse(a[0]);
                 return forms.Count == 1
                     ? Show(await new PartnerCommissionCalculationAPI(Login).CalculateAsync(new Partner.PartnerCommissionCalculationRequest { PartnerCommissionTableId = table, Form = forms[0] }))
@@ -168,7 +172,7 @@ namespace ServiceCalls
                     erp = "not sent: " + e.Message;
                 }
                 var agent = await service.GetRefundAgentAsync(a[0]);
-                return new { RefundAgent = Show(agent), ErpQueueMessage = erp };
+                return new { RefundAgent = agent.isSuccessful ? (object)new { agent.result.Name, agent.result.IsActive, agent.result.ActiveFromDate, agent.result.InactiveFromDate } : Show(agent), ErpQueueMessage = erp };
             });
 
             Commands["agent-users"] = ("REFUND_AGENT_ID [ADD_USER_ID]", async a =>
@@ -194,13 +198,13 @@ namespace ServiceCalls
                     CustomerId = a[3],
                     DeviceId = a.Length > 4 ? a[4] : null
                 });
-                return Show(vip, vip.Content);
+                return Show(vip, vip.Content == null ? null : Seen(vip.Content.Tourist));
             });
 
             Commands["find-tourist"] = ("PHONE CUSTOMER_ID", async a =>
             {
                 var tourist = await new TouristAPI(Login).GetForCustomerAsync(a[0], Guid.Parse(a[1]));
-                return Show(tourist, (object)tourist.Content ?? "no tourist with this number");
+                return Show(tourist, tourist.Content == null ? "no tourist with this number" : Seen(tourist.Content));
             });
 
             Commands["add-card"] = ("TOURIST_ID [GATEWAY_REFERENCE]", async a =>
@@ -324,18 +328,26 @@ namespace ServiceCalls
         }
 
         /// <summary>
-        /// The stored forms with these transaction ids (v2 CrudAPI), all of them or an error.
+        /// The stored forms with these transaction ids (v2 CrudAPI), all of them, or what failed.
         /// </summary>
-        private static async Task<List<V2Voucher>> FormsAsync(IEnumerable<string> transactionIds)
+        private static async Task<(List<V2Voucher> Forms, string Error)> FormsAsync(IEnumerable<string> transactionIds)
         {
             var ids = transactionIds.ToArray();
             var forms = await new CrudAPI(Login).QueryAsync<V2Voucher>(nameof(V2Voucher.TransactionId), ids);
             if (!forms.IsSuccess)
-                throw new InvalidOperationException(forms.AsErrorString());
+                return (null, "failed: " + forms.AsErrorString());
             var missing = ids.Except(forms.Content.Select(x => x.TransactionId)).ToList();
             if (missing.Any())
-                throw new InvalidOperationException("No form " + string.Join(", ", missing));
-            return ids.Select(x => forms.Content.First(f => f.TransactionId == x)).ToList();
+                return (null, "no form " + string.Join(", ", missing));
+            return (ids.Select(x => forms.Content.First(f => f.TransactionId == x)).ToList(), null);
+        }
+
+        /// <summary>
+        /// What a shop sees of a tourist.
+        /// </summary>
+        private static object Seen(V2Tourist tourist)
+        {
+            return new { tourist.Id, tourist.FirstName, tourist.LastName, tourist.PhoneNumber, tourist.IsRegisteredAsVIP };
         }
 
         private static string ContentType(string file)
