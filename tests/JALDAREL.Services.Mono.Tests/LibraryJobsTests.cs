@@ -10,9 +10,6 @@ using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
 
-// The tests set the process's proxy and HttpClientService's token provider.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace JALDAREL.Services.Mono.Tests
 {
     /// <summary>

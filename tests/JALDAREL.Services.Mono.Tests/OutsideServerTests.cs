@@ -13,7 +13,8 @@ using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 
 // The proxy setting is the process's own, which ServicesTests sets too, and the storage clients share
-// one HTTP handler that takes the proxy set when it is first used: one test class at a time.
+// one HTTP handler that takes the proxy set when it is first used, and the tests set HttpClientService's
+// token provider: one test class at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace JALDAREL.Services.Mono.Tests
