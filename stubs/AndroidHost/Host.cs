@@ -9,17 +9,26 @@
 //                            field whose placeholder or title is PLACEHOLDER
 //   back                     the back key
 //   scan TEXT                the camera reads a barcode that holds TEXT
+//   photo FILE               the next photo picked from the gallery or taken is FILE
+//   background               the home key, then the app chosen again: OnPause, OnStop, then
+//                            OnRestart, OnStart, OnResume
+//   push {"KEY":"VALUE",...} the push service hands the app a data message of these keys and values
 //   quit                     leaves the app (so does the end of the input)
-// Once the screen has stopped changing after a command it is shown as text (Screen.cs); a screen
-// that changes later on its own (an answer from the network) is shown again.
+// Once the screen has stopped changing after a command, and the app's work and background jobs are
+// done (or a dialog waits for the user), it is shown as text (Screen.cs); a screen that changes
+// later on its own (an answer from the network) is shown again.
 using System;
 using System.Collections.Concurrent;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
 using Android.OS;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Plugin.FirebasePushNotification;
 
 namespace AndroidHost
 {
@@ -35,6 +44,7 @@ namespace AndroidHost
         Activity activity;
         UiContext context;
         string shownText;
+        int jobs;
 
         Host(Handler ui, TextWriter output)
         {
@@ -49,6 +59,8 @@ namespace AndroidHost
                 Looper.PrepareMainLooper();
             var host = new Host(new Handler(Looper.MainLooper), output);
             SynchronizationContext.SetSynchronizationContext(host.context = new UiContext(host.ui));
+            Plugin.Jobs.CrossJobs.Current.JobStarted += (sender, job) => Interlocked.Increment(ref host.jobs);
+            Plugin.Jobs.CrossJobs.Current.JobFinished += (sender, result) => Interlocked.Decrement(ref host.jobs);
             host.ui.Post(() =>
             {
                 host.activity = createActivity();
@@ -172,9 +184,41 @@ namespace AndroidHost
                 case "scan":
                     var taken = ZXing.Mobile.HostScanner.Scan(rest) | GoogleVisionBarCodeScanner.HostScanner.Scan(rest);
                     return taken ? null : "No scanner is reading now.";
+                case "photo":
+                    return Xamarin.Essentials.HostPhotos.Hand(rest) ? null : "No such file: " + rest;
+                case "background":
+                    Call(activity, "OnPause");
+                    Call(activity, "OnStop");
+                    ui.Post(() =>
+                    {
+                        Call(activity, "OnRestart");
+                        Call(activity, "OnStart");
+                        Call(activity, "OnResume");
+                    });
+                    return null;
+                case "push":
+                    return Push(rest);
                 default:
-                    return "Commands: tap TEXT, type N TEXT, type PLACEHOLDER: TEXT, back, scan TEXT, quit";
+                    return "Commands: tap TEXT, type N TEXT, type PLACEHOLDER: TEXT, back, scan TEXT, photo FILE, background, push {\"KEY\":\"VALUE\",...}, quit";
             }
+        }
+
+        /// <summary>The push service's part: the data message (a JSON object; each value is handed on
+        /// as text) reaches the app.</summary>
+        static string Push(string json)
+        {
+            JObject message;
+            try
+            {
+                message = JObject.Parse(json);
+            }
+            catch (JsonReaderException)
+            {
+                return "Type push and a JSON object: push {\"KEY\":\"VALUE\",...}";
+            }
+            var data = message.Properties().ToDictionary(p => p.Name, p => (object)(p.Value.Type == JTokenType.String ? (string)p.Value : p.Value.ToString(Formatting.None)));
+            ((FirebasePushNotificationManager)CrossFirebasePushNotification.Current).Receive(data);
+            return null;
         }
 
         /// <summary>Waits until the screen has not changed for a while and nothing is busy, then
@@ -188,8 +232,10 @@ namespace AndroidHost
             {
                 Thread.Sleep(Poll);
                 var now = OnUi(screen.Render);
-                var working = context.Running > 0 && Xamarin.Forms.Platform.Android.HostScreen.Dialog == null;
-                if (now != text || working || OnUi(() => screen.IsBusy))
+                // A dialog waits for the user: what runs or shows busy under it is waiting too.
+                var working = Xamarin.Forms.Platform.Android.HostScreen.Dialog == null
+                    && (context.Running > 0 || Volatile.Read(ref jobs) > 0 || OnUi(() => screen.IsBusy));
+                if (now != text || working)
                 {
                     text = now;
                     stableSince = DateTime.UtcNow;

@@ -1,7 +1,10 @@
 // The host's screen: the page on screen (HostScreen.VisiblePage) written as text, and taps and
 // typing on it. Labels and other texts are lines; buttons, toolbar items, tabs and things with a
-// tap gesture show as [ TEXT ]; list rows as "> TEXT"; input fields are numbered [N]. A dialog
-// the app shows (alert, action sheet, prompt) stands over the page and takes the taps.
+// tap gesture show as [ TEXT ]; list rows as "> TEXT", with the controls inside a row (buttons,
+// switches, check boxes, tappable views) under it; input fields are numbered [N]. A dialog the
+// app shows (alert, action sheet, prompt) stands over the page and takes the taps. As on a phone,
+// the field typed into takes the focus, and typing into another or tapping anything takes it
+// away (Focused, Unfocused).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -17,6 +20,7 @@ namespace AndroidHost
     {
         const int MaxRows = 40;
         readonly Dictionary<PromptArguments, string> promptTexts = new Dictionary<PromptArguments, string>();
+        VisualElement focused;
 
         /// <summary>Something that can be tapped, by its text.</summary>
         sealed class Target
@@ -30,6 +34,7 @@ namespace AndroidHost
         {
             public string Label;
             public Func<string, string> Type;
+            public VisualElement Element;
         }
 
         sealed class View
@@ -153,9 +158,9 @@ namespace AndroidHost
                 view.Targets.Add(new Target { Text = text, Tap = tap });
         }
 
-        static void AddField(View view, int depth, string label, string value, Func<string, string> type, bool enabled = true)
+        static void AddField(View view, int depth, string label, string value, Func<string, string> type, bool enabled = true, VisualElement element = null)
         {
-            view.Fields.Add(new Field { Label = label, Type = enabled ? type : _ => "That field is disabled." });
+            view.Fields.Add(new Field { Label = label, Type = enabled ? type : _ => "That field is disabled.", Element = element });
             view.Line(depth, "[" + view.Fields.Count + "] " + (string.IsNullOrEmpty(label) ? "" : label + ": ") + value + (enabled ? "" : " (disabled)"));
         }
 
@@ -204,14 +209,14 @@ namespace AndroidHost
                         entry.Text = text;
                         entry.SendCompleted();
                         return null;
-                    }, entry.IsEnabled && !entry.IsReadOnly);
+                    }, entry.IsEnabled && !entry.IsReadOnly, entry);
                     return;
                 case Editor editor:
                     AddField(view, depth, editor.Placeholder, Quote(editor.Text), text =>
                     {
                         editor.Text = text;
                         return null;
-                    }, editor.IsEnabled && !editor.IsReadOnly);
+                    }, editor.IsEnabled && !editor.IsReadOnly, editor);
                     return;
                 case SearchBar search:
                     AddField(view, depth, search.Placeholder, Quote(search.Text), text =>
@@ -219,7 +224,7 @@ namespace AndroidHost
                         search.Text = text;
                         search.OnSearchButtonPressed();
                         return null;
-                    }, search.IsEnabled);
+                    }, search.IsEnabled, search);
                     return;
                 case Picker picker:
                     var choices = picker.Items.ToList();
@@ -230,7 +235,7 @@ namespace AndroidHost
                             return "The picker has no item \"" + text + "\".";
                         picker.SelectedIndex = index;
                         return null;
-                    }, picker.IsEnabled);
+                    }, picker.IsEnabled, picker);
                     return;
                 case DatePicker datePicker:
                     AddField(view, depth, "date", Quote(datePicker.Date.ToString(datePicker.Format)), text =>
@@ -239,7 +244,7 @@ namespace AndroidHost
                             return "Not a date: " + text;
                         datePicker.Date = date.Date;
                         return null;
-                    }, datePicker.IsEnabled);
+                    }, datePicker.IsEnabled, datePicker);
                     return;
                 case TimePicker timePicker:
                     AddField(view, depth, "time", Quote(timePicker.Time.ToString()), text =>
@@ -248,13 +253,13 @@ namespace AndroidHost
                             return "Not a time: " + text;
                         timePicker.Time = time;
                         return null;
-                    }, timePicker.IsEnabled);
+                    }, timePicker.IsEnabled, timePicker);
                     return;
                 case Switch toggle:
-                    AddField(view, depth, "switch", toggle.IsToggled ? "on" : "off", text => SetFlag(text, on => toggle.IsToggled = on), toggle.IsEnabled);
+                    AddField(view, depth, "switch", toggle.IsToggled ? "on" : "off", text => SetFlag(text, on => ((IElementController)toggle).SetValueFromRenderer(Switch.IsToggledProperty, on)), toggle.IsEnabled);
                     return;
                 case CheckBox check:
-                    AddField(view, depth, "check box", check.IsChecked ? "[x]" : "[ ]", text => SetFlag(text, on => check.IsChecked = on), check.IsEnabled);
+                    AddField(view, depth, "check box", check.IsChecked ? "[x]" : "[ ]", text => SetFlag(text, on => ((IElementController)check).SetValueFromRenderer(CheckBox.IsCheckedProperty, on)), check.IsEnabled);
                     return;
                 case Xamarin.Forms.ListView list:
                     Visit(view, list.HeaderElement as Element, depth);
@@ -360,6 +365,7 @@ namespace AndroidHost
                         else
                             list.NotifyRowTapped(index, tapCell);
                     });
+                    Controls(view, (cell as ViewCell)?.View, depth + 2);
                 }
             }
             if (shown == 0)
@@ -389,6 +395,7 @@ namespace AndroidHost
                         selectable.SelectedItem = item;
                     taps.ForEach(t => t.SendTapped(content));
                 });
+                Controls(view, content, depth + 2);
             }
             if (source.Count > MaxRows)
                 view.Line(depth + 1, "...");
@@ -421,8 +428,36 @@ namespace AndroidHost
                         continue;
                     }
                     Row(view, depth, TextOf(cell), () => model.RowSelected(sectionIndex, rowIndex));
+                    Controls(view, (cell as ViewCell)?.View, depth + 2);
                 }
             }
+        }
+
+        /// <summary>The controls inside a row (under its root view): buttons, switches, check boxes
+        /// and tappable views, each shown and used as on a page.</summary>
+        void Controls(View view, Element root, int depth)
+        {
+            foreach (var child in root?.LogicalChildren.ToList() ?? new List<Element>())
+            {
+                if (child is VisualElement visual && !visual.IsVisible)
+                    continue;
+                if (child is Xamarin.Forms.Button || child is ImageButton || child is Switch || child is CheckBox
+                    || ((child as Xamarin.Forms.View)?.GestureRecognizers.OfType<TapGestureRecognizer>().Any() ?? false))
+                    Visit(view, child, depth);
+                else
+                    Controls(view, child, depth);
+            }
+        }
+
+        /// <summary>Moves the focus to element (null: no field has it), raising Unfocused on the field
+        /// that had it and Focused on element, as Android's renderers do.</summary>
+        void Focus(VisualElement element)
+        {
+            if (focused == element)
+                return;
+            ((IVisualElementController)focused)?.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
+            focused = element;
+            ((IVisualElementController)element)?.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
         }
 
         static int Find<T>(IList<T> list, string text, Func<T, string> textOf)
@@ -444,6 +479,7 @@ namespace AndroidHost
             var index = Find(targets, text, t => t.Text);
             if (index < 0)
                 return "Nothing on screen shows \"" + text + "\".";
+            Focus(null);
             targets[index].Tap();
             return null;
         }
@@ -472,6 +508,7 @@ namespace AndroidHost
             }
             else
                 return "Say which field: type N TEXT, or type PLACEHOLDER: TEXT.";
+            Focus(fields[index].Element);
             return fields[index].Type(text);
         }
 

@@ -1,5 +1,5 @@
-// Stand-in for Plugin.FirebasePushNotification: topic subscriptions are kept for the session; no
-// push service reaches this host, so OnNotificationReceived is never raised.
+// Stand-in for Plugin.FirebasePushNotification: topic subscriptions are kept for the session; a data
+// message the host hands on (its push command, as the push service would) raises OnNotificationReceived.
 using System;
 using System.Collections.Generic;
 
@@ -41,6 +41,12 @@ namespace Plugin.FirebasePushNotification
         }
 
         public event FirebasePushNotificationDataEventHandler OnNotificationReceived;
+
+        /// <summary>A data message of these keys and values reaches the app.</summary>
+        public void Receive(IDictionary<string, object> data)
+        {
+            OnNotificationReceived?.Invoke(this, new FirebasePushNotificationDataEventArgs(data));
+        }
     }
 
     public static class CrossFirebasePushNotification

@@ -20,7 +20,14 @@ namespace TaxRefund_TouristApp.ContentViews
         protected FloatingContentView(View input)
         {
             Input = input;
-            Input.Unfocused += async (sender, e) => await Reevaluate();
+            // The field has the focus while its input has it, so the field's own Focused and
+            // Unfocused (which its pages listen to) follow the input's.
+            Input.Focused += (sender, e) => ((IVisualElementController)this).SetValueFromRenderer(IsFocusedPropertyKey, true);
+            Input.Unfocused += async (sender, e) =>
+            {
+                ((IVisualElementController)this).SetValueFromRenderer(IsFocusedPropertyKey, false);
+                await Reevaluate();
+            };
             Content = new StackLayout { Spacing = 0, Children = { CaptionLabel, Input, RequiredLabel } };
         }
 

@@ -1,6 +1,7 @@
 // Stand-in for Mono.Android: android.app.Activity's life cycle. The host (stubs/AndroidHost) is
 // the system: it creates the activity and calls OnCreate, OnStart, OnResume, and OnPause, OnStop,
-// OnDestroy when the activity finishes.
+// OnDestroy when the activity finishes (OnPause, OnStop, then OnRestart, OnStart, OnResume when it
+// goes to the background and comes back).
 using System;
 using Android.OS;
 using Android.Runtime;
@@ -34,6 +35,10 @@ namespace Android.App
         }
 
         protected virtual void OnStart()
+        {
+        }
+
+        protected virtual void OnRestart()
         {
         }
 

@@ -28,9 +28,20 @@ namespace TaxRefund_TouristApp.ViewCells.v2
             var titleLabel = new Label { VerticalOptions = LayoutOptions.Center, HorizontalOptions = LayoutOptions.FillAndExpand, BindingContext = this };
             titleLabel.SetBinding(Label.TextProperty, nameof(Title));
 
+            // The switch shows IsPrimary; only the user's toggle (a value IsPrimary does not hold
+            // yet) is passed on, not the switch following a newly bound row, or every reload of the
+            // list would make its primary method primary again and reload the list.
             var primarySwitch = new Switch { OnColor = Color.Orange, BindingContext = this };
-            primarySwitch.SetBinding(Switch.IsToggledProperty, nameof(IsPrimary), BindingMode.TwoWay);
-            primarySwitch.Toggled += (sender, e) => Toggled?.Invoke(sender, e);
+            primarySwitch.SetBinding(Switch.IsToggledProperty, nameof(IsPrimary), BindingMode.OneWay);
+            primarySwitch.Toggled += (sender, e) =>
+            {
+                if (e.Value == IsPrimary)
+                {
+                    return;
+                }
+                IsPrimary = e.Value;
+                Toggled?.Invoke(sender, e);
+            };
 
             View = new StackLayout
             {
