@@ -182,7 +182,7 @@ namespace TaxRefund_TouristApp
                     {
                         var o = JsonConvert.DeserializeObject<JALDAREL.Common.DTOModels.Notifications.TransferObject>(p.Data["Properties"].ToString());
 
-                        // Refill runs only for a CacheRefill message aimed at the device, and only
+                        // Refill runs only for a FormsRefilled message aimed at the device, and only
                         // on retailer installs. IsRefilling is cleared before the refill starts,
                         // and local forms are updated only when the refill reports success.
                         if (o.Purpose == TransferObjectPurposeEnum.FormsRefilled && o.Target == TransferObjectTargetEnum.Device && Settings.IsRetailer)

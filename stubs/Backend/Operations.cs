@@ -3,6 +3,8 @@
 // report), the refund calculation and the queue jobs (form refill, form save, SMS), done plainly over
 // the stored data. The refund and fee arithmetic is 001's (RefundTable, CashFeeTableLine, RefundAgentHelpers).
 using JALDAREL.Common.DTOModels.Country;
+using JALDAREL.Common.DTOModels.Notifications;
+using JALDAREL.Common.Enums.Notifications;
 using JALDAREL.Common.DTOModels.RefundAgentCashFeeTable;
 using JALDAREL.Common.Helpers;
 using JALDAREL.Common.V2.Enums;
@@ -400,7 +402,10 @@ namespace Backend
 
         /// <summary>
         /// The refill job: the number of blank numbered forms the device asked for, kept for it
-        /// until it collects them (Voucher/Refill); then the device is no longer refilling.
+        /// until it collects them (Voucher/Refill); then the device is no longer refilling, and it
+        /// is sent a push (to its id's topic) whose Properties is a TransferObject telling it the
+        /// forms are refilled. The push service is not here: the push is kept in the Push set,
+        /// its Data as the console host's push command takes it.
         /// </summary>
         public void Refill(string deviceId, int count)
         {
@@ -435,6 +440,9 @@ namespace Backend
             device["IsRefilling"] = false;
             device["LastRefillDate"] = DateTime.UtcNow;
             _store.Update("Device", device);
+
+            var refilled = new TransferObject { Target = TransferObjectTargetEnum.Device, Purpose = TransferObjectPurposeEnum.FormsRefilled };
+            _store.Add("Push", new JObject { ["Topic"] = device["Id"], ["Data"] = new JObject { ["Properties"] = Json.FromObject(refilled).ToString(Newtonsoft.Json.Formatting.None) }, ["Date"] = DateTime.UtcNow }, typeof(int));
         }
 
         public List<JObject> RefillForms(string deviceId)

@@ -1,3 +1,4 @@
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SixLabors.ImageSharp;
 using SixLabors.ImageSharp.PixelFormats;
@@ -50,6 +51,29 @@ namespace Jobs.Tests
                 run.Run(Account + "tap DE");
                 var settings = JObject.Parse(File.ReadAllText(Path.Combine(run.Folder, "settings", "settings.json")));
                 Assert.Equal("\"de-DE\"", (string)settings["Locale"]);
+            }
+        }
+
+        /// <summary>
+        /// The offline forms refill: brought back to the foreground, the retailer device asks for
+        /// the forms its cache lacks; the backend makes them and pushes FormsRefilled, on which the
+        /// app fetches them into its cache file.
+        /// </summary>
+        [Fact]
+        public void TheOfflineFormsAreRefilledAfterAResumeAndThePush()
+        {
+            using (var run = new AppRun())
+            {
+                const string DeviceId = "907acdab-716c-41d7-b3dc-84856947f537";
+                run.Run("tap trolly_icon_big.png\nscan " + AppRun.DeviceQr + "\nbackground", serial: "WNET0001");
+                var push = run.Backend.Store.All("Push").Single();
+                run.Run("push " + push["Data"].ToString(Formatting.None), serial: "WNET0001");
+
+                var cached = JArray.Parse(File.ReadAllText(Path.Combine(run.Folder, "run", "storage", "Download", "CachedVouchers.txt")));
+                var device = run.Backend.Store.Get("Device", DeviceId);
+                Assert.Equal((int)device["RefillLimit"], cached.Count);
+                Assert.All(cached, x => Assert.Equal(DeviceId, (string)x["Voucher"]["Device_Id"]));
+                Assert.False((bool)device["IsRefilling"]);
             }
         }
     }

@@ -6,8 +6,10 @@ using TaxRefund_TouristApp.Services;
 namespace TaxRefund_TouristApp.Jobs
 {
     /// <summary>
-    /// Background job (RefillVouchersToCacheJob) of a logged-in retailer device: fetches the forms
-    /// held for the device and merges them into the local cache used to issue forms offline.
+    /// Background job (RefillVouchersToCacheJob) of a logged-in retailer device: requests the
+    /// refill of the local cache used to issue forms offline (VoucherService.RequestVouchersRefill).
+    /// The backend makes the forms and sends the device a FormsRefilled push, whose handler
+    /// (App.OnStart) fetches them into the cache.
     /// </summary>
     public class VouchersRefillToCacheJob : IJob
     {
@@ -18,12 +20,7 @@ namespace TaxRefund_TouristApp.Jobs
                 return;
             }
 
-            var refillResult = await new VoucherService().RefillVouchersToCache();
-
-            if (refillResult.isSuccessful && !cancelToken.IsCancellationRequested)
-            {
-                VoucherService.UpdateLocalForms(refillResult.result);
-            }
+            await new VoucherService().RequestVouchersRefill();
         }
     }
 }
