@@ -16,7 +16,6 @@ using System.Globalization;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using System.Threading.Tasks;
 using VMITaxFreeService;
 using EValidationTourist = JALDAREL.Common.DTOModels.EValidation.Tourist;
 using Tourist = JALDAREL.Common.V2.Models.Tourist.Tourist;

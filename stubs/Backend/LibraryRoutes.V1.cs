@@ -76,9 +76,9 @@ namespace Backend
             switch (entity + "/" + action)
             {
                 case "RefundAgent/GetByUserId":
-                    return One(AgentOfUser(Arg(0), Arg(1)));
+                    return V1Api.One(AgentOfUser(Arg(0), Arg(1)));
                 case "RefundAgent/GetUserByUserId":
-                    return One(_store.Where("RefundAgentUser", "UserId", Arg(0)).FirstOrDefault());
+                    return V1Api.One(_store.Where("RefundAgentUser", "UserId", Arg(0)).FirstOrDefault());
                 case "RefundAgent/IsBranchNumberAvailable":
                     return Reply.Ok(IsBranchNumberAvailable(Arg(0), Arg(1)));
                 case "RefundAgent/MakeActive":
@@ -105,16 +105,16 @@ namespace Backend
                 case "Invoice/GetForProvider":
                     return Reply.Ok(new JArray(_store.Where("InvoiceSchedule", "ProviderId", Arg(0)).Where(x => string.IsNullOrEmpty(Arg(1)) || DataStore.SameValue(x["HOId"], Arg(1)))));
                 case "ContactPerson/GetByFirstAndLastNames":
-                    return One(_store.Where("ContactPerson", "FirstName", Arg(0)).FirstOrDefault(x => DataStore.SameValue(x["LastName"], Arg(1))));
+                    return V1Api.One(_store.Where("ContactPerson", "FirstName", Arg(0)).FirstOrDefault(x => DataStore.SameValue(x["LastName"], Arg(1))));
                 case "ContactPerson/GetByAttachedType":
                     return Reply.Ok(new JArray(_store.Where("ContactPerson", "AttachedTo", ((int)Enum.Parse<AttachedToEnum>(Arg(0), true)).ToString())));
                 case "Customer/GetByUserId":
-                    return One(CompanyOfUser("Customer", Arg(0)));
+                    return V1Api.One(CompanyOfUser("Customer", Arg(0)));
                 case "Customer/GetCustomerUserByUserId":
-                    return One(_store.Where("CustomerUser", "UserId", Arg(0)).FirstOrDefault());
+                    return V1Api.One(_store.Where("CustomerUser", "UserId", Arg(0)).FirstOrDefault());
                 case "Customer/GetHeadOffice":
                     var shop = _operations.Need("Customer", Arg(0), "Customer");
-                    return One(string.IsNullOrEmpty(Json.Text(shop["HeadOfficeId"])) ? shop : _store.Get("Customer", Json.Text(shop["HeadOfficeId"])));
+                    return V1Api.One(string.IsNullOrEmpty(Json.Text(shop["HeadOfficeId"])) ? shop : _store.Get("Customer", Json.Text(shop["HeadOfficeId"])));
                 case "Customer/ExistsByCustomerRegNumber":
                     return Reply.Ok(_store.Where("Customer", "CompanyRegNumber", Arg(0)).Any());
                 case "Customer/ExistsById":
@@ -136,9 +136,9 @@ namespace Backend
                     _operations.Need("RefundTable", Arg(1), "Refund table");
                     return Reply.Ok(new JArray(_store.Where("Customer", "RefundTableId", Arg(0)).Select(x => _store.Update("Customer", new JObject { ["Id"] = x["Id"], ["RefundTableId"] = int.Parse(Arg(1)) }))));
                 case "Provider/GetByUserId":
-                    return One(CompanyOfUser("Provider", Arg(0)));
+                    return V1Api.One(CompanyOfUser("Provider", Arg(0)));
                 case "Provider/GetProviderUserByUserId":
-                    return One(_store.Where("ProviderUser", "UserId", Arg(0)).FirstOrDefault());
+                    return V1Api.One(_store.Where("ProviderUser", "UserId", Arg(0)).FirstOrDefault());
                 case "Provider/ExistsByCompanyRegNumber":
                     return Reply.Ok(_store.Where("Provider", "CompanyRegNumber", Arg(0)).Any());
                 case "Provider/CountProvidersInCountry":
@@ -156,14 +156,9 @@ namespace Backend
                 case "UrlShortener/ShortenUrlSegmentAndSMS":
                     return Reply.Ok(ShortenAndText((JObject)body));
                 case "UrlShortener/Click":
-                    return One(Click(Arg(0), Arg(1), Arg(2)));
+                    return V1Api.One(Click(Arg(0), Arg(1), Arg(2)));
             }
             return null;
-        }
-
-        private static Reply One(JObject item)
-        {
-            return item == null ? Reply.Fail(404, "Not found.") : Reply.Ok(item);
         }
 
         /// <summary>

@@ -89,22 +89,22 @@ namespace Backend
                 case "NumberSequence.API/NumberSequence/ForTable":
                     if (string.IsNullOrEmpty(query("forTable")))
                         throw new Refusal(ErrorCodesEnum.ValidationErrors, "The table is required.");
-                    return Ok(_store.NextNumber(query("forTable"), query("providerId")));
+                    return V2Api.Ok(_store.NextNumber(query("forTable"), query("providerId")));
                 case "NumberSequence.API/NumberSequence" when context.Request.Method == "GET":
                     // The sequence last drawn from.
-                    return Ok(_store.All("NumberSequence").OrderBy(x => Operations.Date(x["LastUsed"]) ?? DateTime.MinValue).LastOrDefault());
+                    return V2Api.Ok(_store.All("NumberSequence").OrderBy(x => Operations.Date(x["LastUsed"]) ?? DateTime.MinValue).LastOrDefault());
                 case "Customer.API/Customer/Logo/Upload":
                     UploadLogo((JObject)body);
                     return Reply.Ok(Json.FromObject(new Response(true)));
                 case "Customer.API/Customer/Logo/Get":
                     var logo = LogoPath(_operations.Need("Customer", body["CustomerId"], "Customer"));
-                    return logo != null && File.Exists(logo) ? Ok(new JObject { ["Logo"] = Convert.ToBase64String(File.ReadAllBytes(logo)) }) : throw new Refusal(ErrorCodesEnum.NotFound, "The customer has no logo.");
+                    return logo != null && File.Exists(logo) ? V2Api.Ok(new JObject { ["Logo"] = Convert.ToBase64String(File.ReadAllBytes(logo)) }) : throw new Refusal(ErrorCodesEnum.NotFound, "The customer has no logo.");
                 case "RefundAgent.API/RefundAgent/Create":
-                    return Ok(CreateAgent((JObject)body));
+                    return V2Api.Ok(CreateAgent((JObject)body));
                 case "Tourist.API/Tourist/AsVIP":
-                    return Ok(_v1.PostAsVIP((JObject)body));
+                    return V2Api.Ok(_v1.PostAsVIP((JObject)body));
                 case "Tourist.API/Tourist/ForCustomer":
-                    return Ok(TouristForCustomer(query("phoneNumber"), query("customerId")));
+                    return V2Api.Ok(TouristForCustomer(query("phoneNumber"), query("customerId")));
                 case "Tourist.API/RefundMethod/TokenizationRequest":
                     return Answer(await Gateway().GetTokenizationUrlAsync(query("successCallbackUrl") ?? "", query("failureCallbackUrl") ?? ""));
                 case "Tourist.API/RefundMethod/CreditCardFromReference":
@@ -112,7 +112,7 @@ namespace Backend
                 case "Tourist.API/RefundMethod/FromReference":
                     return await CardFromReferenceAsync((JObject)body);
                 case "Invoicing.API/PaymentJournal/ExportToMonex":
-                    return Ok(ExportToMonex((JObject)body));
+                    return V2Api.Ok(ExportToMonex((JObject)body));
             }
             return null;
         }
@@ -212,8 +212,7 @@ namespace Backend
             };
             if (!Flag("isDigital"))
             {
-                var child = _operations.Need("RefundTable", tableId, "Refund table")["ChildTableId"];
-                response.UpgradedRefundTableId = child != null && child.Type != JTokenType.Null ? (int)child : response.RefundTableId;
+                response.UpgradedRefundTableId = int.Parse(_operations.DigitalTable(tableId));
                 response.UpgradedRefundAmount = _operations.UpgradedRefund(sales, tableId, query("countryId"), date);
             }
             return response;
@@ -369,11 +368,6 @@ namespace Backend
         private static Reply Bare(Response response)
         {
             return Reply.Ok(Json.FromObject(response));
-        }
-
-        private static Reply Ok(JToken content)
-        {
-            return Reply.Ok(Json.FromObject(new Response<JToken>(content ?? JValue.CreateNull())));
         }
 
         /// <summary>

@@ -384,7 +384,7 @@ namespace Backend
         /// The table a registered (digital) tourist's refund is worked out by: the refund table's
         /// child table where it has one, else the table itself.
         /// </summary>
-        private string DigitalTable(string refundTableId)
+        public string DigitalTable(string refundTableId)
         {
             var child = Json.Text(Need("RefundTable", refundTableId, "Refund table")["ChildTableId"]);
             return string.IsNullOrEmpty(child) ? refundTableId : child;

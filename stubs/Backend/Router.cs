@@ -39,7 +39,7 @@ namespace Backend
             _queues = new QueueStorageApi(store, operations);
             _identity = new IdentityApi(store);
             _v1 = new V1Api(store, operations);
-            _v2 = new V2Api(store, operations, _identity);
+            _v2 = new V2Api(store, operations, _identity, _v1);
             _outside = new OutsideServers(store);
         }
 

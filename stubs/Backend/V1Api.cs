@@ -115,7 +115,7 @@ namespace Backend
             }
         }
 
-        private static Reply One(JObject item)
+        internal static Reply One(JObject item)
         {
             return item == null ? Reply.Fail(404, "Not found.") : Reply.Ok(item);
         }

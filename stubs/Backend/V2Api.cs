@@ -22,12 +22,12 @@ namespace Backend
         private readonly IdentityApi _identity;
         private readonly LibraryRoutes _library;
 
-        public V2Api(DataStore store, Operations operations, IdentityApi identity)
+        public V2Api(DataStore store, Operations operations, IdentityApi identity, V1Api v1)
         {
             _store = store;
             _operations = operations;
             _identity = identity;
-            _library = new LibraryRoutes(store, operations, new V1Api(store, operations));
+            _library = new LibraryRoutes(store, operations, v1);
         }
 
         public async Task<Reply> HandleAsync(HttpContext context, string service, List<string> path)
@@ -156,7 +156,7 @@ namespace Backend
             return Path.Combine(_store.Folder, "documents", Path.GetFileName(touristId + (kind == "" ? "-identity" : "-residence")));
         }
 
-        private static Reply Ok(JToken content)
+        internal static Reply Ok(JToken content)
         {
             return Reply.Ok(Json.FromObject(new Response<JToken>(content ?? JValue.CreateNull())));
         }

@@ -8,7 +8,6 @@
 // needs the apikey query parameter; which key it is is not checked.
 using JALDAREL.Common.DTOModels.EValidation;
 using Microsoft.AspNetCore.Http;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
@@ -39,23 +38,23 @@ namespace Backend
             var path = context.Request.Path.Value.Split('/', StringSplitOptions.RemoveEmptyEntries);
             var method = context.Request.Method;
             if (string.IsNullOrEmpty(context.Request.Query["apikey"]))
-                await AnswerAsync(context, 401, Failed("401", "A valid API key is required."));
+                await OutsideServers.WriteJsonAsync(context, 401, Failed("401", "A valid API key is required."));
             else if (path.Length < 2 || path[0] != "v1" || (path[1] != "exitpoints" && path[1] != "transactions"))
-                await AnswerAsync(context, 404, Failed("404", "No such resource."));
+                await OutsideServers.WriteJsonAsync(context, 404, Failed("404", "No such resource."));
             else if (path[1] == "exitpoints" && method == "GET")
             {
                 var points = _store.All("ExitPoint").Where(x => path.Length < 3 || DataStore.SameValue(x["countryCode"], path[2]));
-                await AnswerAsync(context, 200, new JObject { ["success"] = true, ["exitpoints"] = new JArray(points.Select(OutsideServers.WithoutId)) });
+                await OutsideServers.WriteJsonAsync(context, 200, new JObject { ["success"] = true, ["exitpoints"] = new JArray(points.Select(OutsideServers.WithoutId)) });
             }
             else if (method == "POST" || method == "PUT")
             {
                 var answer = Store(Json.Parse<JObject>(await OutsideServers.TextAsync(context)), method == "PUT");
-                await AnswerAsync(context, (bool)answer["success"] ? 200 : int.Parse((string)answer["errorCode"][0]), answer);
+                await OutsideServers.WriteJsonAsync(context, (bool)answer["success"] ? 200 : int.Parse((string)answer["errorCode"][0]), answer);
             }
             else if (method == "GET" && path.Length == 3)
             {
                 var stored = _store.Where("EValidationTransaction", "ExternalID", path[2]).FirstOrDefault();
-                await AnswerAsync(context, stored == null ? 404 : 200, stored == null
+                await OutsideServers.WriteJsonAsync(context, stored == null ? 404 : 200, stored == null
                     ? Failed("404", "No transaction with this external ID.")
                     : new JObject { ["success"] = true, ["validatedTransaction"] = stored["ValidatedTransaction"] });
             }
@@ -64,10 +63,10 @@ namespace Backend
                 DateTime.TryParse(context.Request.Query["fromDate"], out var from);
                 var to = DateTime.TryParse(context.Request.Query["toDate"], out var end) ? end.AddDays(1) : DateTime.MaxValue;
                 var found = _store.All("EValidationTransaction").Where(x => (DateTime)x["ValidationDate"] >= from && (DateTime)x["ValidationDate"] < to);
-                await AnswerAsync(context, 200, new JObject { ["success"] = true, ["validatedTransactions"] = new JArray(found.Select(x => x["ValidatedTransaction"])) });
+                await OutsideServers.WriteJsonAsync(context, 200, new JObject { ["success"] = true, ["validatedTransactions"] = new JArray(found.Select(x => x["ValidatedTransaction"])) });
             }
             else
-                await AnswerAsync(context, 405, Failed("405", "Method not allowed."));
+                await OutsideServers.WriteJsonAsync(context, 405, Failed("405", "Method not allowed."));
         }
 
         /// <summary>
@@ -118,11 +117,6 @@ namespace Backend
         private static JObject Failed(string code, string message)
         {
             return new JObject { ["success"] = false, ["message"] = message, ["errorCode"] = new JArray(code) };
-        }
-
-        private static Task AnswerAsync(HttpContext context, int status, JObject body)
-        {
-            return OutsideServers.WriteJsonAsync(context, status, body);
         }
     }
 }

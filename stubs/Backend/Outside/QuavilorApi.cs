@@ -6,7 +6,6 @@
 // id YOUR_PARTNER_ID does; a receipt not found gives the empty result "[]".
 using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
-using System;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Xml.Linq;
