@@ -15,10 +15,17 @@ else
   dotnet build stubs/AndroidHost/AndroidHost.csproj -nologo -v q
 fi
 mkdir -p run
+stop=
+if [ "${1:-}" = calls ]; then
+  # Azurite and the SFTP server (README), installed and started without the proxy settings below.
+  . stubs/LocalServers/start-servers.sh run/servers
+  stop='kill -9 $(cat run/servers/pids) 2>/dev/null;'
+fi
 port=${BACKEND_PORT:-18080}
+rm -f run/backend.log
 dotnet stubs/Backend/bin/Debug/net10.0/Backend.dll --port "$port" --data run/backend --ca run/backend-ca.pem > run/backend.log 2>&1 &
 backend=$!
-trap 'kill $backend 2>/dev/null' EXIT
+trap "$stop kill $backend 2>/dev/null" EXIT
 until grep -q "listening" run/backend.log 2>/dev/null; do
   kill -0 $backend 2>/dev/null || { cat run/backend.log; exit 1; }
   sleep 0.2
@@ -28,11 +35,10 @@ export ANDROID_BLUETOOTH_BONDED=${ANDROID_BLUETOOTH_BONDED:-00:11:22:33:44:55}
 export TAXREFUND_PLUGIN_DATA=${TAXREFUND_PLUGIN_DATA:-$PWD/run/settings}
 if [ "${1:-}" = calls ]; then
   shift
-  # Azurite, the SFTP server, the Form Recognizer stand-in and Uniconta's local data (README).
-  . stubs/LocalServers/start-servers.sh run/servers
+  # The Form Recognizer stand-in and Uniconta's local data (README).
+  rm -f run/servers/formrecognizer.log
   dotnet stubs/FormRecognizer/bin/Debug/net10.0/FormRecognizer.dll > run/servers/formrecognizer.log 2>&1 &
   echo $! >> run/servers/pids
-  trap 'kill $backend 2>/dev/null; kill -9 $(cat run/servers/pids) 2>/dev/null' EXIT
   until grep -qs listening run/servers/formrecognizer.log; do kill -0 $! || exit 1; sleep 0.2; done
   export FORM_RECOGNIZER_ENDPOINT=$(sed -n 's/.*listening at //p' run/servers/formrecognizer.log) UNICONTA_LOCAL_DATA=$PWD/run/uniconta.json
   [ -f run/uniconta.json ] || cp stubs/Uniconta/local-seed.json run/uniconta.json

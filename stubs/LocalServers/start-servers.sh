@@ -16,6 +16,7 @@ servers=$(mkdir -p "$1" && cd "$1" && pwd)
 mkdir -p "$servers/sshd" "$servers/sftp"
 [ "$(id -u)" != 0 ] || mkdir -p /run/sshd
 : > "$servers/pids"
+rm -f "$servers/azurite.log" "$servers/sshd.log"
 
 "$here/node_modules/.bin/azurite" --silent --inMemoryPersistence --blobPort 0 --queuePort 0 --tablePort 0 \
   --skipApiVersionCheck --loose > "$servers/azurite.log" 2>&1 &
