@@ -26,6 +26,8 @@ namespace Backend
             _apiPort = apiPort;
             _ca = ca;
             _listener = new TcpListener(IPAddress.Loopback, port);
+            // The port stays free to bind while the last run's connections are in TIME_WAIT.
+            _listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
             _listener.Start();
             _ = AcceptAsync();
         }
