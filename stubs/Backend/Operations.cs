@@ -150,6 +150,7 @@ namespace Backend
             form["RefundAmount"] = calculation.Refund;
             form["TouristFee"] = calculation.TouristFee;
             form["RetailerFee"] = calculation.RetailerFee;
+            form["RefundTableId"] = refundTableId;
             form = _store.Add("Voucher", WithoutNulls(form), typeof(Guid));
 
             var category = _store.Get("ProductCategory", Json.Text(request["ChosenProductCategoryId"]));

@@ -59,16 +59,20 @@ namespace Jobs.Tests
         {
             using (var run = new AppRun())
             {
-                var screen = run.Run(Activate + "tap menu\ntap logo.png\ntype 1 " + Unstamped + "\ntap Search\ntap Add\ntype 1 " + Stamped + "\ntap Search\ntap Add\ntap Pay out", serial: "WNET0001");
+                // Form 2 gets sales amount 2 (abc first, which Add refuses), form 1 another first name.
+                var screen = run.Run(Activate + "tap menu\ntap logo.png\ntype 1 " + Unstamped + "\ntap Search\ntype 5 abc\ntap Add\ntype 5 10\ntap Add\ntype 1 " + Stamped + "\ntap Search\ntype 2 Jane\ntap Add\ntap Pay out", serial: "WNET0001");
 
                 Assert.Contains("[3] Select country of residence: \"Israel\"", screen);
-                Assert.Contains(Unstamped + "  242 €  32.5 €", screen);
+                Assert.DoesNotContain(Unstamped + "  242 €", screen);
+                Assert.Contains(Unstamped + "  252 €  33 €", screen);   // refund 34.26 less the cash fee of 1 EUR
                 Assert.Contains(Stamped + "  121 €  15.5 €", screen);
-                Assert.All(run.Backend.Store.All("Voucher").Where(x => ((string)x["TransactionId"]).StartsWith("LTU01001001003")),
-                    x => Assert.Equal(4, (int)x["Status"]));
+                var forms = run.Backend.Store.All("Voucher").Where(x => ((string)x["TransactionId"]).StartsWith("LTU01001001003")).ToList();
+                Assert.All(forms, x => Assert.Equal(4, (int)x["Status"]));
+                Assert.Equal(10, (double)forms.Single(x => (string)x["TransactionId"] == Unstamped)["SalesAmount2"]);
+                Assert.Equal("Jane", (string)forms.Single(x => (string)x["TransactionId"] == Stamped)["Tourist_FirstName"]);
                 var receipt = Assert.Single(run.Backend.Store.All("Receipt"));
                 Assert.Equal(2, (int)receipt["NumberOfForms"]);
-                Assert.Contains("48 EUR", run.Printed("page-*.html"));
+                Assert.Contains("48.5 EUR", run.Printed("page-*.html"));
             }
         }
 

@@ -144,27 +144,28 @@ namespace TaxRefund_TouristApp.ViewModels
 
         /// <summary>
         /// Takes the typed sales amounts into the loaded form and shows their sum; an amount that
-        /// is not a number is asked for again.
+        /// is not a number is asked for again, and false is returned.
         /// </summary>
-        public void SalesAmountUnfocused()
+        public bool SalesAmountUnfocused()
         {
             if (Form == null)
-                return;
+                return false;
 
-            if (!TryParseAmount(SalesAmount1, out var amount1)) { RequestFocus("FocusOnSalesAmount1"); return; }
-            if (!TryParseAmount(SalesAmount2, out var amount2)) { RequestFocus("FocusOnSalesAmount2"); return; }
-            if (!TryParseAmount(SalesAmount3, out var amount3)) { RequestFocus("FocusOnSalesAmount3"); return; }
+            if (!TryParseAmount(SalesAmount1, out var amount1)) { RequestFocus("FocusOnSalesAmount1"); return false; }
+            if (!TryParseAmount(SalesAmount2, out var amount2)) { RequestFocus("FocusOnSalesAmount2"); return false; }
+            if (!TryParseAmount(SalesAmount3, out var amount3)) { RequestFocus("FocusOnSalesAmount3"); return false; }
 
             Form.SalesAmount1 = amount1;
             Form.SalesAmount2 = amount2;
             Form.SalesAmount3 = amount3;
             SalesAmountVM = ((amount1 ?? 0) + (amount2 ?? 0) + (amount3 ?? 0)) + " " + Form.Currency;
+            return true;
         }
 
         /// <summary>
-        /// Adds the loaded form, with the tourist's name and country entered, to the list (and to
-        /// the desk's) with the refund desk's check of it, and readies the page for the next
-        /// transaction id.
+        /// Stores the loaded form, with the tourist's name, country and sales amounts entered and
+        /// the refund and fees of those amounts, adds it to the list (and to the desk's) with the
+        /// refund desk's check of it, and readies the page for the next transaction id.
         /// </summary>
         private async Task AddFormAsync()
         {
@@ -172,12 +173,34 @@ namespace TaxRefund_TouristApp.ViewModels
                 return;
 
             // Tapping Add does not take the focus from the last amount typed, so it is read here.
-            SalesAmountUnfocused();
+            if (!SalesAmountUnfocused())
+                return;
             Form.Tourist_FirstName = FirstName;
             if (TouristCountry != null)
                 Form.Tourist_Country_Id = TouristCountry.Id;
 
             IsBusy = true;
+            // The refund and fees by the form's own refund table and country (digital when the form
+            // names a registered tourist); the desk's check answers from the stored form.
+            var calculation = await _voucherService.CalculateRefundAmountTouristFeeRetailerFeeAsync(Form.SalesAmount1 ?? 0, Form.SalesAmount2 ?? 0, Form.SalesAmount3 ?? 0, Form.RefundTableId, Form.Country_Id, true, true, true, Form.Tourist_Id != Guid.Empty);
+            if (!calculation.isSuccessful)
+            {
+                IsBusy = false;
+                await Application.Current.MainPage.DisplayAlert(Title, calculation.ToStringErrors(), LocalizationService.Localize("OK"));
+                return;
+            }
+            Form.RefundAmount = calculation.result.RefundAmountResult.result;
+            Form.TouristFee = calculation.result.TouristFeeResult.result;
+            Form.RetailerFee = calculation.result.RetailerFeeResult.result;
+
+            var update = await _voucherService.UpdateVoucherAsync(Form);
+            if (!update.isSuccessful)
+            {
+                IsBusy = false;
+                await Application.Current.MainPage.DisplayAlert(Title, update.ToStringErrors(), LocalizationService.Localize("OK"));
+                return;
+            }
+
             var response = await _api.RefundVoucherCheckAsync(new RefundVoucherCheckRequest()
             {
                 TransactionId = Form.TransactionId,
