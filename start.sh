@@ -25,7 +25,7 @@ port=${BACKEND_PORT:-18080}
 rm -f run/backend.log
 dotnet stubs/Backend/bin/Debug/net10.0/Backend.dll --port "$port" --data run/backend --ca run/backend-ca.pem > run/backend.log 2>&1 &
 backend=$!
-trap "$stop kill $backend 2>/dev/null; wait $backend" EXIT
+trap "{ $stop kill $backend; wait $backend; } 2>/dev/null" EXIT
 until grep -q "listening" run/backend.log 2>/dev/null; do
   kill -0 $backend 2>/dev/null || { cat run/backend.log; exit 1; }
   sleep 0.2
