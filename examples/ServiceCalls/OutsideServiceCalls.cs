@@ -71,7 +71,7 @@ namespace ServiceCalls
             {
                 var rate = a.Length > 8 ? double.Parse(a[8], CultureInfo.InvariantCulture) : 21;
                 var amount = double.Parse(a[7], CultureInfo.InvariantCulture);
-                var vat = Math.Round(amount * rate / (100 + rate), 2);
+                var vat = RefundTable.CalculateVAT(rate, amount);
                 var form = new Voucher { IssueDateTime = DateTime.Now, StoreTillNumber = "K01", ReceiptNumber = a[1] };
                 var tourist = new Tourist { FirstName = a[2], LastName = a[3], BirthDate = DateTime.Parse(a[4], CultureInfo.InvariantCulture), DocumentNumber = a[6] };
                 var good = new Good { SequenceNumber = 1, Description = "Goods of receipt " + a[1], Quantity = 1, UnitOfMeasureCode = "H87", SalesAmount = amount, VAT = vat, VATRate = rate, SalesAmountExcludingVAT = Math.Round(amount - vat, 2) };
@@ -104,7 +104,7 @@ namespace ServiceCalls
                     Receipt = new Receipt
                     {
                         Number = a[0], Date = DateTime.Now.ToString("yyyy-MM-dd"), Currency = "EUR", GrossAmount = amount,
-                        VATAmounts = new List<VATAmountJson> { new VATAmountJson { VATAmount = new VATAmount { Rate = rate, Amount = Math.Round(amount * rate / (100 + rate), 2) } } }
+                        VATAmounts = new List<VATAmountJson> { new VATAmountJson { VATAmount = new VATAmount { Rate = rate, Amount = RefundTable.CalculateVAT(rate, amount) } } }
                     }
                 };
                 var service = new EvalidationService(ApiKey);

@@ -78,7 +78,9 @@ namespace Backend
                 case "RefundAgent/GetByUserId":
                     return V1Api.One(AgentOfUser(Arg(0), Arg(1)));
                 case "RefundAgent/GetUserByUserId":
-                    return V1Api.One(_store.Where("RefundAgentUser", "UserId", Arg(0)).FirstOrDefault());
+                case "Customer/GetCustomerUserByUserId":
+                case "Provider/GetProviderUserByUserId":
+                    return V1Api.One(_store.Where(entity + "User", "UserId", Arg(0)).FirstOrDefault());
                 case "RefundAgent/IsBranchNumberAvailable":
                     return Reply.Ok(IsBranchNumberAvailable(Arg(0), Arg(1)));
                 case "RefundAgent/MakeActive":
@@ -109,14 +111,14 @@ namespace Backend
                 case "ContactPerson/GetByAttachedType":
                     return Reply.Ok(new JArray(_store.Where("ContactPerson", "AttachedTo", ((int)Enum.Parse<AttachedToEnum>(Arg(0), true)).ToString())));
                 case "Customer/GetByUserId":
-                    return V1Api.One(CompanyOfUser("Customer", Arg(0)));
-                case "Customer/GetCustomerUserByUserId":
-                    return V1Api.One(_store.Where("CustomerUser", "UserId", Arg(0)).FirstOrDefault());
+                case "Provider/GetByUserId":
+                    return V1Api.One(CompanyOfUser(entity, Arg(0)));
                 case "Customer/GetHeadOffice":
                     var shop = _operations.Need("Customer", Arg(0), "Customer");
                     return V1Api.One(string.IsNullOrEmpty(Json.Text(shop["HeadOfficeId"])) ? shop : _store.Get("Customer", Json.Text(shop["HeadOfficeId"])));
                 case "Customer/ExistsByCustomerRegNumber":
-                    return Reply.Ok(_store.Where("Customer", "CompanyRegNumber", Arg(0)).Any());
+                case "Provider/ExistsByCompanyRegNumber":
+                    return Reply.Ok(_store.Where(entity, "CompanyRegNumber", Arg(0)).Any());
                 case "Customer/ExistsById":
                     return Reply.Ok(_store.Get("Customer", Arg(0)) != null);
                 case "Customer/ExistsByUserId":
@@ -135,12 +137,6 @@ namespace Backend
                 case "Customer/ChangeRefundTable":
                     _operations.Need("RefundTable", Arg(1), "Refund table");
                     return Reply.Ok(new JArray(_store.Where("Customer", "RefundTableId", Arg(0)).Select(x => _store.Update("Customer", new JObject { ["Id"] = x["Id"], ["RefundTableId"] = int.Parse(Arg(1)) }))));
-                case "Provider/GetByUserId":
-                    return V1Api.One(CompanyOfUser("Provider", Arg(0)));
-                case "Provider/GetProviderUserByUserId":
-                    return V1Api.One(_store.Where("ProviderUser", "UserId", Arg(0)).FirstOrDefault());
-                case "Provider/ExistsByCompanyRegNumber":
-                    return Reply.Ok(_store.Where("Provider", "CompanyRegNumber", Arg(0)).Any());
                 case "Provider/CountProvidersInCountry":
                     return Reply.Ok(_store.Where("Provider", "CountryId", Arg(0)).Count);
                 case "RefundTable/GetEnabled":
@@ -167,8 +163,7 @@ namespace Backend
         /// </summary>
         private JObject AgentOfUser(string userId, string branchNumber)
         {
-            var link = _store.Where("RefundAgentUser", "UserId", userId).FirstOrDefault();
-            var agent = link == null ? null : _store.Get("RefundAgent", Json.Text(link["RefundAgentId"]));
+            var agent = CompanyOfUser("RefundAgent", userId);
             if (agent == null || string.IsNullOrEmpty(branchNumber) || DataStore.SameValue(agent["BranchNumber"], branchNumber))
                 return agent;
             return _store.Where("RefundAgent", "RefundAgentId", (string)agent["Id"]).FirstOrDefault(x => DataStore.SameValue(x["BranchNumber"], branchNumber));
@@ -185,8 +180,8 @@ namespace Backend
         }
 
         /// <summary>
-        /// The customer or provider a user belongs to: the one of the user's id, else the one its
-        /// CustomerUser or ProviderUser names.
+        /// The customer, provider or refund agent a user belongs to: the one of the user's id, else
+        /// the one its CustomerUser, ProviderUser or RefundAgentUser names.
         /// </summary>
         private JObject CompanyOfUser(string set, string userId)
         {

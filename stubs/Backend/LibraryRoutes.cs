@@ -76,7 +76,7 @@ namespace Backend
                         Results = Items(body, "Requests").Select(FormOf).Select(x => new Aggregate.PartnerCommissionsCalculationResult { FormId = x.Id, TransactionId = x.TransactionId, PartnerCommission = Commission(body["PartnerCommissionTableId"], x) }).ToList()
                     });
                 case "Provider.API/PartnerCommission/Calculate":
-                    var form = FormOf(new JObject { ["Form"] = body["Form"] });
+                    var form = FormOf(body);
                     return Bare(new Partner.PartnerCommissionCalculationResponse { FormId = form.Id, TransactionId = form.TransactionId, PartnerCommission = Commission(body["PartnerCommissionTableId"], form), CalculationDate = DateTime.UtcNow });
                 case "Provider.API/PartnerCommission/Calculate/Bundle":
                     return Bare(new Partner.PartnerCommissionsCalculationResponse
@@ -136,7 +136,7 @@ namespace Backend
         /// </summary>
         private Rebate.RebateCalculationResponse TableRebate(JToken request)
         {
-            var form = FormOf(new JObject { ["Form"] = request["Form"] });
+            var form = FormOf(request);
             return new Rebate.RebateCalculationResponse { FormId = form.Id, TransactionId = form.TransactionId, Rebate = CalculateRebate(request["RebateTableId"], form, (bool?)request["IsConfirmedToday"] ?? false), CalculationDate = DateTime.UtcNow };
         }
 
