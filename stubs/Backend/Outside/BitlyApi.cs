@@ -35,14 +35,13 @@ namespace Backend
                 await ErrorAsync(context, 404, "NOT_FOUND", null);
                 return;
             }
-            var token = (string)context.Request.Headers["Authorization"];
-            if (token == null || !token.StartsWith("Bearer ") || token.Length == 7)
+            if (!OutsideServers.HasBearer(context))
             {
                 await ErrorAsync(context, 403, "FORBIDDEN", null);
                 return;
             }
 
-            var request = Json.Parse<JObject>(await OutsideServers.TextAsync(context));
+            var request = (JObject)await Router.BodyAsync(context);
             var longUrl = (string)request["long_url"];
             if (!Uri.TryCreate(longUrl, UriKind.Absolute, out var parsed) || (parsed.Scheme != "http" && parsed.Scheme != "https"))
             {

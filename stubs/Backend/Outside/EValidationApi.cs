@@ -48,7 +48,7 @@ namespace Backend
             }
             else if (method == "POST" || method == "PUT")
             {
-                var answer = Store(Json.Parse<JObject>(await OutsideServers.TextAsync(context)), method == "PUT");
+                var answer = Store((JObject)await Router.BodyAsync(context), method == "PUT");
                 await OutsideServers.WriteJsonAsync(context, (bool)answer["success"] ? 200 : int.Parse((string)answer["errorCode"][0]), answer);
             }
             else if (method == "GET" && path.Length == 3)

@@ -27,24 +27,22 @@ namespace Backend
             Seed(store, Path.Combine(AppContext.BaseDirectory, "Outside", "seed.json"));
 
             var twilio = new TwilioApi(store);
-            var bins = new BinCheckApis(store);
-            var ecb = new EcbRatesFeed(store);
             _bitly = new BitlyApi(store);
             _hosts["api.twilio.com"] = twilio.MessagesAsync;
             _hosts["lookups.twilio.com"] = twilio.LookupAsync;
             _hosts["api.sendgrid.com"] = new SendGridApi(store).HandleAsync;
             _hosts["api-ssl.bitly.com"] = _bitly.ShortenAsync;
-            _hosts["lookup.binlist.net"] = bins.BinListAsync;
-            _hosts["api.bincodes.com"] = bins.BinCodesAsync;
-            _hosts["www.ecb.int"] = ecb.HandleAsync;
-            _hosts["www.ecb.europa.eu"] = ecb.HandleAsync;
+            _hosts["www.ecb.int"] = new EcbRatesFeed(store).HandleAsync;
             _hosts[new Uri(JALDAREL.Common.API.EndPoints.EValidationAPIUrl).Host] = new EValidationApi(store).HandleAsync;
 
+            var bins = new BinCheckApis(store);
             var ideal = new IDealApi(store);
             var quavilor = new QuavilorApi(store);
             var vmi = new VmiTaxFreeService(store);
             foreach (var resolver in new IEndPointResolver[] { new DevelopmentEndPointResolver(), new TestingEndPointResolver(), new ProductionEndPointResolver() })
             {
+                _hosts[new Uri(resolver.BinListCCDebitCardValidationEndPoint).Host] = bins.BinListAsync;
+                _hosts[new Uri(resolver.BinCodesCCDebitCardValidationEndPoint).Host] = bins.BinCodesAsync;
                 _hosts[new Uri(resolver.iDealServiceEndPoint).Host] = ideal.HandleAsync;
                 _hosts[new Uri(resolver.QuavilorServiceEndPoint).Host] = quavilor.HandleAsync;
                 _hosts[new Uri(resolver.VMIServiceEndPoint).Host] = vmi.HandleAsync;
@@ -81,6 +79,15 @@ namespace Backend
         public static Task WriteJsonAsync(HttpContext context, int status, JToken body)
         {
             return WriteAsync(context, status, "application/json", body.ToString(Formatting.None));
+        }
+
+        /// <summary>
+        /// True when the request sends a Bearer token; which token it is is not checked.
+        /// </summary>
+        public static bool HasBearer(HttpContext context)
+        {
+            var header = (string)context.Request.Headers["Authorization"];
+            return header != null && header.StartsWith("Bearer ") && header.Length > 7;
         }
 
         public static async Task<string> TextAsync(HttpContext context)

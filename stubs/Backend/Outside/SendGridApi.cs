@@ -29,14 +29,13 @@ namespace Backend
                 await ErrorsAsync(context, 404, (null, "Not found"));
                 return;
             }
-            var key = (string)context.Request.Headers["Authorization"];
-            if (key == null || !key.StartsWith("Bearer ") || key.Length == 7)
+            if (!OutsideServers.HasBearer(context))
             {
                 await ErrorsAsync(context, 401, (null, "The provided authorization grant is invalid, expired, or revoked"));
                 return;
             }
 
-            var mail = Json.Parse<JObject>(await OutsideServers.TextAsync(context));
+            var mail = (JObject)await Router.BodyAsync(context);
             var errors = Check(mail);
             if (errors.Any())
             {
