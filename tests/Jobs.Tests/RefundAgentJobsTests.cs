@@ -43,18 +43,6 @@ namespace Jobs.Tests
         }
 
         [Fact]
-        public void TheGlobalScanPageCompletesAFormsMissingSalesAmounts()
-        {
-            using (var run = new AppRun())
-            {
-                var screen = run.Run(Activate + "tap menu\ntap logo.png\ntype 1 " + Unstamped + "\ntap Search\ntype 5 10\ntap Add", serial: "WNET0001");
-
-                Assert.Contains("[2] First name: \"John\"", screen);
-                Assert.Contains(Unstamped + "  252 €", screen);
-            }
-        }
-
-        [Fact]
         public void TheGlobalScanPaysOutTheAddedForms()
         {
             using (var run = new AppRun())
@@ -62,6 +50,7 @@ namespace Jobs.Tests
                 // Form 2 gets sales amount 2 (abc first, which Add refuses), form 1 another first name.
                 var screen = run.Run(Activate + "tap menu\ntap logo.png\ntype 1 " + Unstamped + "\ntap Search\ntype 5 abc\ntap Add\ntype 5 10\ntap Add\ntype 1 " + Stamped + "\ntap Search\ntype 2 Jane\ntap Add\ntap Pay out", serial: "WNET0001");
 
+                Assert.Contains("[2] First name: \"John\"", screen);
                 Assert.Contains("[3] Select country of residence: \"Israel\"", screen);
                 Assert.DoesNotContain(Unstamped + "  242 €", screen);
                 Assert.Contains(Unstamped + "  252 €  33 €", screen);   // refund 34.26 less the cash fee of 1 EUR

@@ -189,9 +189,7 @@ namespace TaxRefund_TouristApp.ViewModels
                 await Application.Current.MainPage.DisplayAlert(Title, calculation.ToStringErrors(), LocalizationService.Localize("OK"));
                 return;
             }
-            Form.RefundAmount = calculation.result.RefundAmountResult.result;
-            Form.TouristFee = calculation.result.TouristFeeResult.result;
-            Form.RetailerFee = calculation.result.RetailerFeeResult.result;
+            SetRefundAmount(calculation.result.RefundAmountResult.result, calculation.result.TouristFeeResult.result, calculation.result.RetailerFeeResult.result);
 
             var update = await _voucherService.UpdateVoucherAsync(Form);
             if (!update.isSuccessful)
