@@ -1,4 +1,3 @@
-using Backend;
 using JALDAREL.Common.V2.Abstractions;
 using JALDAREL.Common.V2.DTOModels.RefundAgent;
 using JALDAREL.Common.V2.DTOModels.VIP;
@@ -9,33 +8,21 @@ using JALDAREL.Common.V2.Models.Aggregate;
 using JALDAREL.Common.V2.Models.RefundAgent;
 using JALDAREL.Common.V2.Models.Tourist;
 using JALDAREL.Common.V2.Models.Voucher;
+using JALDAREL.Tests;
 using System;
 using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Http;
 using System.Threading.Tasks;
 using PartnerCommissionsCalculationRequest = JALDAREL.Common.V2.DTOModels.Partner.PartnerCommissionsCalculationRequest;
 
 namespace JALDAREL.Services.Common.V2.Implementations.Tests
 {
     /// <summary>
-    /// The backend stand-in started in the test process from its seed, with the process's test CA;
-    /// the clients sign in at its identity server as the example does.
+    /// The backend stand-in; the clients sign in at its identity server as the example does.
     /// </summary>
-    public sealed class StandInBackend : IDisposable, IAccessTokenProvider
+    public sealed class SignedInBackend : StandInBackend, IAccessTokenProvider
     {
-        private readonly string _folder = Directory.CreateTempSubdirectory("library-backend-").FullName;
         private AccessToken _token;
-
-        public BackendHost Host { get; }
-
-        public StandInBackend()
-        {
-            Host = new BackendHost(Path.Combine(_folder, "data"), TestCa.CertificatePath, Path.Combine(AppContext.BaseDirectory, "seed.json"));
-            Host.StartAsync(0).GetAwaiter().GetResult();
-        }
 
         public async Task<AccessToken> GetAccessTokenAsync(bool refresh = false)
         {
@@ -43,25 +30,17 @@ namespace JALDAREL.Services.Common.V2.Implementations.Tests
         }
 
         public AccessToken GetAccessToken(bool refresh = false) => GetAccessTokenAsync(refresh).Result;
-
-        public void Dispose()
-        {
-            Host.Dispose();
-            Directory.Delete(_folder, true);
-        }
     }
 
-    public class LibraryJobsTests : IClassFixture<StandInBackend>
+    public class LibraryJobsTests : IClassFixture<SignedInBackend>
     {
         private const string Form1 = "LTU010010010030000001", Form2 = "LTU010010010030000002";
         private const string Shop = "be240fca-d09e-4f2c-b7cf-4bf3c732a898", ShopAgent = "bfd81bb2-352f-4451-9f93-1b6d71f500cc";
-        private readonly StandInBackend _backend;
+        private readonly SignedInBackend _backend;
 
-        public LibraryJobsTests(StandInBackend backend)
+        public LibraryJobsTests(SignedInBackend backend)
         {
             _backend = backend;
-            HttpClient.DefaultProxy = WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + backend.Host.Port);
-            Environment.SetEnvironmentVariable("Fabric_NodeIPOrFQDN", "backend.example");
         }
 
         [Fact]

@@ -6,10 +6,9 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Security;
 using System.Net.Sockets;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading.Tasks;
+using JALDAREL.Tests;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -27,16 +26,12 @@ namespace JALDAREL.Services.Common.V2.Implementations.Tests
     public sealed class ProxyBackend : IDisposable
     {
         private readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
-        private readonly X509Certificate2 _ca;
-        private readonly Dictionary<string, X509Certificate2> _certificates = new Dictionary<string, X509Certificate2>();
 
         public List<Received> Requests { get; } = new List<Received>();
         public Func<Received, (int Status, string Body)> Answer { get; set; } = _ => (404, "");
 
         public ProxyBackend()
         {
-            _ca = TestCa.Certificate;
-
             _listener.Start();
             var proxy = new WebProxy($"http://127.0.0.1:{((IPEndPoint)_listener.LocalEndpoint).Port}");
             HttpClient.DefaultProxy = proxy;
@@ -77,7 +72,7 @@ namespace JALDAREL.Services.Common.V2.Implementations.Tests
                         origin = "https://" + head[0].Split(' ')[1];
                         await WriteAsync(stream, "HTTP/1.1 200 Connection established\r\n\r\n");
                         var tls = new SslStream(stream);
-                        await tls.AuthenticateAsServerAsync(CertificateFor(head[0].Split(' ')[1].Split(':')[0]));
+                        await tls.AuthenticateAsServerAsync(TestCa.Authority.For(head[0].Split(' ')[1].Split(':')[0]));
                         stream = tls;
                         head = await ReadHeadAsync(stream);
                     }
@@ -100,26 +95,6 @@ namespace JALDAREL.Services.Common.V2.Implementations.Tests
                     await stream.FlushAsync();
                 }
                 catch (IOException) { }
-            }
-        }
-
-        private X509Certificate2 CertificateFor(string host)
-        {
-            lock (_certificates)
-            {
-                if (!_certificates.TryGetValue(host, out var certificate))
-                {
-                    var key = RSA.Create(2048);
-                    var request = new CertificateRequest($"CN={host}", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-                    var names = new SubjectAlternativeNameBuilder();
-                    names.AddDnsName(host);
-                    request.CertificateExtensions.Add(names.Build());
-                    request.CertificateExtensions.Add(new X509EnhancedKeyUsageExtension(new OidCollection { new Oid("1.3.6.1.5.5.7.3.1") }, false));
-                    using var signed = request.Create(_ca, _ca.NotBefore, _ca.NotAfter, Guid.NewGuid().ToByteArray());
-                    certificate = X509CertificateLoader.LoadPkcs12(signed.CopyWithPrivateKey(key).Export(X509ContentType.Pfx), null);
-                    _certificates[host] = certificate;
-                }
-                return certificate;
             }
         }
 

@@ -1,39 +1,14 @@
-using Backend;
 using JALDAREL.Common.DTOModels.RefundAgent;
 using JALDAREL.Common.Models;
 using JALDAREL.Services.Mono.Implementations;
 using JALDAREL.Services.Mono.Interfaces;
+using JALDAREL.Tests;
 using System;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Http;
 using System.Threading.Tasks;
 
 namespace JALDAREL.Services.Mono.Tests
 {
-    /// <summary>
-    /// The backend stand-in started in the test process from its seed, on a free port.
-    /// </summary>
-    public sealed class StandInBackend : IDisposable
-    {
-        private readonly string _folder = Directory.CreateTempSubdirectory("library-backend-").FullName;
-
-        public BackendHost Host { get; }
-
-        public StandInBackend()
-        {
-            Host = new BackendHost(Path.Combine(_folder, "data"), Path.Combine(_folder, "ca.pem"), Path.Combine(AppContext.BaseDirectory, "seed.json"));
-            Host.StartAsync(0).GetAwaiter().GetResult();
-        }
-
-        public void Dispose()
-        {
-            Host.Dispose();
-            Directory.Delete(_folder, true);
-        }
-    }
-
     public class LibraryJobsTests : IClassFixture<StandInBackend>
     {
         private const string ShopAgent = "bfd81bb2-352f-4451-9f93-1b6d71f500cc";
@@ -46,7 +21,6 @@ namespace JALDAREL.Services.Mono.Tests
 
         public LibraryJobsTests(StandInBackend backend)
         {
-            HttpClient.DefaultProxy = WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + backend.Host.Port);
             HttpClientService.accessTokenProvider = new TokenProvider();
             HttpClientService.UnauthorizedAction = null;
         }
