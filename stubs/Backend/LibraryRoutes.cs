@@ -192,7 +192,8 @@ namespace Backend
 
         /// <summary>
         /// Voucher/CalculateRefundAmount: the amounts come in the client's culture (its Accept-Language);
-        /// the refund, fees and the upgraded refund a registered tourist would get are 001's RefundTable's.
+        /// the refund, fees and the upgraded refund a registered tourist would get are 001's RefundTable's,
+        /// a digital form's by the registered tourist's table (Operations.DigitalTable), as in v1.
         /// </summary>
         private RefundAmountCalculationResponse RefundAmount(Func<string, string> query, string language)
         {
@@ -201,6 +202,8 @@ namespace Backend
             var sales = new[] { "SalesAmount1", "SalesAmount2", "SalesAmount3" }.Select(x => double.Parse(query(x) ?? "0", culture)).ToArray();
             var tableId = Flag("calculateFullVAT") && int.TryParse(query("fullVATRefundTableId"), out var fullVAT) && fullVAT > 0 ? fullVAT.ToString() : query("refundTableId");
             var date = query("dateTime") == null ? (DateTime?)null : DateTime.Parse(query("dateTime"), culture);
+            if (Flag("isDigital"))
+                tableId = _operations.DigitalTable(tableId);
 
             var calculation = _operations.Calculate(sales, tableId, query("countryId"), date);
             var response = new RefundAmountCalculationResponse
