@@ -9,11 +9,8 @@ using JALDAREL.Services.Common.V2.Implementations;
 using JALDAREL.Services.Mono.Implementations;
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Http;
-using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using V1Status = JALDAREL.Common.Enums.Voucher.StatusEnum;
 using V1Voucher = JALDAREL.Common.DTOModels.Voucher.Voucher;
@@ -23,39 +20,21 @@ using V2Tourist = JALDAREL.Common.V2.Models.Tourist.Tourist;
 namespace Backend.Tests
 {
     /// <summary>
-    /// The stand-in started in the test process on 127.0.0.1, reached by the v1 (004) and v2 (003)
-    /// clients through the default proxy, with its CA trusted through SSL_CERT_FILE.
+    /// The stand-in started in the test process (StandInBackend), reached by the v1 (004) and v2 (003)
+    /// clients, which sign in through Tokens.
     /// </summary>
-    public class BackendFixture : IDisposable
+    public class BackendFixture : JALDAREL.Tests.StandInBackend
     {
         public const string ClientId = "<client-id>", ClientSecret = "<client-secret>";
         public const string TouristEmail = "tourist@example.com", TouristPassword = "Tourist123!";
         public static readonly Guid DeviceId = new Guid("907acdab-716c-41d7-b3dc-84856947f537");
 
-        [DllImport("libc")]
-        private static extern int setenv(string name, string value, int overwrite);
-
-        private readonly string _folder = Path.Combine(Path.GetTempPath(), "backend-tests-" + Guid.NewGuid());
-        public BackendHost Host { get; }
         public Tokens Tokens { get; } = new Tokens();
 
         public BackendFixture()
         {
-            Host = new BackendHost(Path.Combine(_folder, "data"), Path.Combine(_folder, "ca.pem"), Path.Combine(AppContext.BaseDirectory, "seed.json"));
-            Host.StartAsync(0).GetAwaiter().GetResult();
-
-            // OpenSSL reads the trusted roots from the native environment when the first chain is built.
-            setenv("SSL_CERT_FILE", Host.Authority.CertificatePath, 1);
-            HttpClient.DefaultProxy = WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + Host.Port);
-            Environment.SetEnvironmentVariable("Fabric_NodeIPOrFQDN", "backend.example");
             GlobalConfig.Env = EnvEnum.Dev;
             HttpClientService.accessTokenProvider = Tokens;
-        }
-
-        public void Dispose()
-        {
-            Host.Dispose();
-            Directory.Delete(_folder, true);
         }
     }
 
