@@ -8,16 +8,16 @@ namespace JALDAREL.Common.API
         /// <summary>
         /// Endpoint for sending transactions to eStamp Tax
         /// </summary>
-        public static string TransactionsEndPoint { get; } = EndPoints.EValidationAPIUrl + "/v1/transactions";
+        public static string TransactionsEndPoint => EndPoints.EValidationAPIUrl + "/v1/transactions";
 
         /// <summary>
         /// Endpoint for sending exit point info to eStamp Tax
         /// </summary>
-        public static string ExitPointsEndPoint { get; } = EndPoints.EValidationAPIUrl + "/v1/exitpoints";
+        public static string ExitPointsEndPoint => EndPoints.EValidationAPIUrl + "/v1/exitpoints";
 
         /// <summary>
         /// Endpoint for receiving transaction results from eStamp Tax
         /// </summary>
-        public static string WssTransactionResultEndPoint { get; } = EndPoints.IsTesting ? "wss://test.estamp.tax/ws" : "wss://estamp.tax/ws";
+        public static string WssTransactionResultEndPoint => EndPoints.IsTesting ? "wss://test.estamp.tax/ws" : "wss://estamp.tax/ws";
     }
 }
