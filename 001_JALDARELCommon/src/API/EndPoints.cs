@@ -8,19 +8,19 @@ namespace JALDAREL.Common.API
     public struct EndPoints
     {
         /// <summary>
-        /// The hosts below are read from this once, during type initialisation, so setting it later
-        /// does not switch them; they stay on the live hosts unless it is changed before first use.
+        /// The hosts below are read from this each time they are requested, so setting it
+        /// switches them between the live and the test hosts.
         /// </summary>
         public static bool IsTesting { get; set; } = false;
 
         // Main platform URL
-        public static string MainUrl { get; } = IsTesting ? "https://platform-testing.example" : "https://platform.example";
+        public static string MainUrl { get { return IsTesting ? "https://platform-testing.example" : "https://platform.example"; } }
 
         // Main APIs url
-        public static string APIMainUrl { get; } = IsTesting ? "http://testing.services.example" : "http://services.example";
+        public static string APIMainUrl { get { return IsTesting ? "http://testing.services.example" : "http://services.example"; } }
 
         // eValidation api
-        public static string EValidationAPIUrl { get; } = IsTesting ? "https://api.test.validation.example:8000" : "https://api.validation.example";
+        public static string EValidationAPIUrl { get { return IsTesting ? "https://api.test.validation.example:8000" : "https://api.validation.example"; } }
 
         // Rule API
         public static string RulesAPIUrl { get { return APIMainUrl + ":8094"; } }
@@ -47,7 +47,7 @@ namespace JALDAREL.Common.API
         public static string NumberSequenceAPIUrl { get { return APIMainUrl + ":8090"; } }
 
         // Identity server URL
-        public static string IdentityServerUrl { get; } = IsTesting ? "https://identity-testing.example" : "https://identity.services.example";
+        public static string IdentityServerUrl { get { return IsTesting ? "https://identity-testing.example" : "https://identity.services.example"; } }
 
         // Refund agent API
         public static string RefundAgentAPIUrl { get { return APIMainUrl + ":8086"; } }
