@@ -33,7 +33,7 @@ namespace JALDAREL.Common.API
         /// <summary>
         /// Endpoint for parameterized query ProviderUser
         /// </summary>
-        public static string ParameterizedQueryProviderUsersEndPoint { get; } = EndPoints.VoucherAPIUrl + "/api/Provider/ParameterizedQueryProviderUsers/";
+        public static string ParameterizedQueryProviderUsersEndPoint { get; } = EndPoints.ProviderAPIUrl + "/api/Provider/ParameterizedQueryProviderUsers/";
 
         /// <summary>
         /// Endpoint for retrieving a provider user
