@@ -31,12 +31,12 @@ namespace JALDAREL.Common.API
         /// The VIP API end point to get VIPs for a tourists.
         /// Add the tourist ID as a parameter to this endpoint.
         /// </summary>
-        public static string GetVIPSForTouristEndPoint { get; } = EndPoints.VIPAPIUrl + "/api/VIP/GetForCustomer/";
+        public static string GetVIPSForTouristEndPoint { get; } = EndPoints.VIPAPIUrl + "/api/VIP/GetForTourist/";
         /// <summary>
         /// The VIP API end point to get VIPs for a device.
         /// Add the device ID as paramter to this endpoint.
         /// </summary>
-        public static string GetVIPSForDeviceEndPoint { get; } = EndPoints.VIPAPIUrl + "/api/VIP/GetForCustomer/";
+        public static string GetVIPSForDeviceEndPoint { get; } = EndPoints.VIPAPIUrl + "/api/VIP/GetForDevice/";
         /// <summary>
         /// The VIP API end point to delete VIPs.
         /// Add the VIP ID as a parameter to this endpoint.
