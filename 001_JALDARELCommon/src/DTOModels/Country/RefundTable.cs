@@ -153,7 +153,7 @@ namespace JALDAREL.Common.DTOModels.Country
                             break;
                         case "TouristPays":
                             // Percentages are stored as whole numbers, so 50 becomes 0.5 here.
-                            eval = eval.Replace("{TouristPays}", (TouristPays / 100).Value.ToString(System.Globalization.CultureInfo.GetCultureInfo("en-US")));
+                            eval = eval.Replace("{TouristPays}", (TouristPays.HasValue ? TouristPays.Value / 100 : 0).ToString(System.Globalization.CultureInfo.GetCultureInfo("en-US")));
                             break;
                         case "RefundAmount1":
                             eval = eval.Replace("{RefundAmount1}", (line1 != null ? (line1.RefundAmount / 100).ToString(System.Globalization.CultureInfo.GetCultureInfo("en-US")) : "0.0"));
@@ -180,7 +180,7 @@ namespace JALDAREL.Common.DTOModels.Country
                             eval = eval.Replace("{MinRefundFee}", (IsMinRefundFeePercentile ? (minRefundFee / 100).ToString(System.Globalization.CultureInfo.GetCultureInfo("en-US")) : (minRefundFee).ToString(System.Globalization.CultureInfo.GetCultureInfo("en-US"))));
                             break;
                         case "MaxRefundFee":
-                            eval = eval.Replace("{MaxRefundFee}", maxRefundFee != null ? (!isMaxRefundFeePercentile ? (maxRefundFee / 100).Value.ToString(System.Globalization.CultureInfo.GetCultureInfo("en-US")) : maxRefundFee.Value.ToString(System.Globalization.CultureInfo.GetCultureInfo("en-US"))) : "0");
+                            eval = eval.Replace("{MaxRefundFee}", maxRefundFee != null ? (isMaxRefundFeePercentile ? (maxRefundFee / 100).Value.ToString(System.Globalization.CultureInfo.GetCultureInfo("en-US")) : maxRefundFee.Value.ToString(System.Globalization.CultureInfo.GetCultureInfo("en-US"))) : "0");
                             break;
                     }
                     open = false;
