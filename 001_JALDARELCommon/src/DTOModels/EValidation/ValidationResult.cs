@@ -9,7 +9,7 @@ namespace JALDAREL.Common.DTOModels.EValidation
     public class ValidationResult
     {
         [Required]
-        [JsonProperty("sequenceNumber"), MaxLength(32)]
+        [JsonProperty("sequenceNumber")]
         public long SequenceNumber { get; set; }
 
         [Required]
