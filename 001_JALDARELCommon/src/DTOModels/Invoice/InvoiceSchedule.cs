@@ -80,12 +80,14 @@ namespace JALDAREL.Common.DTOModels.Invoice
                 {
                     // Custom day 15: a start of 10 Mar gives 15 Mar, a start of 15 or 20 Mar gives
                     // 15 Apr, and a start of 20 Dec gives 15 Jan of the next year.
-                    if (startDate.Day < DayOfTheMonth)
-                        return new DateTime(startDate.Year, startDate.Month, DayOfTheMonth);
-                    else if (startDate.Day >= DayOfTheMonth)
+                    int thisDay = Math.Min(DayOfTheMonth, DateTime.DaysInMonth(startDate.Year, startDate.Month));
+                    if (startDate.Day < thisDay)
+                        return new DateTime(startDate.Year, startDate.Month, thisDay);
+                    else if (startDate.Day >= thisDay)
                         return new DateTime(
                             startDate.Month == 12 ? startDate.Year + 1 : startDate.Year,
-                            startDate.Month == 12 ? 1 : startDate.Month + 1, DayOfTheMonth);
+                            startDate.Month == 12 ? 1 : startDate.Month + 1,
+                            Math.Min(DayOfTheMonth, DateTime.DaysInMonth(startDate.Month == 12 ? startDate.Year + 1 : startDate.Year, startDate.Month == 12 ? 1 : startDate.Month + 1)));
                     else
                         return startDate;
                 }
@@ -116,7 +118,8 @@ namespace JALDAREL.Common.DTOModels.Invoice
                     // Custom day 15: a start of 10 Mar gives 15 Feb, 20 Mar gives 15 Mar, and
                     // exactly the 15th returns the start date itself, time included.
                     if (startDate.Day < DayOfTheMonth)
-                        return new DateTime(startDate.Month == 1 ? startDate.Year - 1 : startDate.Year, startDate.Month == 1 ? 12 : startDate.Month - 1, DayOfTheMonth);
+                        return new DateTime(startDate.Month == 1 ? startDate.Year - 1 : startDate.Year, startDate.Month == 1 ? 12 : startDate.Month - 1,
+                            Math.Min(DayOfTheMonth, DateTime.DaysInMonth(startDate.Month == 1 ? startDate.Year - 1 : startDate.Year, startDate.Month == 1 ? 12 : startDate.Month - 1)));
                     else if (startDate.Day > DayOfTheMonth)
                         return new DateTime( startDate.Year, startDate.Month, DayOfTheMonth);
                     else
@@ -150,8 +153,8 @@ namespace JALDAREL.Common.DTOModels.Invoice
                     }
                     else if (DayOfMonth == InvoiceScheduleDayOfMonthEnum.Custom)
                     {
-                        // The cursor moves to DayOfTheMonth of the following month.
-                        startDate = new DateTime(startDate.Month == 12 ? startDate.Year + 1 : startDate.Year, startDate.Month == 12 ? 1 : startDate.Month + 1, DayOfTheMonth);
+                        // The cursor moves to the invoice date just produced.
+                        startDate = dates[i];
                     }
                 }
             }
