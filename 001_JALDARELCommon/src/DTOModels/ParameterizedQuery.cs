@@ -251,7 +251,7 @@ namespace JALDAREL.Common.DTOModels
             }
             catch
             {
-                return query;
+                throw;
             }
         }
 
