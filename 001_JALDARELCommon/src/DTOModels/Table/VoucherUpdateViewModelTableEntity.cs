@@ -55,11 +55,13 @@ namespace JALDAREL.Common.DTOModels.Table
              _internalTableEntity = new TableEntity(Voucher.Provider_Id, Voucher.TransactionId);
         }
 
-        public VoucherUpdateViewModelTableEntity(VoucherUpdateViewModel model) : this()
+        public VoucherUpdateViewModelTableEntity(VoucherUpdateViewModel model) : base()
         {
             Purpose = model.Purpose;
-            // Copies the model values after the keys are already fixed from the base Voucher.
-            Voucher = model.Voucher;        }
+            // Copies the model values, then takes the keys from the model's Voucher.
+            Voucher = model.Voucher;
+            _internalTableEntity = new TableEntity(Voucher.Provider_Id, Voucher.TransactionId);
+        }
 
         #endregion
 
