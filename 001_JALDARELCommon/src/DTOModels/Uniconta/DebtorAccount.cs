@@ -52,8 +52,8 @@ namespace JALDAREL.Common.DTOModels.Uniconta
             this.InvoiceEmail = client.InvoiceEmail;
             this.VatNumber = client.VatNumber;
             // Keeps only the text before the first semicolon, matching the "category;" form
-            // written below; throws if Products is null.
-            this.ProductCategoryName = client.Products.Contains(';') ? client.Products.Substring(0, client.Products.IndexOf(';')) : client.Products;
+            // written below; a null Products stays null.
+            this.ProductCategoryName = client.Products != null && client.Products.Contains(';') ? client.Products.Substring(0, client.Products.IndexOf(';')) : client.Products;
             this.Solution = client.GetUserFieldString(3);
             this.AccountType = client.GetUserFieldString(4);
             this.SalesType = client.GetUserFieldString(5);
