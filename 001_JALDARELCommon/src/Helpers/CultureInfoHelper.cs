@@ -105,7 +105,7 @@ namespace JALDAREL.Common.Helpers
         public static DateTime ConvertLocalDateTimeToUtcWithOffset(DateTime dateTime, int offset)
         {
             var dto = new DateTimeOffset(dateTime, TimeSpan.FromHours(-offset));
-            return dto.ToLocalTime().DateTime;
+            return dto.ToUniversalTime().DateTime;
         }
 
         public static DateTime ConvertUtcDateTimeToLocalWithOffset(DateTime dateTime, int offset)
