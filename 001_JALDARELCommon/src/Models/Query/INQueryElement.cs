@@ -24,6 +24,10 @@ namespace JALDAREL.Common.Models.Query
         /// </summary>
         public string Compile()
         {
+            // An empty list does not filter, as over a queryable, so emit a predicate that is always true.
+            if (PropValues.Count == 0)
+                return "1 = 1";
+
             var compiledCommand = $"{QuoteIdentifier(PropName)} IN (";
 
             var items = new List<string>();
