@@ -49,12 +49,12 @@ namespace JALDAREL.Common.V2.Authenticators
 
         public async Task<AccessToken> GetAccessTokenAsync(bool refresh = false)
         {
-            // The refresh flag does not skip a valid cached token; it is only forwarded to the
-            // network fetch.
-            Task<AccessToken> accessTokenTask = _useCache && _isCached ? GetCachedAccessTokenInternalAsync() : GetAccessTokenInternalAsync(refresh);
+            // The refresh flag skips a valid cached token and is forwarded to the network fetch.
+            bool useCachedToken = _useCache && _isCached && !refresh;
+            Task<AccessToken> accessTokenTask = useCachedToken ? GetCachedAccessTokenInternalAsync() : GetAccessTokenInternalAsync(refresh);
             AccessToken accessToken = await accessTokenTask.ConfigureAwait(false);
-            // This is still false after a fresh fetch, so only a newly obtained token is stored.
-            if (_useCache && !_isCached)
+            // Only a newly obtained token is stored.
+            if (_useCache && !useCachedToken)
                 SaveAccessToken(accessToken);
             return accessToken;
         }
