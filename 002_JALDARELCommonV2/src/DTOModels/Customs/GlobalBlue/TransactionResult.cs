@@ -176,8 +176,7 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
         /// Date and time of the trip departure, according to the information entered at the point of sale, in local time (YYYY-MM-DDTHH:mmThh:mm)  
         /// </summary> 
         public DateTime? DateTimeOfDepartureLocal { get; set; }
-        [StringLength(3)]
-        [RegularExpression("^[A-Za-z]+$")]
+        [RegularExpression(@"^[A-Za-z]{1,3}(\s*/\s*[A-Za-z]{1,3})*$")]
         /// 3-letter country code in ISO 3166-1, or in case of multiple final destinations country codes separated by '/' (e.g. NOR / FIN)  
         public string FinalDestinationCountryIcaoCode { get; set; }
         [StringLength(10)]
