@@ -10,7 +10,6 @@ namespace JALDAREL.Common.V2.DTOModels.EValidation
     public class ValidationResult : IDTFDTOBaseEntity
     {
         [Required]
-        [MaxLength(32)]
         [JsonProperty(PropertyName = "sequenceNumber")]
         public long SequenceNumber { get; set; }
 
