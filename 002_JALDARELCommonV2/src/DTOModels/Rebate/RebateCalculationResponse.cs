@@ -29,14 +29,17 @@ namespace JALDAREL.Common.V2.DTOModels.Rebate
         
         
         /// <summary>
-        /// Maps a RestSharp result to this type. Any status other than Completed becomes an error
+        /// Maps a RestSharp result to this type. Any status other than Completed, a body that did not
+        /// deserialize, or a non-2xx HTTP status whose body is not an error response becomes an error
         /// response with NetworkError.
         /// </summary>
         public static RebateCalculationResponse ConvertFromRestResponse(IRestResponse<RebateCalculationResponse> response)
         {
-            // Completed means only that a response arrived; response.Data is returned as is,
-            // whatever the HTTP status, and may be null.
-            if (response.ResponseStatus == ResponseStatus.Completed)
+            // Completed means only that a response arrived; response.Data is returned only for a
+            // 2xx HTTP status with a deserialized body, or when the body is the server's error response.
+            if (response.ResponseStatus == ResponseStatus.Completed
+                && ((int)response.StatusCode >= 200 && (int)response.StatusCode < 300 || response.Data?.IsSuccess == false)
+                && response.ErrorException == null && response.Data != null)
                 return response.Data;
             else
             {
