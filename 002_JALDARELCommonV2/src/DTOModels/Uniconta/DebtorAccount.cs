@@ -56,7 +56,7 @@ namespace JALDAREL.Common.V2.DTOModels.Uniconta
             VatNumber = client.VatNumber;
             // Products holds the category followed by ";". Only the text before the first ";" is
             // kept, so "Jewellery;" gives "Jewellery". A value with no ";" is kept whole.
-            ProductCategoryName = client.Products.Contains(";") ? client.Products.Substring(0, client.Products.IndexOf(';')) : client.Products;
+            ProductCategoryName = client.Products != null && client.Products.Contains(";") ? client.Products.Substring(0, client.Products.IndexOf(';')) : client.Products;
             // These properties get the display strings that the customer constructor below writes,
             // such as "Head Office" or "Branch".
             Solution = client.GetUserFieldString((int)CustomerUserFields.Solution);
@@ -84,7 +84,7 @@ namespace JALDAREL.Common.V2.DTOModels.Uniconta
             Name = customer.Name;
             MobilPhone = customer.PhoneNumber;
             ContactEmail = customer.EmailAddress;
-            CompanyRegNo = customer.VATRegNumber;
+            CompanyRegNo = customer.CompanyRegNumber;
             City = customer.City;
             // The bank account type label depends only on whether an IBAN is present. An empty
             // IBAN gives "Bank account".
@@ -93,7 +93,7 @@ namespace JALDAREL.Common.V2.DTOModels.Uniconta
             // A negative headOfficeId leaves InvoiceAccount empty.
             InvoiceAccount = headOfficeId >= 0 ? headOfficeId.ToString() : "";
             InvoiceEmail = customer.InvoiceEmailAddress;
-            VatNumber = customer.CompanyRegNumber;
+            VatNumber = customer.VATRegNumber;
             // The trailing ";" matches the format that the copy constructor splits on.
             Products = productCategory + ";";
 
