@@ -34,18 +34,18 @@ namespace JALDAREL.Common.V2.DTOModels.Uniconta
         }
 
         /// <summary>
-        /// HOID reads and writes the user field keyed "VAT", the same key the VAT property uses. A
-        /// string stored through HOID and a double stored through VAT therefore share one field.
+        /// HOID reads and writes the user field keyed "HOID", separate from the key the VAT property
+        /// uses.
         /// </summary>
         public string HOID
         {
             get
             {
-                return GetUserFieldString("VAT");
+                return GetUserFieldString("HOID");
             }
             set
             {
-                SetUserFieldString("VAT", value);
+                SetUserFieldString("HOID", value);
             }
         }
 
