@@ -103,9 +103,10 @@ namespace JALDAREL.Common.V2.DTOModels.VMI.External
             };
             var r = BaseResponse.ConvertToResponse(baseResponse);
 
-            // Only the success flag, errors and exception are copied into the typed result.
+            // The success flag, errors, exception and response data are copied into the typed result.
             return new Response<T>
             {
+                Content = response.Data,
                 ErrorCodes = r.ErrorCodes,
                 ErrorMessages = r.ErrorMessages,
                 IsSuccess = r.IsSuccess,
