@@ -8,7 +8,7 @@ namespace JALDAREL.Common.V2.DTOModels.Voucher
 {
     /// <summary>
     /// Result of a refund amount and fee calculation. It starts as a success and becomes a failure
-    /// only through SetErrors.
+    /// through SetErrors or a call that did not complete.
     /// </summary>
     public class RefundAmountCalculationResponse : Response, IResponse
     {
@@ -62,7 +62,7 @@ namespace JALDAREL.Common.V2.DTOModels.Voucher
             {
                 // The collection initializers add to the lists the base constructor is expected to
                 // create.
-                return new RefundAmountCalculationResponse { InnerException = response.ErrorException, ErrorCodes = { ErrorCodesEnum.NetworkError }, ErrorMessages = { response.ErrorMessage } };
+                return new RefundAmountCalculationResponse { IsSuccess = false, InnerException = response.ErrorException, ErrorCodes = { ErrorCodesEnum.NetworkError }, ErrorMessages = { response.ErrorMessage } };
             }
         }
     }
