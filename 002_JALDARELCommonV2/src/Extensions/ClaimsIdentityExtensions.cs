@@ -21,8 +21,9 @@ namespace JALDAREL.Common.V2.Extensions
         {
             var claimsIdentity = (ClaimsIdentity)identity;
             var claim = claimsIdentity.FindFirst(type);
-            // When no claim of that type exists, null is passed on to ClaimsIdentity.RemoveClaim.
-            claimsIdentity.RemoveClaim(claim);
+            // When no claim of that type exists, nothing is removed.
+            if (claim != null)
+                claimsIdentity.RemoveClaim(claim);
         }
 
         /// <summary>
