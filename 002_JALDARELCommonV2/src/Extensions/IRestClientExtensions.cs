@@ -11,7 +11,7 @@ namespace JALDAREL.Common.V2.Extensions
 {
     /// <summary>
     /// Each overload runs the request through a Polly policy and never throws for a policy failure;
-    /// the final exception comes back on a fresh response instead.
+    /// a handled bad response comes back as it is, and a final exception on a fresh response.
     /// </summary>
     public static class IRestClientExtensions
     {
@@ -23,10 +23,10 @@ namespace JALDAREL.Common.V2.Extensions
         {
             var policyResult = await policy.ExecuteAndCaptureAsync(() => client.ExecuteAsync<T>(request));
 
-            // A failed outcome carries no response, so a new one is built with only the request
-            // and ErrorException set; callers must check ErrorException, not StatusCode.
+            // A failed outcome from a handled result returns that response; one from an exception
+            // carries no response, so a new one is built with only the request and ErrorException set.
             if (policyResult.Outcome == OutcomeType.Failure)
-                return new RestResponse<T> { Request = request, ErrorException = policyResult.FinalException };
+                return policyResult.FinalHandledResult ?? new RestResponse<T> { Request = request, ErrorException = policyResult.FinalException };
 
             return policyResult.Result;
         }
@@ -50,7 +50,7 @@ namespace JALDAREL.Common.V2.Extensions
             var policyResult = await policy.ExecuteAndCaptureAsync(ct => client.ExecuteAsync<T>(request, ct), cancellationToken);
 
             if (policyResult.Outcome == OutcomeType.Failure)
-                return new RestResponse<T> { Request = request, ErrorException = policyResult.FinalException };
+                return policyResult.FinalHandledResult ?? new RestResponse<T> { Request = request, ErrorException = policyResult.FinalException };
 
             return policyResult.Result;
         }
