@@ -20,9 +20,20 @@ namespace JALDAREL.Common.V2.Extensions
             if (response.ResponseStatus != ResponseStatus.Completed)
                 return new Response<T>(response.ErrorException, response.ErrorMessage, ErrorCodesEnum.NetworkError);
             // Any status other than 200, including other 2xx codes, counts as an error; a
-            // non-empty error body is assumed to be a serialized Response<T>.
+            // non-empty error body is read as a serialized Response<T> when it parses as one.
             if (response.StatusCode != HttpStatusCode.OK)
-                return string.IsNullOrEmpty(response.Content) ? new Response<T>(response.StatusCode.ToString(), ErrorCodesEnum.HttpError) : JsonConvert.DeserializeObject<Response<T>>(response.Content);
+            {
+                if (string.IsNullOrEmpty(response.Content))
+                    return new Response<T>(response.StatusCode.ToString(), ErrorCodesEnum.HttpError);
+                try
+                {
+                    return JsonConvert.DeserializeObject<Response<T>>(response.Content);
+                }
+                catch (JsonException)
+                {
+                    return new Response<T>(response.StatusCode.ToString(), ErrorCodesEnum.HttpError);
+                }
+            }
             if (query.IsCountEnabled)
                 return JsonConvert.DeserializeObject<Response<int>>(response.Content);
             // Sum is honoured only when columns are selected; otherwise the reply falls through to
