@@ -30,11 +30,11 @@ namespace JALDAREL.Common.V2.Helpers
             return Math.Floor(input / number) * number;
         }
         /// <summary>
-        /// This multiplies by number rather than dividing, and floors instead of ceiling.
+        /// Ceils to a multiple of number. For example, 7.3 with step 0.5 gives 7.5.
         /// </summary>
         public static double RoundUpToNearestNumber(double input, double number)
         {
-            return Math.Floor(input * number) / number;
+            return Math.Ceiling(input / number) * number;
         }
         /// <summary>
         /// Cuts off extra digits toward zero with no rounding. For example, 1.239 at 2 digits gives
