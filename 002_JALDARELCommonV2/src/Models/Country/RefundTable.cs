@@ -93,14 +93,13 @@ namespace JALDAREL.Common.V2.Models.Country
             var summedSalesAmount = (double)((decimal)SalesAmount1 + (decimal)SalesAmount2 + (decimal)SalesAmount3);
 
             // Get refund lines for each VAT rate
-            var refundLine1 = lines.FirstOrDefault(x => x.SISFrom <= summedSalesAmount && (x.SISTo >= summedSalesAmount || x.SISTo == null) && x.VATAmount == VATAmount1);
-            // Each rate takes the first line whose band holds the summed amount, even if a later
-            // line with the same rate is still valid; FilterLine may then drop it to null rather
-            // than look further.
+            var refundLine1 = lines.FirstOrDefault(x => x.SISFrom <= summedSalesAmount && (x.SISTo >= summedSalesAmount || x.SISTo == null) && x.VATAmount == VATAmount1 && FilterLine(x, issueDate) != null);
+            // Each rate takes the first line whose band holds the summed amount and which is
+            // valid for the issue date.
             refundLine1 = FilterLine(refundLine1, issueDate);
-            var refundLine2 = lines.FirstOrDefault(x => x.SISFrom <= summedSalesAmount && (x.SISTo >= summedSalesAmount || x.SISTo == null) && x.VATAmount == VATAmount2);
+            var refundLine2 = lines.FirstOrDefault(x => x.SISFrom <= summedSalesAmount && (x.SISTo >= summedSalesAmount || x.SISTo == null) && x.VATAmount == VATAmount2 && FilterLine(x, issueDate) != null);
             refundLine2 = FilterLine(refundLine2, issueDate);
-            var refundLine3 = lines.FirstOrDefault(x => x.SISFrom <= summedSalesAmount && (x.SISTo >= summedSalesAmount || x.SISTo == null) && x.VATAmount == VATAmount3);
+            var refundLine3 = lines.FirstOrDefault(x => x.SISFrom <= summedSalesAmount && (x.SISTo >= summedSalesAmount || x.SISTo == null) && x.VATAmount == VATAmount3 && FilterLine(x, issueDate) != null);
             refundLine3 = FilterLine(refundLine3, issueDate);
 
             // One line found for any of the three rates is enough; rates without a line put 0.0
