@@ -52,9 +52,8 @@ public class Field : IDTFBaseEntity
 
     public bool IsFieldValid()
     {
-        // IsFieldValid checks public fields only, not properties, on Type rather than
-        // TypeOfEntity.
-        var properties = Type.GetFields().ToList();
+        // IsFieldValid checks public fields only, not properties, on TypeOfEntity.
+        var properties = TypeOfEntity.GetFields().ToList();
         return properties.Any(x => x.Name.Equals(Name));
     }
     public object GetValue(object obj)
@@ -66,7 +65,7 @@ public class Field : IDTFBaseEntity
     }
     public List<string> GetFieldNamesOfEntity()
     {
-        var fields = Type.GetFields().ToList();
+        var fields = TypeOfEntity.GetFields().ToList();
         return fields.Select(x => x.Name).ToList();
     }
 }
