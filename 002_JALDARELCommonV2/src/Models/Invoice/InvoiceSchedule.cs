@@ -78,17 +78,21 @@ public class InvoiceSchedule : IDTFBaseEntity
             if (DayOfMonth == InvoiceScheduleDayOfMonthEnum.Custom)
             {
                 // A custom day later than today falls in this month. For example, start 10 March
-                // with day 15 gives 15 March.
-                if (startingDate.Day < DayOfTheMonth)
+                // with day 15 gives 15 March. A custom day past the end of a short month falls on
+                // that month's last day.
+                var dayThisMonth = Math.Min(DayOfTheMonth, DateTime.DaysInMonth(startingDate.Year, startingDate.Month));
+                if (startingDate.Day < dayThisMonth)
                 {
-                    return new DateTime(startingDate.Year, startingDate.Month, DayOfTheMonth);
+                    return new DateTime(startingDate.Year, startingDate.Month, dayThisMonth);
                 }
 
-                if (startingDate.Day >= DayOfTheMonth)
+                if (startingDate.Day >= dayThisMonth)
                 {
                     // A custom day on or before today rolls to next month. December wraps to
                     // January of the next year, so 20 Dec with day 15 gives 15 Jan.
-                    return new DateTime(startingDate.Month == 12 ? startingDate.Year + 1 : startingDate.Year, startingDate.Month == 12 ? 1 : startingDate.Month + 1, DayOfTheMonth);
+                    var nextYear = startingDate.Month == 12 ? startingDate.Year + 1 : startingDate.Year;
+                    var nextMonth = startingDate.Month == 12 ? 1 : startingDate.Month + 1;
+                    return new DateTime(nextYear, nextMonth, Math.Min(DayOfTheMonth, DateTime.DaysInMonth(nextYear, nextMonth)));
                 }
 
                 return startingDate;
@@ -127,7 +131,9 @@ public class InvoiceSchedule : IDTFBaseEntity
                 {
                     // A custom day that has not been reached yet points to last month. Start 10
                     // March with day 15 gives 15 February.
-                    return new DateTime(startingDate.Month == 1 ? startingDate.Year - 1 : startingDate.Year, startingDate.Month == 1 ? 12 : startingDate.Month - 1, DayOfTheMonth);
+                    var lastYear = startingDate.Month == 1 ? startingDate.Year - 1 : startingDate.Year;
+                    var lastMonth = startingDate.Month == 1 ? 12 : startingDate.Month - 1;
+                    return new DateTime(lastYear, lastMonth, Math.Min(DayOfTheMonth, DateTime.DaysInMonth(lastYear, lastMonth)));
                 }
 
                 if (startingDate.Day > DayOfTheMonth)
@@ -161,8 +167,7 @@ public class InvoiceSchedule : IDTFBaseEntity
         var invoiceSchedule = new DateTime[numberOfPeriods];
         for (var i = 0; i < numberOfPeriods; i++)
         {
-            // Each period is derived from the advanced starting date, not from the previous
-            // result.
+            // Each period is derived from the advanced starting date.
             invoiceSchedule[i] = GetNextInvoiceDate(startingDate);
             if (InvoiceScheduleFrequency == InvoiceScheduleFrequencyEnum.Monthly)
             {
@@ -173,10 +178,10 @@ public class InvoiceSchedule : IDTFBaseEntity
                 }
                 else if (DayOfMonth == InvoiceScheduleDayOfMonthEnum.Custom)
                 {
-                    // The starting date advances to the custom day of the next month. Combined
-                    // with the on-or-after rule in GetNextInvoiceDate, this makes each entry fall
-                    // one month later than the previous one.
-                    startingDate = new DateTime(startingDate.Month == 12 ? startingDate.Year + 1 : startingDate.Year, startingDate.Month == 12 ? 1 : startingDate.Month + 1, DayOfTheMonth);
+                    // The starting date advances to the entry just produced. Combined with the
+                    // on-or-after rule in GetNextInvoiceDate, this makes each entry fall one month
+                    // later than the previous one.
+                    startingDate = invoiceSchedule[i];
                 }
             }
         }
