@@ -42,7 +42,7 @@ namespace JALDAREL.Common.V2.Models.Query
 
         /// <summary>
         /// Any failure here, such as an unknown property or a value that cannot be converted,
-        /// returns the query unfiltered instead of throwing.
+        /// is thrown to the caller instead of returning the query unfiltered.
         /// </summary>
         public IQueryable<T> Compile<T>(IQueryable<T> query, bool ignoreNotMappedProperties = true) where T : IDTFBaseEntity
         {
@@ -57,7 +57,7 @@ namespace JALDAREL.Common.V2.Models.Query
             }
             catch (Exception)
             {
-                return query;
+                throw;
             }
         }
 
