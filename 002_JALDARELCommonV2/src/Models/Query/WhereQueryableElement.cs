@@ -139,14 +139,14 @@ namespace JALDAREL.Common.V2.Models.Query
                 case CompareOperatorEnum.LessOrEquals:
                     fnct = Expression.LessThanOrEqual(exp, compareValue);
                     break;
-                // Comparing with an untyped null constant only builds for property types that
-                // accept null. For other types the exception makes Compile return the query
-                // unfiltered.
+                // Comparing with a null constant of the property's type only builds for property
+                // types that accept null. For other types the exception makes Compile return the
+                // query unfiltered.
                 case CompareOperatorEnum.Null:
-                    fnct = Expression.Equal(exp, Expression.Constant(null));
+                    fnct = Expression.Equal(exp, Expression.Constant(null, exp.Type));
                     break;
                 case CompareOperatorEnum.NotNull:
-                    fnct = Expression.NotEqual(exp, Expression.Constant(null));
+                    fnct = Expression.NotEqual(exp, Expression.Constant(null, exp.Type));
                     break;
                 // StartsWith, EndsWith and StartsEndsMiddle (Contains) only build for string
                 // properties.
