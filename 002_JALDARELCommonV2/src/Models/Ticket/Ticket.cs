@@ -28,6 +28,7 @@ namespace JALDAREL.Common.V2.Models.Ticket
             Title = issue.ToString();
             Subject = TicketSubjectEnum.Form;
             FormIssue = issue;
+            FormTransactionId = formTransactionId;
             Receiver = TicketReceiverEnum.Provider;
             ReceiverId = providerId;
         }
@@ -45,6 +46,7 @@ namespace JALDAREL.Common.V2.Models.Ticket
             Sender = sender;
             Subject = TicketSubjectEnum.Form;
             FormIssue = TicketFormIssueEnum.Other;
+            FormTransactionId = formTransactionId;
             Title = title;
             Description = description;
             Receiver = TicketReceiverEnum.Provider;
