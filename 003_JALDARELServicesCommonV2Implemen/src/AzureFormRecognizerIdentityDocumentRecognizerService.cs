@@ -38,6 +38,8 @@ namespace JALDAREL.Services.Common.V2.Implementations
                 return new JALDAREL.Common.V2.Models.Response<IdentityDocumentReadingExternalResponse>(ErrorCodesEnum.UnexpectedError, imageAnalysisOperation.GetRawResponse().ReasonPhrase);
 
             var imageAnalysisResult = imageAnalysisOperation.Value;
+            if (imageAnalysisResult.Documents.Count == 0)
+                return new JALDAREL.Common.V2.Models.Response<IdentityDocumentReadingExternalResponse>(ErrorCodesEnum.InvalidRequest, "No identity document was recognised in the front image");
             // Only the first recognised document in the image is used.
             var imageDocument = imageAnalysisResult.Documents[0];
             var imageFields = imageDocument.Fields;
@@ -49,7 +51,7 @@ namespace JALDAREL.Services.Common.V2.Implementations
                 var backImageAnalysisOperation = await _documentAnalysisClient.AnalyzeDocumentAsync(WaitUntil.Completed, "prebuilt-idDocument", new MemoryStream(request.BackImage));
                 // If the back image fails to analyse, it is ignored without an error and the front
                 // result is returned alone.
-                if ((backImageAnalysisOperation.HasCompleted) && (backImageAnalysisOperation.HasValue))
+                if ((backImageAnalysisOperation.HasCompleted) && (backImageAnalysisOperation.HasValue) && (backImageAnalysisOperation.Value.Documents.Count > 0))
                 {
                     var backImageAnalysisResult = backImageAnalysisOperation.Value;
                     var backImageDocument = backImageAnalysisResult.Documents[0];
@@ -203,8 +205,8 @@ namespace JALDAREL.Services.Common.V2.Implementations
             {
                 if (firstNameMiddleName.Contains(" "))
                 {
-                    var firstName = firstNameMiddleName.Split(' ')[0];
-                    var middleName = firstNameMiddleName.Split(' ')[1];
+                    var firstName = firstNameMiddleName.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)[0];
+                    var middleName = firstNameMiddleName.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)[1];
 
                     // Only the first two space-separated words are kept. Each keeps its first
                     // character as read and lowercases the rest, so "JOHN PAUL" becomes "John
