@@ -8,7 +8,7 @@ using RestSharp;
 namespace JALDAREL.Services.Common.V2.Implementations
 {
     /// <summary>
-    /// Sends the full card number as the request path; a failed call counts as not a credit card.
+    /// Sends the leading digits of the card number as the request path; a failed call counts as not a credit card.
     /// </summary>
     public class BinListCCDebitCardValidationService : ICCDebitCardValidationService
     {
@@ -21,7 +21,7 @@ namespace JALDAREL.Services.Common.V2.Implementations
 
         public async Task<bool> IsCCCard(string cardNumber)
         {
-            var request = new RestRequest(cardNumber);
+            var request = new RestRequest(cardNumber != null && cardNumber.Length > 6 ? cardNumber.Substring(0, 6) : cardNumber);
             var response = await _restClient.ExecuteAsync<BINListValidationResponse>(request);
             var convertedResponse = Response<BINListValidationResponse>.ConvertFromRestResponse(response);
 
