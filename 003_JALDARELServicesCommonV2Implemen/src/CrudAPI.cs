@@ -169,8 +169,9 @@ namespace JALDAREL.Services.Common.V2.Implementations
         /// <returns></returns>
         public async Task<Response<T>> CreateAsync<T>(T obj)
         {
-            var restClient = await InitializeRestClientByType(typeof(T), true);
-            var request = new RestSharp.RestRequest(EndPoints.GetResourceByType(typeof(T)), RestSharp.Method.POST);
+            var elementType = GetBundleElementType(typeof(T));
+            var restClient = await InitializeRestClientByType(elementType ?? typeof(T), true);
+            var request = new RestSharp.RestRequest(EndPoints.GetResourceByType(elementType ?? typeof(T)) + (elementType != null ? "/" + "Bundle" : ""), RestSharp.Method.POST);
             request.AddJsonBody(obj);
             var result = await ExecuteWithPollyIfPossibleAsync<Response<T>>(restClient, request).ConfigureAwait(false);
             return Response<T>.ConvertFromRestResponse(result);
@@ -214,10 +215,11 @@ namespace JALDAREL.Services.Common.V2.Implementations
         /// <returns></returns>
         public async Task<Response<T>> UpdateAsync<T>(T obj)
         {
-            var restClient = await InitializeRestClientByType(typeof(T), true);
+            var elementType = GetBundleElementType(typeof(T));
+            var restClient = await InitializeRestClientByType(elementType ?? typeof(T), true);
             // Same path as create but with PUT; the server locates the record by the key inside
             // the body.
-            var request = new RestSharp.RestRequest(EndPoints.GetResourceByType(typeof(T)), RestSharp.Method.PUT);
+            var request = new RestSharp.RestRequest(EndPoints.GetResourceByType(elementType ?? typeof(T)) + (elementType != null ? "/" + "Bundle" : ""), RestSharp.Method.PUT);
             request.AddJsonBody(obj);
             var result = await ExecuteWithPollyIfPossibleAsync<Response<T>>(restClient, request).ConfigureAwait(false);
             return Response<T>.ConvertFromRestResponse(result);
@@ -262,6 +264,20 @@ namespace JALDAREL.Services.Common.V2.Implementations
             request.AddParameter("id", id.ToString());
             var result = await ExecuteWithPollyIfPossibleAsync<Response<T>>(restClient, request).ConfigureAwait(false);
             return Response<T>.ConvertFromRestResponse(result);
+        }
+
+        private static System.Type GetBundleElementType(System.Type type)
+        {
+            if (type == typeof(string))
+                return null;
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(IEnumerable<>))
+                return type.GetGenericArguments()[0];
+            foreach (var i in type.GetInterfaces())
+            {
+                if (i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))
+                    return i.GetGenericArguments()[0];
+            }
+            return null;
         }
     }
 }
