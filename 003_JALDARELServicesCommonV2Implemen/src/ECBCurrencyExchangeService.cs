@@ -28,7 +28,7 @@ namespace JALDAREL.Services.Common.V2.Implementations
                 XmlDocument doc = new XmlDocument();
                 // DTD processing is prohibited so the downloaded XML cannot pull in external
                 // definitions.
-                using (var reader = XmlReader.Create("http://www.ecb.int/stats/eurofxref/eurofxref-daily.xml", new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
+                using (var reader = XmlReader.Create("https://www.ecb.int/stats/eurofxref/eurofxref-daily.xml", new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
                     doc.Load(reader);
                 // The rate nodes are reached by position: third child of the root, then its first
                 // child; a change in feed layout surfaces as an exception caught below.
