@@ -7,6 +7,7 @@ namespace JALDAREL.Services.Mono.Implementations
     using JALDAREL.Services.Mono.Interfaces;
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.Threading.Tasks;
 
     /// <summary>
@@ -243,11 +244,10 @@ namespace JALDAREL.Services.Mono.Implementations
             {
                 try
                 {
-                    // The path is endpoint + tableId + "/" + refundAmount. double.ToString() uses
-                    // the current culture, so the decimal separator in the path follows that
-                    // culture. For example, 12.5 gives "…3/12.5" under a culture that uses a point
-                    // as the separator and "…3/12,5" under one that uses a comma.
-                    HttpRequestResult<double> result = await httpClient.GetAsync<double>(CashFeeTableAPIEndPoints.CalculateCashFeeEndPoint + tableId.ToString() + "/" + refundAmount.ToString());
+                    // The path is endpoint + tableId + "/" + refundAmount. refundAmount is formatted
+                    // with the invariant culture, so the decimal separator in the path is always a
+                    // point. For example, 12.5 gives "…3/12.5" whatever the current culture is.
+                    HttpRequestResult<double> result = await httpClient.GetAsync<double>(CashFeeTableAPIEndPoints.CalculateCashFeeEndPoint + tableId.ToString() + "/" + refundAmount.ToString(CultureInfo.InvariantCulture));
 
                     return result;
                 }
@@ -272,7 +272,7 @@ namespace JALDAREL.Services.Mono.Implementations
             {
                 try
                 {
-                    HttpRequestResult<double> result = await httpClient.GetAsync<double>(CashFeeTableAPIEndPoints.CalculateTouristPaysEndPoint + tableId.ToString() + "/" + refundAmount.ToString());
+                    HttpRequestResult<double> result = await httpClient.GetAsync<double>(CashFeeTableAPIEndPoints.CalculateTouristPaysEndPoint + tableId.ToString() + "/" + refundAmount.ToString(CultureInfo.InvariantCulture));
 
                     return result;
                 }
@@ -297,7 +297,7 @@ namespace JALDAREL.Services.Mono.Implementations
             {
                 try
                 {
-                    HttpRequestResult<double> result = await httpClient.GetAsync<double>(CashFeeTableAPIEndPoints.CalculateProviderPaysEndPoint + tableId.ToString() + "/" + refundAmount.ToString());
+                    HttpRequestResult<double> result = await httpClient.GetAsync<double>(CashFeeTableAPIEndPoints.CalculateProviderPaysEndPoint + tableId.ToString() + "/" + refundAmount.ToString(CultureInfo.InvariantCulture));
 
                     return result;
                 }
@@ -322,7 +322,7 @@ namespace JALDAREL.Services.Mono.Implementations
             {
                 try
                 {
-                    HttpRequestResult<CalculateCashFeeProviderTouristPaysResult> result = await httpClient.GetAsync<CalculateCashFeeProviderTouristPaysResult>(CashFeeTableAPIEndPoints.CalculateCashFeeProviderTouristPaysEndPoint + tableId.ToString() + "/" + refundAmount.ToString());
+                    HttpRequestResult<CalculateCashFeeProviderTouristPaysResult> result = await httpClient.GetAsync<CalculateCashFeeProviderTouristPaysResult>(CashFeeTableAPIEndPoints.CalculateCashFeeProviderTouristPaysEndPoint + tableId.ToString() + "/" + refundAmount.ToString(CultureInfo.InvariantCulture));
 
                     return result;
                 }
