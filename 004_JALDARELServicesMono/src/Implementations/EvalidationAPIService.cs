@@ -33,8 +33,7 @@ namespace JALDAREL.Services.Mono.Implementations
         {
             if(logger == null)
                 logger =  new LoggerService();
-            // Uses the shared HttpClient from HttpClientService, so the header changes below act
-            // on every request made through that client.
+            // Uses the shared HttpClient from HttpClientService.
             HttpClient = HttpClientService.HttpClient;
             stopWatch = new Stopwatch();
         }
@@ -59,10 +58,10 @@ namespace JALDAREL.Services.Mono.Implementations
                     RequestUri = new Uri(requestUrl)
                 };
 
-                // DefaultRequestHeaders is changed on the shared client on every call; each GET
-                // appends another Accept value to the list.
-                HttpClient.DefaultRequestHeaders.ExpectContinue = false;
-                HttpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+                // Headers are set on this request only, so the shared client's defaults stay as
+                // they are.
+                httpRequestMessage.Headers.ExpectContinue = false;
+                httpRequestMessage.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
                 var response = await HttpClient.SendAsync(httpRequestMessage).ConfigureAwait(false);
 
@@ -123,10 +122,10 @@ namespace JALDAREL.Services.Mono.Implementations
                     Content = stringContent
                 };
 
-                // Adds another "ContentType" default header on every POST; the real content type
+                // Adds a "ContentType" header to each POST request; the real content type
                 // comes from the StringContent.
-                HttpClient.DefaultRequestHeaders.Add("ContentType", "application/json");
-                HttpClient.DefaultRequestHeaders.ExpectContinue = false;
+                httpRequestMessage.Headers.Add("ContentType", "application/json");
+                httpRequestMessage.Headers.ExpectContinue = false;
 
                 var response = await HttpClient.SendAsync(httpRequestMessage).ConfigureAwait(false);
                 var responseString = await response.Content.ReadAsStringAsync();
@@ -178,8 +177,8 @@ namespace JALDAREL.Services.Mono.Implementations
                     Content = stringContent
                 };
 
-                HttpClient.DefaultRequestHeaders.Add("ContentType", "application/json");
-                HttpClient.DefaultRequestHeaders.ExpectContinue = false;
+                httpRequestMessage.Headers.Add("ContentType", "application/json");
+                httpRequestMessage.Headers.ExpectContinue = false;
 
                 var response = await HttpClient.SendAsync(httpRequestMessage).ConfigureAwait(false);
 
