@@ -421,7 +421,7 @@ namespace JALDAREL.Services.Mono.Implementations
             RetryPolicy<IRestResponse<T?>>? policy = null;
             policy = Policy
             .HandleResult<IRestResponse<T?>>(response => response.StatusCode == HttpStatusCode.Unauthorized)
-            .Retry(RetryCountUnauthorized, async (result, retryCount, context) => await UnauthorizedAction!(retryCount, client));
+            .Retry(RetryCountUnauthorized, (result, retryCount, context) => Task.Run(() => UnauthorizedAction!(retryCount, client)).GetAwaiter().GetResult());
             return policy.Execute(() => client.Execute<T?>(request));
         }
         private IRestResponse? ExecuteWithPolly(IRestClient client, IRestRequest request)
