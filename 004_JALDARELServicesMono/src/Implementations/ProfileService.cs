@@ -94,12 +94,12 @@ namespace JALDAREL.Services.Mono.Implementations
                     HttpRequestResult<object> result = await httpClient.PostAsync<object, string>(
                         IdentityAPIEndpoints.ConfirmRegistrationEndPoint, userId, true, "application/json");
 
-                    // The endpoint is treated as succeeding only when it returns no payload. A
-                    // null result, or one equal to a fresh object, maps to true; any other
-                    // returned body is taken as failure and its errors are passed on. Equals on a
-                    // fresh object is reference equality unless the returned type overrides it, so
-                    // in practice only null reaches the success branch.
-                    if (result.result == null || result.result.Equals(new object()))
+                    // The endpoint is treated as succeeding only when the call succeeds and returns
+                    // no payload. A successful call with a null result, or one equal to a fresh
+                    // object, maps to true; anything else is taken as failure and its errors are
+                    // passed on. Equals on a fresh object is reference equality unless the returned
+                    // type overrides it, so in practice only null reaches the success branch.
+                    if (result.isSuccessful && (result.result == null || result.result.Equals(new object())))
                     {
                         return new HttpRequestResult<bool>
                         {
@@ -137,7 +137,7 @@ namespace JALDAREL.Services.Mono.Implementations
                     HttpRequestResult<object> result = await httpClient.PostAsync<object, string>(
                         IdentityAPIEndpoints.ConfirmUserEndPoint, userId, true, "application/json");
 
-                    if (result.result == null || result.result.Equals(new object()))
+                    if (result.isSuccessful && (result.result == null || result.result.Equals(new object())))
                     {
                         return new HttpRequestResult<bool>
                         {
@@ -172,7 +172,7 @@ namespace JALDAREL.Services.Mono.Implementations
                     HttpRequestResult<object> result = await httpClient.PostAsync<object, string>(
                         IdentityAPIEndpoints.ConfirmProviderEndPoint, userId, true, "application/json");
 
-                    if (result.result == null || result.result.Equals(new object()))
+                    if (result.isSuccessful && (result.result == null || result.result.Equals(new object())))
                     {
                         return new HttpRequestResult<bool>
                         {
@@ -207,7 +207,7 @@ namespace JALDAREL.Services.Mono.Implementations
                     HttpRequestResult<object> result = await httpClient.PostAsync<object, string>(
                         IdentityAPIEndpoints.DenyProviderEndPoint, userId, true, "application/json");
 
-                    if (result.result == null || result.result.Equals(new object()))
+                    if (result.isSuccessful && (result.result == null || result.result.Equals(new object())))
                     {
                         return new HttpRequestResult<bool>
                         {
@@ -242,7 +242,7 @@ namespace JALDAREL.Services.Mono.Implementations
                     HttpRequestResult<object> result = await httpClient.PostAsync<object, string>(
                         IdentityAPIEndpoints.EnableUserEndPoint, userId, true, "application/json");
 
-                    if (result.result == null || result.result.Equals(new object()))
+                    if (result.isSuccessful && (result.result == null || result.result.Equals(new object())))
                     {
                         return new HttpRequestResult<bool>
                         {
@@ -277,7 +277,7 @@ namespace JALDAREL.Services.Mono.Implementations
                     HttpRequestResult<object> result = await httpClient.PostAsync<object, string>(
                         IdentityAPIEndpoints.DisableUserEndPoint, userId, true, "application/json");
 
-                    if (result.result == null || result.result.Equals(new object()))
+                    if (result.isSuccessful && (result.result == null || result.result.Equals(new object())))
                     {
                         return new HttpRequestResult<bool>
                         {
@@ -409,13 +409,14 @@ namespace JALDAREL.Services.Mono.Implementations
                         {
                             // Builds the path as endpoint + newValue + "/" + field, for example
                             // newValue "Smith" and field "LastName" give ".../Smith/LastName".
-                            // Neither part is encoded, so a value containing "/" shifts the
-                            // segments and the server reads a different field.
+                            // Both parts are escaped as data, so characters such as "/" stay
+                            // within their own segment.
                             HttpRequestResult<object> result = await httpClient.PostAsync<object, string>(
-                                IdentityAPIEndpoints.ChangeFieldEndPoint + newValue + "/" + field, userId, true,
+                                IdentityAPIEndpoints.ChangeFieldEndPoint + Uri.EscapeDataString(newValue) + "/" +
+                                Uri.EscapeDataString(field), userId, true,
                                 "application/json");
 
-                            if (result.result == null || result.result.Equals(new object()))
+                            if (result.isSuccessful && (result.result == null || result.result.Equals(new object())))
                             {
                                 return new HttpRequestResult<bool>
                                 {
