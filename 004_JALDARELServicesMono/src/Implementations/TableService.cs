@@ -49,8 +49,15 @@ namespace JALDAREL.Services.Mono.Implementations
         public async Task<List<T>> QueryEntitiesAsync<T>() where T : ITableEntity, new()
         {            
             TableQuery<T> query = new TableQuery<T>();
-            TableQuerySegment<T> result = await _table.ExecuteQuerySegmentedAsync(query, null);
-            return result.Results;
+            List<T> results = new List<T>();
+            TableContinuationToken token = null;
+            do
+            {
+                TableQuerySegment<T> result = await _table.ExecuteQuerySegmentedAsync(query, token);
+                results.AddRange(result.Results);
+                token = result.ContinuationToken;
+            } while (token != null);
+            return results;
         }
 
     }
