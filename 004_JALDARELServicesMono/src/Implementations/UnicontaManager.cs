@@ -69,6 +69,12 @@ namespace JALDAREL.Services.Mono.Implementations
                 return new HttpRequestResult<bool>(ErrorCodes.WrongPassword.ToString());
             }
             
+            if(loggedInResult != ErrorCodes.Succes)
+            {
+                Dispose();
+                return new HttpRequestResult<bool>(loggedInResult.ToString());
+            }
+
             Company company = await Session.OpenCompany(CompanyId, false);
             if(company == null)
             {
