@@ -46,6 +46,7 @@ namespace TaxRefund_TouristApp
             }
             catch (Exception ex)
             {
+                _viewModel.IsBusy = false;
                 Device.BeginInvokeOnMainThread(async () =>
                 {
                     await DisplayAlert(LocalizationService.Localize(nameof(AppResources.DigitizeFormTitle)), ex.Message,
@@ -90,6 +91,7 @@ namespace TaxRefund_TouristApp
                 {
                     // Runs off the UI thread, so exceptions inside DigitizeFormAsync are not
                     // caught by this catch block; that method handles its own errors.
+                    _viewModel.IsBusy = true;
                     Task.Run(async () =>
                     {
                         await DigitizeFormAsync();
@@ -110,9 +112,8 @@ namespace TaxRefund_TouristApp
         {
             try
             {
-                // IsBusy is set through BeginInvokeOnMainThread, so it may not be true yet when
-                // the next keystroke arrives; the busy check on text change does not by itself
-                // prevent a second concurrent run.
+                // IsBusy is already set by the text-change handler before this runs, so the
+                // busy check on text change prevents a second concurrent run.
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     _viewModel.IsBusy = true;
