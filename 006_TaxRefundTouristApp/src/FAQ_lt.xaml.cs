@@ -17,8 +17,7 @@ namespace TaxRefund_TouristApp
 
             this.Title = Services.LocalizationService.Localize("FAQTitle");
 
-            // _viewModel is assigned but never set as BindingContext here, so nothing on this page
-            // binds to these tab items.
+            // _viewModel is set as BindingContext here, so the page binds to these tab items.
             _viewModel = new ViewModels.BaseViewModel
             {
                 FirstTabBarItem = App.GetTabBarItem(1),
@@ -27,6 +26,7 @@ namespace TaxRefund_TouristApp
                 ForthTabBarItem = App.GetTabBarItem(4),
                 CenterTabBarItem = App.GetTabBarItem(-1),
             };
+            BindingContext = _viewModel;
 
             #region GeneralIntroductionYoutubeLink
             var generalIntroductionYoutubeLink_tapGestureRecognizer = new TapGestureRecognizer
