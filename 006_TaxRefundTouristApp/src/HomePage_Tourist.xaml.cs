@@ -127,9 +127,10 @@ namespace TaxRefund_TouristApp
 
                 if (Settings.TouristProfile != null)
                 {
-                    _viewModel.Tourist = Settings.TouristProfile;
+                    var touristProfile = Settings.TouristProfile;
+                    Device.BeginInvokeOnMainThread (() => _viewModel.Tourist = touristProfile);
 
-                    _viewModel.News = new List<DTO.News>()
+                    var news = new List<DTO.News>()
                     {
                         new DTO.News()
                         {
@@ -142,6 +143,7 @@ namespace TaxRefund_TouristApp
                             Content = "Digital Tax Free is a new service provider which offers digital technology and an improved service approach. Believing only a happy customer is a good customer it is all about the customer journey aiming to provide maximum convenience."
                         },
                     };
+                    Device.BeginInvokeOnMainThread (() => _viewModel.News = news);
                     
                     // The codes are built only while the carousel is empty, so later refreshes
                     // keep the first QR code and barcode even if the phone number changes.
