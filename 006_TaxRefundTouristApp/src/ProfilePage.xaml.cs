@@ -95,8 +95,8 @@ namespace TaxRefund_TouristApp
                         HttpRequestResult<List<JALDAREL.Common.DTOModels.Tourist.Tourist>> touristProfileResult = await touristService.QueryTouristsAsync("where PhoneNumber = {0}", Settings.TouristUsername);
                         if (!touristProfileResult.isSuccessful)
                         {
-                            RedirectAfterErrorBeforeLoad();
-                            await DisplayAlert(LocalizationService.Localize("ProfileErrorTitle"), touristProfileResult.ToStringErrors(), LocalizationService.Localize("Cancel"));
+                            Device.BeginInvokeOnMainThread(() => { RedirectAfterErrorBeforeLoad(); });
+                            Device.BeginInvokeOnMainThread(async () => { await DisplayAlert(LocalizationService.Localize("ProfileErrorTitle"), touristProfileResult.ToStringErrors(), LocalizationService.Localize("Cancel")); });
                         }
 
                         // Only the first tourist whose PhoneNumber matches the stored username is
@@ -122,8 +122,8 @@ namespace TaxRefund_TouristApp
                             // and the Save button stays disabled.
                             if (!countryResult.isSuccessful)
                             {
-                                model.IsBusy = false;
-                                await DisplayAlert(LocalizationService.Localize("ProfileErrorTitle"), LocalizationService.Localize("NotFoundMessage", LocalizationService.Localize("Country")), LocalizationService.Localize("OKErrorText"));
+                                Device.BeginInvokeOnMainThread(() => { model.IsBusy = false; });
+                                Device.BeginInvokeOnMainThread(async () => { await DisplayAlert(LocalizationService.Localize("ProfileErrorTitle"), LocalizationService.Localize("NotFoundMessage", LocalizationService.Localize("Country")), LocalizationService.Localize("OKErrorText")); });
                                 return;
                             }
                             country = countryResult.result;
@@ -132,11 +132,12 @@ namespace TaxRefund_TouristApp
                         // the main thread.
                         Device.BeginInvokeOnMainThread(() => { Country.Text = country == null ? "N/A" : country.Name; });
                         //load profile info
-                        model.tourist = Settings.TouristProfile;
+                        var loadedProfile = Settings.TouristProfile;
+                        Device.BeginInvokeOnMainThread(() => { model.tourist = loadedProfile; });
                         // Only direct Label children of the outer layout are shown, which reveals
                         // the hidden "tap to make changes" hint and no nested label.
                         MakeVisible(StackLayout, typeof(Label), true);
-                        ViewElementTransitionInitializer.InitializeFields(AccountDetails);
+                        Device.BeginInvokeOnMainThread(() => { ViewElementTransitionInitializer.InitializeFields(AccountDetails); });
 
                         Device.BeginInvokeOnMainThread(() => { SaveChanges_Button.IsEnabled = true; });
                         Device.BeginInvokeOnMainThread(() => { model.IsBusy = false; });
@@ -146,7 +147,7 @@ namespace TaxRefund_TouristApp
                     {
 
                         Device.BeginInvokeOnMainThread(() => { model.IsBusy = false; });
-                        await DisplayAlert(LocalizationService.Localize("ProfileErrorTitle"), LocalizationService.Localize("GenericErrorMessage"), LocalizationService.Localize("OKErrorText"));
+                        Device.BeginInvokeOnMainThread(async () => { await DisplayAlert(LocalizationService.Localize("ProfileErrorTitle"), LocalizationService.Localize("GenericErrorMessage"), LocalizationService.Localize("OKErrorText")); });
                     }
 
                 }
@@ -155,19 +156,22 @@ namespace TaxRefund_TouristApp
                     Device.BeginInvokeOnMainThread(() => { model.IsBusy = false; });
                     Settings.AccessToken = String.Empty;
                     Settings.TouristUsername = String.Empty;
-                    Application.Current.MainPage = new NavigationPage(new LoginPageTourist())
+                    Device.BeginInvokeOnMainThread(() =>
                     {
-                        BarBackgroundColor = App.MasterDetailPageBarColor,
-                        BarTextColor = App.MasterDetailPageTextColor
-                    };
-                    App.ChangeStatusOfNavButtons(true, true, true, false, false, false, false);
+                        Application.Current.MainPage = new NavigationPage(new LoginPageTourist())
+                        {
+                            BarBackgroundColor = App.MasterDetailPageBarColor,
+                            BarTextColor = App.MasterDetailPageTextColor
+                        };
+                        App.ChangeStatusOfNavButtons(true, true, true, false, false, false, false);
+                    });
                 }
 
             }
             catch (Exception exception)
             {
                 Device.BeginInvokeOnMainThread(() => { model.IsBusy = false; });
-                await DisplayAlert(LocalizationService.Localize("ProfileErrorTitle"), exception.Message, LocalizationService.Localize("Cancel"));
+                Device.BeginInvokeOnMainThread(async () => { await DisplayAlert(LocalizationService.Localize("ProfileErrorTitle"), exception.Message, LocalizationService.Localize("Cancel")); });
             }
         }
 
