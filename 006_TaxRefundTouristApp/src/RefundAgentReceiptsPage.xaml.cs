@@ -98,7 +98,10 @@ namespace TaxRefund_TouristApp
                                 _viewModel.SkipSize = _viewModel.Receipts.Count;
 
                                 // Listview Header is visible when filled
-                                ListViewHeader.IsVisible = true;
+                                Device.BeginInvokeOnMainThread(() =>
+                                {
+                                    ListViewHeader.IsVisible = true;
+                                });
 
                             }
                             else
@@ -115,7 +118,10 @@ namespace TaxRefund_TouristApp
                         // the user gets a single message either way.
                         if (isError)
                         {
-                            await DisplayAlert(LocalizationService.Localize("FormErrorTitle"), LocalizationService.Localize("ServicesAreDownTryAgain"), LocalizationService.Localize("Cancel"));
+                            Device.BeginInvokeOnMainThread(async () =>
+                            {
+                                await DisplayAlert(LocalizationService.Localize("FormErrorTitle"), LocalizationService.Localize("ServicesAreDownTryAgain"), LocalizationService.Localize("Cancel"));
+                            });
                         }
 
                     }
