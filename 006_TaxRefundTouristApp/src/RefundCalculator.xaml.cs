@@ -92,28 +92,35 @@ namespace TaxRefund_TouristApp
 
             // Runs even after the catch above, so a failure in the earlier steps does not stop
             // field setup.
-            SetVisibilityByFunctionality();
-
-            ViewElementTransitionInitializer.InitializeFields(StackLayout);
-
-            InitializeEntryKeyboards();
-
-            // Removing before adding keeps exactly one handler per field, since OnAppearing runs
-            // each time the page is shown again.
-            PhoneNumber.Unfocused -= CalculateRefundAmount;
-            SalesAmount.Unfocused -= CalculateRefundAmount;
-            PhoneNumber.Unfocused += CalculateRefundAmount;
-            SalesAmount.Unfocused += CalculateRefundAmount;
-
-            SetMinimumSalesAmounts();
-
-            // Recalculates when the page comes back with a phone number and amount already
-            // entered, for example after returning from the VIP list page.
-            if (!string.IsNullOrEmpty(_refundCalculatorViewModel.PhoneNumber) && _refundCalculatorViewModel.SalesAmount != null)
+            try
             {
-                // Runs off the UI thread; every control change inside is marshalled back with
-                // BeginInvokeOnMainThread.
-                Task.Run(async () => { await CalculateRefundAmountCall(); });
+                SetVisibilityByFunctionality();
+
+                ViewElementTransitionInitializer.InitializeFields(StackLayout);
+
+                InitializeEntryKeyboards();
+
+                // Removing before adding keeps exactly one handler per field, since OnAppearing runs
+                // each time the page is shown again.
+                PhoneNumber.Unfocused -= CalculateRefundAmount;
+                SalesAmount.Unfocused -= CalculateRefundAmount;
+                PhoneNumber.Unfocused += CalculateRefundAmount;
+                SalesAmount.Unfocused += CalculateRefundAmount;
+
+                SetMinimumSalesAmounts();
+
+                // Recalculates when the page comes back with a phone number and amount already
+                // entered, for example after returning from the VIP list page.
+                if (!string.IsNullOrEmpty(_refundCalculatorViewModel.PhoneNumber) && _refundCalculatorViewModel.SalesAmount != null)
+                {
+                    // Runs off the UI thread; every control change inside is marshalled back with
+                    // BeginInvokeOnMainThread.
+                    Task.Run(async () => { await CalculateRefundAmountCall(); });
+                }
+            }
+            catch (Exception ex)
+            {
+                await DisplayAlert(LocalizationService.Localize("RefundCalculatorErrorTitle"), ex.Message, LocalizationService.Localize("OK"));
             }
         }
 
