@@ -143,11 +143,14 @@ namespace TaxRefund_TouristApp
                     {
                         this.model.IsBusy = false;
                     });
-                    Application.Current.MainPage = new NavigationPage(new LoginPageTourist())
+                    Device.BeginInvokeOnMainThread(() =>
                     {
-                        BarBackgroundColor = App.MasterDetailPageBarColor,
-                        BarTextColor = App.MasterDetailPageTextColor
-                    };
+                        Application.Current.MainPage = new NavigationPage(new LoginPageTourist())
+                        {
+                            BarBackgroundColor = App.MasterDetailPageBarColor,
+                            BarTextColor = App.MasterDetailPageTextColor
+                        };
+                    });
                 }
             }
             catch (Exception ex)
