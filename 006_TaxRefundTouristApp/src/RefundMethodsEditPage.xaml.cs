@@ -20,6 +20,7 @@ namespace TaxRefund_TouristApp
     {
         EditRefundMethodViewModel _viewModel;
         ITouristRefundMethodService _refundMethodService;
+        TapGestureRecognizer _backButtonTapRecognizer;
         private RefundMethodsEditPage()
         {
             InitializeComponent();
@@ -94,6 +95,8 @@ namespace TaxRefund_TouristApp
         protected override void OnAppearing()
         {
             base.OnAppearing();
+            if (_backButtonTapRecognizer != null)
+                BackButtonImage.GestureRecognizers.Remove(_backButtonTapRecognizer);
             TapGestureRecognizer backButtonTapRecognizer = new TapGestureRecognizer()
             { NumberOfTapsRequired = 1 };
             backButtonTapRecognizer.Tapped += async (sender, eventArgs) =>
@@ -103,6 +106,7 @@ namespace TaxRefund_TouristApp
                 BackButtonImage.GestureRecognizers.Remove(backButtonTapRecognizer);
                 await Navigation.PopModalAsync();
             };
+            _backButtonTapRecognizer = backButtonTapRecognizer;
             BackButtonImage.GestureRecognizers.Add(backButtonTapRecognizer);
         }
 
