@@ -16,6 +16,7 @@ namespace TaxRefund_TouristApp
     {
         ICustomerService customerService { get; set; }
         IQRCodeService qrCodeService { get; set; }
+        private View qrCodeView;
         public RetailerProfile()
         {
             InitializeComponent();
@@ -65,7 +66,10 @@ namespace TaxRefund_TouristApp
 
                     // The QR code is appended after the XAML fields, so it ends up below them; it
                     // holds the JSON of the anonymous object above.
-                    StackLayout.Children.Add(qrCodeService.GenerateQRCode(JsonConvert.SerializeObject(QRCODE)));
+                    if (qrCodeView != null)
+                        StackLayout.Children.Remove(qrCodeView);
+                    qrCodeView = qrCodeService.GenerateQRCode(JsonConvert.SerializeObject(QRCODE));
+                    StackLayout.Children.Add(qrCodeView);
                 }
                 else
                 {
