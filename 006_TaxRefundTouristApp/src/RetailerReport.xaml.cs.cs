@@ -93,7 +93,10 @@ namespace TaxRefund_TouristApp
                 StatusEnum.Exempted);
             if (!vouchersResult.isSuccessful)
             {
-                await DisplayAlert(Title, vouchersResult.ToStringErrors(), LocalizationService.Localize("OK"));
+                Device.BeginInvokeOnMainThread(async () =>
+                {
+                    await DisplayAlert(Title, vouchersResult.ToStringErrors(), LocalizationService.Localize("OK"));
+                });
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     this._viewModel.IsBusy = false;
