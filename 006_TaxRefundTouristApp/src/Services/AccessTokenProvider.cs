@@ -56,8 +56,8 @@ namespace TaxRefund_TouristApp.Services
                             messages = "Logged In as Administrator, cannot refresh Access for administrtator. Please log out and login again."
                         };
                     }
-                    // reLoginResult is only set on this expired path. Line 276 only reads it when
-                    // that same expiry test holds.
+                    // reLoginResult is only set on this expired path, and is read below only when
+                    // it has been set.
                     reLoginResult = await LoginService.LogInAsync(0, accessTokenResponse.result?.access_token, false);
                     if (!reLoginResult.isSuccessful || String.IsNullOrEmpty(reLoginResult?.result?.access_token))
                     {
@@ -69,9 +69,8 @@ namespace TaxRefund_TouristApp.Services
                     }
                 }
 
-                // The expiry date is read again here, so it decides between the re-login token and
-                // the stored token.
-                var token = Settings.AccessTokenExpirationDate < DateTime.Now ? reLoginResult.result?.access_token : accessTokenResponse.result?.access_token;
+                // Whether a re-login ran decides between the re-login token and the stored token.
+                var token = reLoginResult != null ? reLoginResult.result?.access_token : accessTokenResponse.result?.access_token;
 
                 return new HttpRequestResult<string> { isSuccessful = true, result = token };
             }
