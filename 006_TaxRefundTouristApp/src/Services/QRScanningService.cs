@@ -43,18 +43,19 @@ namespace TaxRefund_TouristApp.Services
                         var targetRatio = screenWidth / screenHeight;
                         var targetHeight = screenWidth;
                         var minDiff = double.MaxValue;
+                        CameraResolution bestResolution = null;
                         foreach (var r in availableResolutions.Where(r => Math.Abs((double)r.Width / r.Height - targetRatio) < aspectTolerance))
                         {
-                            // This loop only tracks the smallest height difference; the chosen
-                            // resolution does not depend on it.
+                            // This loop keeps the candidate with the smallest height difference.
                             if (Math.Abs(r.Height - targetHeight) < minDiff)
                             {
                                 minDiff = Math.Abs(r.Height - targetHeight);
+                                bestResolution = r;
                             }
                         }
-                        // The returned resolution is the fourth in the list, or null when fewer
-                        // than four are offered.
-                        return availableResolutions.Skip(3).FirstOrDefault();
+                        // The returned resolution is the closest candidate, or null when none
+                        // matches the ratio.
+                        return bestResolution;
                     },
             };
            
@@ -108,10 +109,16 @@ namespace TaxRefund_TouristApp.Services
 
             // OnScanResult is raised off the UI thread, so the page work is marshalled to the main
             // thread.
+            var resultHandled = false;
             scanPage.OnScanResult += (result) =>
            {
                Device.BeginInvokeOnMainThread(async () =>
                {
+                   if (resultHandled)
+                   {
+                       return;
+                   }
+                   resultHandled = true;
 
                    // Popping our page off the navigation stack
                    if (scanPage != null)
@@ -141,10 +148,22 @@ namespace TaxRefund_TouristApp.Services
                 scanPage.ToggleTorch();
             };
 
+            var pagePopped = false;
+            EventHandler<ModalPoppedEventArgs> onModalPopped = null;
+            onModalPopped = (sender, e) =>
+            {
+                if (e.Modal == scanPage)
+                {
+                    pagePopped = true;
+                    Application.Current.ModalPopped -= onModalPopped;
+                }
+            };
+            Application.Current.ModalPopped += onModalPopped;
+
             //this should make the camera autofocus every 2 sec, to improve the scanning-speed                
             Device.StartTimer(new TimeSpan(0, 0, 0, 2, 0), () =>
             {
-                if (scanPage != null)
+                if (scanPage != null && !pagePopped)
 
                 {
 
