@@ -11,6 +11,7 @@ using JALDAREL.Services.Mono.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using TaxRefund_TouristApp.Models;
 
@@ -34,6 +35,10 @@ namespace TaxRefund_TouristApp.Services
         /// queue client.
         /// </summary>
         private IRemoteQueueService queueServiceForCUForm { get; set; }
+        /// <summary>
+        /// Lets only one form creation take a cached form at a time.
+        /// </summary>
+        private static readonly SemaphoreSlim createFromCacheLock = new SemaphoreSlim(1, 1);
         #endregion
 
         #region Constructors
@@ -224,6 +229,9 @@ namespace TaxRefund_TouristApp.Services
         /// </summary>
         public async Task<HttpRequestResult<Voucher>> CreateVoucherFromCacheAsync(Voucher voucher)
         {
+            await createFromCacheLock.WaitAsync();
+            try
+            {
             // Takes the first unused pre-issued form. Its TransactionId, number and VAT rates
             // stay, and the sale and tourist data come from the caller's voucher.
             Voucher cachedVoucher = Settings.CachedVouchersForCreation.Where(x => x.Status == CachedVoucher.CachedVoucherStatus.Unused).Select(x => x.Voucher).FirstOrDefault();
@@ -295,6 +303,11 @@ namespace TaxRefund_TouristApp.Services
             }
 
             return new HttpRequestResult<Voucher>("No cached vouchers found.");
+            }
+            finally
+            {
+                createFromCacheLock.Release();
+            }
         }
 
         /// <summary>
