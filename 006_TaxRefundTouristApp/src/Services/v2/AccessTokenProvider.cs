@@ -37,9 +37,9 @@ namespace TaxRefund_TouristApp.Services.v2
                 TokenType = "access_token"
             };
 
-            // Offline, or while the stored expiry is still in the future, the stored token is
-            // returned without any network call, even if it is empty.
-            if (!CrossConnectivity.Current.IsConnected || Settings.AccessTokenExpirationDate >= DateTime.UtcNow)
+            // Offline, or while the stored expiry is still in the future and no refresh is asked
+            // for, the stored token is returned without any network call, even if it is empty.
+            if (!CrossConnectivity.Current.IsConnected || (!refresh && Settings.AccessTokenExpirationDate >= DateTime.UtcNow))
             {
                 stopWatch.Stop();
                 if (GlobalConfig.Env == EnvEnum.Development || GlobalConfig.Env == EnvEnum.Staging)
