@@ -266,6 +266,7 @@ namespace TaxRefund_TouristApp
                 else
                 {
                     var currentcultureInfo = DependencyService.Get<ILocale>().GetCurrentCultureInfo();
+                    locale = currentcultureInfo;
                     Locale = locale;
                 }
 
