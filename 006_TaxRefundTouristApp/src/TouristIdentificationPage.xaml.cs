@@ -8,6 +8,7 @@ namespace TaxRefund_TouristApp
     {
         public TouristIdentificationPage()
         {
+            InitializeComponent();
         }
     }
 }
