@@ -34,8 +34,8 @@ namespace TaxRefund_TouristApp.ViewElements
 
                 if (i == NumberOfNodes - 1)
                 {
-                    // Return animation to first node
-                    i = 0;
+                    // Last node reached; this pass is complete
+                    break;
                 }
             }
         }
