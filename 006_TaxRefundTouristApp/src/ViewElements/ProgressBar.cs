@@ -39,8 +39,8 @@ namespace TaxRefund_TouristApp.ViewElements
 		protected bool IsInitialized { get; set; }		
 
 		/// <summary>
-		/// Each call appends a new grid to Children and never removes earlier ones, so every
-		/// property change adds another row of nodes.
+		/// Each call replaces Children with a new grid, so every property change rebuilds the
+		/// row of nodes.
 		/// </summary>
 		public virtual void Initialize()
 		{
@@ -85,6 +85,7 @@ namespace TaxRefund_TouristApp.ViewElements
 				}
 			}
 
+			Children.Clear();
 			Children.Add(bottomProgressBarBarGrid);
 			IsInitialized = true;
 		}
