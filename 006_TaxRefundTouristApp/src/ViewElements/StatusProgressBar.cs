@@ -98,6 +98,7 @@ namespace TaxRefund_TouristApp.ViewElements
 				}
 			}
 
+			Children.Clear();
 			Children.Add(topProgressBarGrid);
 
 			var bottomNodeGrid = new Grid() { Padding = new Thickness(15, 0) };
