@@ -22,17 +22,17 @@ namespace TaxRefund_TouristApp.ViewModels
         public static implicit operator TouristSupportTicketMessageViewModel(Message message)
         {
             Guid senderId = new Guid(message.SenderId);
-            var senderNameSplit = message.SenderTitle.Split(' ');
+            var senderNameSplit = message.SenderTitle.Split(new[] {' '}, StringSplitOptions.RemoveEmptyEntries);
             // Compares against the tourist profile when the app runs as a tourist, otherwise
             // against the device profile.
             bool isMessageSentFromCurrentUser = Settings.IsTourist
                 ? Settings.TouristProfile.Id == senderId
                 : Settings.DeviceProfile.Id == senderId;
-            // Other senders show initials, e.g. "Anna Berg" becomes "AB". An empty title or a
-            // leading space makes the indexing throw.
+            // Other senders show initials, e.g. "Anna Berg" becomes "AB". An empty or blank
+            // title makes the indexing throw.
             string senderTitle = isMessageSentFromCurrentUser
                 ? LocalizationService.Localize("Me")
-                : message.SenderTitle.Contains(" ")
+                : senderNameSplit.Length > 1
                     ? senderNameSplit[0][0].ToString() + senderNameSplit[1][0].ToString()
                     : senderNameSplit[0][0].ToString();
             return new TouristSupportTicketMessageViewModel
