@@ -159,9 +159,9 @@ namespace TaxRefund_TouristApp.ViewModels.v2
                 if (CrossConnectivity.Current.IsConnected)
                 {
                     var isError = false;
+                    var oldVouchers = new ObservableCollection<FormListGroupViewModel>();
                     try
                     {
-                        var oldVouchers = new ObservableCollection<FormListGroupViewModel>();
                         if (force)
                         {
                             _currentPage = 0;
@@ -223,6 +223,8 @@ namespace TaxRefund_TouristApp.ViewModels.v2
                         // Any exception in the request or the merge is reported with the same
                         // generic "services down" alert as a failed response.
                         isError = true;
+                        if (force && oldVouchers.Any())
+                            Vouchers = new ObservableCollection<FormListGroupViewModel>(oldVouchers);
                     }
                     finally
                     {
