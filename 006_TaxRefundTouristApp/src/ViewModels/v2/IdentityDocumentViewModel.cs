@@ -358,12 +358,23 @@ namespace TaxRefund_TouristApp.ViewModels.v2
                     Device.BeginInvokeOnMainThread(() => { SaveButtonIsEnabled = true; });
                     return;
                 }
-                // Exceptions thrown inside this task are not caught by the handlers below, and the
-                // flags would then stay set.
+                // Exceptions thrown inside this task are caught here, and the flags are reset in
+                // either case.
                 _ = Task.Run(async () => { 
-                    await LoadPhotoAsync(photo); 
-                    Device.BeginInvokeOnMainThread(() => { IsBusy = false; });
-                    Device.BeginInvokeOnMainThread(() => { SaveButtonIsEnabled = true; });
+                    try
+                    {
+                        await LoadPhotoAsync(photo); 
+                    }
+                    catch (Exception ex)
+                    {
+                        System.Console.WriteLine("LoadPhotoAsync THREW: " + ex.Message);
+                        Device.BeginInvokeOnMainThread(async () => { await Application.Current.MainPage.DisplayAlert(LocalizationService.Localize(nameof(TResource.IdentityDocument)), ex.Message, LocalizationService.Localize(nameof(TResource.OKErrorText))); });
+                    }
+                    finally
+                    {
+                        Device.BeginInvokeOnMainThread(() => { IsBusy = false; });
+                        Device.BeginInvokeOnMainThread(() => { SaveButtonIsEnabled = true; });
+                    }
                 });
             }
             catch (FeatureNotSupportedException)
@@ -387,8 +398,8 @@ namespace TaxRefund_TouristApp.ViewModels.v2
         }
 
         /// <summary>
-        /// Gallery pick. The finally block resets the flags as soon as the picker returns, so they
-        /// are cleared before the background resize ends.
+        /// Gallery pick. The background resize is awaited, so the finally block resets the flags
+        /// only after it ends.
         /// </summary>
         private async Task PickPhotoAsync()
         {
@@ -408,9 +419,9 @@ namespace TaxRefund_TouristApp.ViewModels.v2
                         Device.BeginInvokeOnMainThread(() => { SaveButtonIsEnabled = true; });
                         return;
                     }
-                    // Runs after the finally above has already re-enabled the button, so a save
-                    // can start before _newPhotoBytes is replaced.
-                    _ = Task.Run(async () => {
+                    // Awaited, so the finally block re-enables the button only after
+                    // _newPhotoBytes is replaced.
+                    await Task.Run(async () => {
                         await LoadPhotoAsync(photo); 
                         Device.BeginInvokeOnMainThread(() => { IsBusy = false; });
                         Device.BeginInvokeOnMainThread(() => { SaveButtonIsEnabled = true; });
