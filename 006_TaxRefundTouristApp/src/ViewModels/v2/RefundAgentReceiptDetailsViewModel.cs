@@ -43,8 +43,8 @@ namespace TaxRefund_TouristApp.ViewModels.v2
             _printService = printService;
             _refundAgent = refundAgent;
 
-            // The print command does not wait for the load, so it relies on Receipt having been
-            // loaded before it can run.
+            // The print command does not wait for the load, so it does nothing until Receipt has
+            // been loaded.
             PrintCopyReceiptCommand = new Command(() => {
                 PrintCopyReceipt();
             });
@@ -82,6 +82,9 @@ namespace TaxRefund_TouristApp.ViewModels.v2
         /// </summary>
         private void PrintCopyReceipt()
         {
+            if (Receipt == null)
+                return;
+
             var receiptReport = new RefundAgentScanReportViewModel
             {
                 NumberOfForms = Receipt.NumberOfForms,
