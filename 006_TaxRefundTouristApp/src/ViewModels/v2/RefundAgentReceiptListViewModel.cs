@@ -47,7 +47,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
 
             _api = api;
 
-            LoadMoreDataCommand = new Command(async () => { await LoadDataAsync(); });
+            LoadMoreDataCommand = new Command(async () => { if (IsBusy) return; await LoadDataAsync(); });
             Title = LocalizationService.Localize("ReceiptsTitle");
         }
 
