@@ -266,7 +266,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
                 });
 
                 // If the agent agrees, the VIP page opens and this voucher is not added; IsBusy is
-                // left as it is on this path.
+                // cleared on this path too.
                 if (await addToVIPListResultTask.Task)
                 {
                     Device.BeginInvokeOnMainThread(async () =>
@@ -274,6 +274,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2
                         await Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new AddTouristToVIPListPage());
                     });
 
+                    IsBusy = false;
                     return;
                 }
             }
