@@ -150,7 +150,7 @@ namespace TaxRefund_TouristApp.ViewModels.v2.Register.Wizard
                 missingFields += LocalizationService.Localize("RequiredMessage", LocalizationService.Localize("FirstNameLabel")) + Environment.NewLine;
             if (string.IsNullOrEmpty(LastName))
                 missingFields += LocalizationService.Localize("RequiredMessage", LocalizationService.Localize("LastNameLabel")) + Environment.NewLine;
-            if (!BirthDate.HasValue || BirthDate.Value == DateTime.MinValue || DateTime.Today.Year - BirthDate.Value.Year < 18)
+            if (!BirthDate.HasValue || BirthDate.Value == DateTime.MinValue || BirthDate.Value.Date > DateTime.Today.AddYears(-18))
                 missingFields += LocalizationService.Localize("RequiredMessage", LocalizationService.Localize("BirthDateLabel")) + Environment.NewLine;
             if (string.IsNullOrEmpty(EmailAddress))
                 missingFields += LocalizationService.Localize("RequiredMessage", LocalizationService.Localize("EmailAddressLabel")) + Environment.NewLine;
