@@ -77,11 +77,12 @@ namespace TaxRefund_TouristApp.ViewModels.v2
             try
             {
                 IsBusy = true;
-                // This check only clears IsBusy; it does not return, so the confirmation and
-                // deletion below still run for non-tourists.
+                // This check clears IsBusy and returns, so the confirmation and
+                // deletion below do not run for non-tourists.
                 if (!Settings.IsTourist)
                 {
                     IsBusy = false;
+                    return;
                 }
 
                 if (await Xamarin.Forms.Application.Current.MainPage.DisplayAlert(LocalizationService.Localize("SettingsTitle"), LocalizationService.Localize("DeleteTouristConfirmationMessage"), LocalizationService.Localize("Yes"), LocalizationService.Localize("No")))
