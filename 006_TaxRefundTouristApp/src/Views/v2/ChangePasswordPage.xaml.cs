@@ -10,6 +10,7 @@ namespace TaxRefund_TouristApp.Views.v2
     public partial class ChangePasswordPage : ContentPage
     {
         private readonly ChangePasswordViewModel _viewModel;
+        private bool _showPasswordGesturesAdded;
 
         /// <summary>
         /// Builds the view model, binds the page to it and hands it the shared tab bar items, so
@@ -42,7 +43,8 @@ namespace TaxRefund_TouristApp.Views.v2
             // label shows the text and the next tap hides it again.
             showOldPasswordGestureRecognizer.Tapped +=
                 (sender, eventArgs) => { OldPassword.IsPassword = !OldPassword.IsPassword; };
-            ShowOldPassword.GestureRecognizers.Add(showOldPasswordGestureRecognizer);
+            if (!_showPasswordGesturesAdded)
+                ShowOldPassword.GestureRecognizers.Add(showOldPasswordGestureRecognizer);
 
             // Show password
             var showNewPasswordGestureRecognizer = new TapGestureRecognizer
@@ -51,7 +53,8 @@ namespace TaxRefund_TouristApp.Views.v2
             };
             showNewPasswordGestureRecognizer.Tapped +=
                 (sender, eventArgs) => { NewPassword.IsPassword = !NewPassword.IsPassword; };
-            ShowNewPassword.GestureRecognizers.Add(showNewPasswordGestureRecognizer);
+            if (!_showPasswordGesturesAdded)
+                ShowNewPassword.GestureRecognizers.Add(showNewPasswordGestureRecognizer);
 
             // Show password
             var showConfirmNewPasswordGestureRecognizer = new TapGestureRecognizer
@@ -60,7 +63,9 @@ namespace TaxRefund_TouristApp.Views.v2
             };
             showConfirmNewPasswordGestureRecognizer.Tapped +=
                 (sender, eventArgs) => { ConfirmPassword.IsPassword = !ConfirmPassword.IsPassword; };
-            ShowConfirmNewPassword.GestureRecognizers.Add(showConfirmNewPasswordGestureRecognizer);
+            if (!_showPasswordGesturesAdded)
+                ShowConfirmNewPassword.GestureRecognizers.Add(showConfirmNewPasswordGestureRecognizer);
+            _showPasswordGesturesAdded = true;
 
             // StackLayout here is the named inner layout holding the three fields and the button,
             // not the Xamarin.Forms type.
