@@ -276,7 +276,7 @@ namespace TaxRefund_TouristApp.Views.v2
                     model.Form.Tourist_Country_Id = touristQRInfo.CountryId;
 
                     var touristCountryResult = countryService.GetCountryByIdFromLocalDatabase(touristQRInfo.CountryId);
-                    // On a lookup failure the busy flag is not cleared here, unlike the other
+                    // On a lookup failure the busy flag is cleared here, as at the other
                     // exits.
                     if (!touristCountryResult.isSuccessful)
                     {
@@ -285,6 +285,7 @@ namespace TaxRefund_TouristApp.Views.v2
                         {
                             Device.BeginInvokeOnMainThread(() => { CreateButton.IsEnabled = true; });
                         }
+                        Device.BeginInvokeOnMainThread(() => { model.IsBusy = false; });
                         return;
                     }
                     model.TouristCountry = touristCountryResult.result;
