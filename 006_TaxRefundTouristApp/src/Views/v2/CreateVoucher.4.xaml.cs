@@ -205,7 +205,7 @@ namespace TaxRefund_TouristApp.Views.v2
                                 authorStack.Foreach((indexer, item) =>
                                 {
                                     DisplayAlert("Alert", Translator.GetString("ATSingleReceiptDeleteAlert"), Translator.GetString("Yes"), Translator.GetString("No"))
-                                        .ContinueWith((task) =>
+                                        .ContinueWith((task) => Device.BeginInvokeOnMainThread(() =>
                                         {
                                             if (task.Result == true)
                                             {
@@ -221,7 +221,7 @@ namespace TaxRefund_TouristApp.Views.v2
                                                 ButtonsGrid.IsEnabled = false;
                                                 CreateButton.IsEnabled = false;
                                             }
-                                        });
+                                        }));
                                 });
                             }
                             // When offline, prompt to replace or reject new voucher (later display warning to delete old documents)
@@ -291,6 +291,7 @@ namespace TaxRefund_TouristApp.Views.v2
                                 RemoteReceiptProperties = TaxRegionFactory
                                     .Construct(APIService.TaxCompany.ID)
                                     .ParseReceipt(result.Text);
+                                APIService.Pop(true);
                             }
                             else
                             {
@@ -342,7 +343,8 @@ namespace TaxRefund_TouristApp.Views.v2
                 }
                 else
                 {
-                    APIService.PopModal();
+                    ButtonsGrid.IsEnabled = true;
+                    CreateButton.IsEnabled = true;
                 }
             }
             catch (Exception except)
@@ -578,8 +580,8 @@ namespace TaxRefund_TouristApp.Views.v2
                             APIService.Pop(true);
                             if (Navigation.NavigationStack.Last() is CreateVoucher)
                                 await Task.CompletedTask;
-                            else
-                                ButtonsGrid.IsEnabled = true;
+                            ButtonsGrid.IsEnabled = true;
+                            CreateButton.IsEnabled = true;
                         });
 
                         if (APIService.SelectedTaxCompanySetting.IncludeAttachTouristPhotoSection && this.Navigation.NavigationStack.Count > 5)
@@ -689,9 +691,9 @@ namespace TaxRefund_TouristApp.Views.v2
                             if (!string.IsNullOrEmpty(item.Name))
                             {
                                 // Filter countries to include only required market countries
-                                TaxCompany CurrentTaxCompany = TaxRefundApp.Instance.ApplicationProperties.TaxAgentAccount.TaxAgent.TaxCompany;
+                                TaxCompany CurrentTaxCompany = TaxRefundApp.Instance.ApplicationProperties.TaxAgentAccount?.TaxAgent?.TaxCompany;
 
-                                if (CurrentTaxCompany.IsResidenceFieldEnabled == true && APIService.APIRootUrl.Contains("portal.example"))
+                                if (CurrentTaxCompany?.IsResidenceFieldEnabled == true && APIService.APIRootUrl.Contains("portal.example"))
                                 {
                                     // Malaysia Market
                                     if (CurrentTaxCompany.ID == 1 && !CurrentTaxCompany.CountryCodeISO2.Contains("MY"))
