@@ -11,7 +11,17 @@ namespace TaxRefund_TouristApp.Views.v2
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class EnterIssueDateTimePopup
     {
-        public DateTime? IssueDateTime { get; set; }
+        private DateTime? _issueDateTime;
+
+        public DateTime? IssueDateTime
+        {
+            get => _issueDateTime;
+            set
+            {
+                _issueDateTime = value;
+                OnPropertyChanged(nameof(IssueDateTime));
+            }
+        }
 
         public EnterIssueDateTimePopup()
         {
