@@ -65,8 +65,17 @@ namespace TaxRefund_TouristApp.Views.v2
             if (CrossConnectivity.Current.IsConnected && bindingContext.IsPrimary)
             {
                 _viewModel.IsBusy = true;
-                await _refundService.MakeRefundMethodPrimaryAsync(bindingContext.Id);
-                _viewModel.IsBusy = false;
+                try
+                {
+                    await _refundService.MakeRefundMethodPrimaryAsync(bindingContext.Id);
+                }
+                catch (Exception)
+                {
+                }
+                finally
+                {
+                    _viewModel.IsBusy = false;
+                }
                 // Reloading after the call lets the server's choice of primary reset the other
                 // rows' switches.
                 await _viewModel.LoadData();
@@ -88,6 +97,7 @@ namespace TaxRefund_TouristApp.Views.v2
             if (e.SelectedItem != null)
             {
                 var method = (RefundMethodItemViewModel)e.SelectedItem;
+                RefundMethodsListView.SelectedItem = null;
                 // Paypal methods are never opened for editing; selecting one does nothing.
                 if (method != null && method.InternalMethod.Type != RefundMethodEnum.Paypal)
                 {
