@@ -40,10 +40,10 @@ namespace TaxRefund_TouristApp.Droid
             // Rotate
             var matrix = new Matrix();
             
-            var orientation = new ExifInterface(filePath).GetAttributeInt(ExifInterface.TagOrientation, 0);
+            var orientation = new ExifInterface(filePath).GetAttributeInt(ExifInterface.TagOrientation, (int)Orientation.Normal);
 
-            // A missing EXIF tag reads as 0. That value falls to the default branch, just like
-            // unlisted values such as the flip variants.
+            // A missing EXIF tag reads as Normal. Unlisted values such as the flip variants fall
+            // to the default branch.
             switch ((Orientation)orientation)
             {
                 case Orientation.Rotate90:
