@@ -38,12 +38,12 @@ namespace TaxRefund_TouristApp.Droid
         }
 
         /// <summary>
-        /// channelId is accepted but never passed to the builder. when is epoch milliseconds, and 0
+        /// channelId is passed to the builder as the notification channel. when is epoch milliseconds, and 0
         /// or less keeps the builder's default timestamp.
         /// </summary>
         public int PublishNotification(string title, string content, string channelId = "", long when = 0, bool playDefaultSound = false, bool vibrate = false, bool showLights = false)
         {
-            var builder = new NotificationCompat.Builder(Forms.Context)
+            var builder = new NotificationCompat.Builder(Forms.Context, channelId)
             .SetContentTitle(title)
             .SetContentText(content)
             .SetSmallIcon(IconId)
