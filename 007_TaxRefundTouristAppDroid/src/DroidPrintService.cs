@@ -110,7 +110,7 @@ namespace TaxRefund_TouristApp.Droid
                 if (retryAttempts < retryAttemptsLimit)
                 {
                     retryAttempts++;
-                    this.Print(viewModel);
+                    this.Print(viewModel, layoutType, language, paperSize);
                 }
                 else
                 {
