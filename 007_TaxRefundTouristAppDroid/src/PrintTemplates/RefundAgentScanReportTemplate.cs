@@ -467,7 +467,7 @@ new System.Tuple<string, object, bool>("", dummyImage, false)});
 #line hidden
             WriteLiteral("\">");
 #line 94 "..\..\PrintTemplates\RefundAgentScanReport.cshtml"
-                                                                          Write(Model.NetRefund.ToString(LocalizationService.GetCurrentLocale()) + " " + Model.Currency);
+                                                                          Write(Model.RefundAmount.ToString(LocalizationService.GetCurrentLocale()) + " " + Model.Currency);
 
 #line default
 #line hidden
