@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using System.Threading.Tasks;
 using Android.Graphics;
 using JALDAREL.Common.Enums.Device;
@@ -173,11 +174,23 @@ namespace TaxRefund_TouristApp.Droid.Services
         {
             BluetoothAdapter mBluetoothAdapter = BluetoothAdapter.DefaultAdapter;
             // DefaultAdapter is null on a device without Bluetooth, and this line would then
-            // throw. Enable() only starts switching the radio on and does not wait for it. The
-            // bonded list read right after may still be empty, which leads to None.
+            // throw. Enable() only starts switching the radio on and does not wait for it, so the
+            // code waits, for at most five seconds, until the radio is on or has fallen back to
+            // off before reading the bonded list.
             if (!mBluetoothAdapter.IsEnabled)
             {
-                mBluetoothAdapter.Enable();
+                if (mBluetoothAdapter.Enable())
+                {
+                    bool started = false;
+                    SpinWait.SpinUntil(() =>
+                    {
+                        if (mBluetoothAdapter.State != State.Off)
+                        {
+                            started = true;
+                        }
+                        return mBluetoothAdapter.IsEnabled || (started && mBluetoothAdapter.State == State.Off);
+                    }, 5000);
+                }
             }
             if (GetDevice(mBluetoothAdapter, Config.SumniPrinterBluetoothAddress) != null)
             {

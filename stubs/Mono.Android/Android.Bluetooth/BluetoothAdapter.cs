@@ -30,6 +30,8 @@ namespace Android.Bluetooth
 
         public bool IsEnabled { get; private set; } = true;
 
+        public State State => IsEnabled ? State.On : State.Off;
+
         public bool IsDiscovering { get; private set; }
 
         public ICollection<BluetoothDevice> BondedDevices
@@ -46,6 +48,12 @@ namespace Android.Bluetooth
             IsDiscovering = false;
             return IsEnabled;
         }
+    }
+
+    public enum State
+    {
+        Off = 10,
+        On = 12,
     }
 
     public enum Bond
