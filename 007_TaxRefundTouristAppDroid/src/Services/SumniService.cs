@@ -90,9 +90,9 @@ namespace TaxRefund_TouristApp.Droid.Services
                     int g = (num3 & 65280) >> 8;
                     int b = num3 & 255;
                     byte b2 = RGB2Gray(r, g, b);
-                    int num4 = (num * i + j) / 8 + 4;
+                    int num4 = num2 * i + j / 8 + 4;
                     // Bit 7 of each byte is the leftmost pixel of that group of eight.
-                    array[num4] = (byte)(array[num4] | (byte)(b2 << 7 - (num * i + j) % 8));
+                    array[num4] = (byte)(array[num4] | (byte)(b2 << 7 - j % 8));
                 }
             }
             return array;
@@ -127,7 +127,7 @@ namespace TaxRefund_TouristApp.Droid.Services
                 GS,
                 118,
                 48,
-                (byte)33
+                (byte)0
             };
             return byteMerger(header, getBytesFromBitMap(bitmap));
         }
