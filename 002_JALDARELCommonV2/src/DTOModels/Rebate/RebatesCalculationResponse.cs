@@ -22,13 +22,14 @@ namespace JALDAREL.Common.V2.DTOModels.Rebate
         public IEnumerable<RebatesCalculationResponseItem> Items { get; set; }
 
         /// <summary>
-        /// Same mapping as RebateCalculationResponse: only Completed returns Data; every other
-        /// status becomes a NetworkError response.
+        /// Same mapping as RebateCalculationResponse: only Completed with a 2xx status or an error
+        /// body returns Data; everything else becomes a NetworkError response.
         /// </summary>
         public static RebatesCalculationResponse ConvertFromRestResponse(
             IRestResponse<RebatesCalculationResponse> response)
         {
-            if (response.ResponseStatus == ResponseStatus.Completed)
+            if (response.ResponseStatus == ResponseStatus.Completed && response.Data != null
+                && ((int)response.StatusCode >= 200 && (int)response.StatusCode < 300 || !response.Data.IsSuccess))
                 return response.Data;
             else
             {
