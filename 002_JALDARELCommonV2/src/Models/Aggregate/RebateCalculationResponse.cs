@@ -26,12 +26,13 @@ namespace JALDAREL.Common.V2.Models.Aggregate
         public DateTime CalculationDate { get; set; }
 
         /// <summary>
-        /// Only ResponseStatus.Completed returns the server data; every other status becomes a
-        /// NetworkError response with a null-safe single message list.
+        /// Only ResponseStatus.Completed with a 2xx status or an error body returns the server data;
+        /// everything else becomes a NetworkError response with a null-safe single message list.
         /// </summary>
         public new static RebateCalculationResponse ConvertFromRestResponse(IRestResponse<RebateCalculationResponse> response)
         {
-            if (response.ResponseStatus == ResponseStatus.Completed)
+            if (response.ResponseStatus == ResponseStatus.Completed && response.Data != null
+                && ((int)response.StatusCode >= 200 && (int)response.StatusCode < 300 || !response.Data.IsSuccess))
                 return response.Data;
 
             RebateCalculationResponse x = new RebateCalculationResponse(response.ErrorException, new List<string>() { response.ErrorMessage }, new List<ErrorCodesEnum>() { ErrorCodesEnum.NetworkError });
