@@ -27,7 +27,8 @@ namespace JALDAREL.Common.V2.Models.Aggregate
         /// </summary>
         public new static RebatesCalculationResponse ConvertFromRestResponse(IRestResponse<RebatesCalculationResponse> response)
         {
-            if (response.ResponseStatus == ResponseStatus.Completed)
+            if (response.ResponseStatus == ResponseStatus.Completed && response.Data != null
+                && ((int)response.StatusCode >= 200 && (int)response.StatusCode < 300 || !response.Data.IsSuccess))
                 return response.Data;
 
             RebatesCalculationResponse x = new RebatesCalculationResponse(response.ErrorException, new List<string>() { response.ErrorMessage }, new List<ErrorCodesEnum>() { ErrorCodesEnum.NetworkError });
