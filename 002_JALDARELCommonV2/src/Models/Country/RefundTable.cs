@@ -194,11 +194,11 @@ namespace JALDAREL.Common.V2.Models.Country
         /// </summary>
         public static double CalculateTouristFee(double VAT, double refundAmount, double? minRefundFee, double? touristFee, bool isMinRefundFeePercentile, double SIS, IEnumerable<RefundTableLine> refundTableLines, double VATAmount1, double VATAmount2, double VATAmount3, IEnumerable<Fee> fees, DateTime? issueDate = null)
         {
-            var refundLine1 = refundTableLines.FirstOrDefault(x => x.SISFrom <= SIS && (x.SISTo >= SIS || x.SISTo == null) && x.VATAmount == VATAmount1);
+            var refundLine1 = refundTableLines.FirstOrDefault(x => x.SISFrom <= SIS && (x.SISTo >= SIS || x.SISTo == null) && x.VATAmount == VATAmount1 && FilterLine(x, issueDate) != null);
             refundLine1 = FilterLine(refundLine1, issueDate);
-            var refundLine2 = refundTableLines.FirstOrDefault(x => x.SISFrom <= SIS && (x.SISTo >= SIS || x.SISTo == null) && x.VATAmount == VATAmount2);
+            var refundLine2 = refundTableLines.FirstOrDefault(x => x.SISFrom <= SIS && (x.SISTo >= SIS || x.SISTo == null) && x.VATAmount == VATAmount2 && FilterLine(x, issueDate) != null);
             refundLine2 = FilterLine(refundLine2, issueDate);
-            var refundLine3 = refundTableLines.FirstOrDefault(x => x.SISFrom <= SIS && (x.SISTo >= SIS || x.SISTo == null) && x.VATAmount == VATAmount3);
+            var refundLine3 = refundTableLines.FirstOrDefault(x => x.SISFrom <= SIS && (x.SISTo >= SIS || x.SISTo == null) && x.VATAmount == VATAmount3 && FilterLine(x, issueDate) != null);
             refundLine3 = FilterLine(refundLine3, issueDate);
 
             if (refundLine1 == null && refundLine2 == null && refundLine3 == null)
@@ -212,11 +212,11 @@ namespace JALDAREL.Common.V2.Models.Country
 
         public static double CalculateRetailerFee(double VAT, double refundAmount, double? minRefundFee, double? retailerFee, bool isMinRefundFeePercentile, double SIS, IEnumerable<RefundTableLine> refundTableLines, double VATAmount1, double VATAmount2, double VATAmount3, IEnumerable<Fee> fees, DateTime? issueDate = null)
         {
-            var refundLine1 = refundTableLines.FirstOrDefault(x => x.SISFrom <= SIS && (x.SISTo >= SIS || x.SISTo == null) && x.VATAmount == VATAmount1);
+            var refundLine1 = refundTableLines.FirstOrDefault(x => x.SISFrom <= SIS && (x.SISTo >= SIS || x.SISTo == null) && x.VATAmount == VATAmount1 && FilterLine(x, issueDate) != null);
             refundLine1 = FilterLine(refundLine1, issueDate);
-            var refundLine2 = refundTableLines.FirstOrDefault(x => x.SISFrom <= SIS && (x.SISTo >= SIS || x.SISTo == null) && x.VATAmount == VATAmount2);
+            var refundLine2 = refundTableLines.FirstOrDefault(x => x.SISFrom <= SIS && (x.SISTo >= SIS || x.SISTo == null) && x.VATAmount == VATAmount2 && FilterLine(x, issueDate) != null);
             refundLine2 = FilterLine(refundLine2, issueDate);
-            var refundLine3 = refundTableLines.FirstOrDefault(x => x.SISFrom <= SIS && (x.SISTo >= SIS || x.SISTo == null) && x.VATAmount == VATAmount3);
+            var refundLine3 = refundTableLines.FirstOrDefault(x => x.SISFrom <= SIS && (x.SISTo >= SIS || x.SISTo == null) && x.VATAmount == VATAmount3 && FilterLine(x, issueDate) != null);
             refundLine3 = FilterLine(refundLine3, issueDate);
 
             if (refundLine1 == null && refundLine2 == null && refundLine3 == null)
