@@ -311,12 +311,12 @@ namespace JALDAREL.Services.Mono.Implementations
                 {
                     try
                     {
-                        // The new username goes into the URL path unencoded and the user id is the
-                        // body; characters such as "/" or spaces alter the request path.
+                        // The new username goes into the URL path escaped as data and the user id is
+                        // the body, so characters such as "/" stay within the path segment.
                         HttpRequestResult<object> result = await httpClient.PostAsync<object, string>(
-                            IdentityAPIEndpoints.ChangeUserNameEndPoint + userName, userId, true, "application/json");
+                            IdentityAPIEndpoints.ChangeUserNameEndPoint + Uri.EscapeDataString(userName), userId, true, "application/json");
 
-                        if (result.result == null || result.result.Equals(new object()))
+                        if (result.isSuccessful && (result.result == null || result.result.Equals(new object())))
                         {
                             return new HttpRequestResult<bool>
                             {
