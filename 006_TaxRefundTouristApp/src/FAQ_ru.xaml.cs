@@ -11,8 +11,8 @@ namespace TaxRefund_TouristApp
     public partial class FAQ_ru : ContentPage
     {
         /// <summary>
-        /// Created in the constructor and never passed to BindingContext here; only its tab bar
-        /// item properties are set below.
+        /// Created in the constructor and set as BindingContext, with its tab bar item properties
+        /// set below.
         /// </summary>
         private readonly BaseViewModel _viewModel;
         public FAQ_ru()
@@ -28,6 +28,7 @@ namespace TaxRefund_TouristApp
             _viewModel.ForthTabBarItem = App.GetTabBarItem(4);
             // Index -1 selects the center tab bar item, unlike the 1 to 4 used for the side items.
             _viewModel.CenterTabBarItem = App.GetTabBarItem(-1);
+            BindingContext = _viewModel;
 
             // link: general introduction
             var generalIntroductionYoutubeLinkTapRecognizer = new TapGestureRecognizer { NumberOfTapsRequired = 1 };
