@@ -175,7 +175,7 @@ namespace TaxRefund_TouristApp
 
 						if (isError)
 						{
-							await DisplayAlert(LocalizationService.Localize("FormErrorTitle"), LocalizationService.Localize("ServicesAreDownTryAgain"), LocalizationService.Localize("Cancel"));
+							Device.BeginInvokeOnMainThread(async () => await DisplayAlert(LocalizationService.Localize("FormErrorTitle"), LocalizationService.Localize("ServicesAreDownTryAgain"), LocalizationService.Localize("Cancel")));
 						}
 					}
 					else
