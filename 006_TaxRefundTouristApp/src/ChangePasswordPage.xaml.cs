@@ -12,6 +12,7 @@ namespace TaxRefund_TouristApp
     {
         private ChangePasswordViewModel _viewModel { get; set; }
         private IProfileService _profileService { get; set; }
+        private bool _tapRecognizersAdded;
         public ChangePasswordPage()
         {
             InitializeComponent();
@@ -42,28 +43,33 @@ namespace TaxRefund_TouristApp
                 BackButtonImage.GestureRecognizers.Remove(backButtonTapRecognizer);
                 await Navigation.PopModalAsync();
             };
-            BackButtonImage.GestureRecognizers.Add(backButtonTapRecognizer);
+            if (!_tapRecognizersAdded)
+                BackButtonImage.GestureRecognizers.Add(backButtonTapRecognizer);
 
             var oldPasswordShowTapRecognizer = new TapGestureRecognizer { NumberOfTapsRequired = 1 };
             oldPasswordShowTapRecognizer.Tapped += (sender, eventArgs) =>
             {
                 OldPassword.IsPassword = !OldPassword.IsPassword;
             };
-            ShowOldPassword.GestureRecognizers.Add(oldPasswordShowTapRecognizer);
+            if (!_tapRecognizersAdded)
+                ShowOldPassword.GestureRecognizers.Add(oldPasswordShowTapRecognizer);
 
             var newPasswordShowTapRecognizer = new TapGestureRecognizer { NumberOfTapsRequired = 1 };
             newPasswordShowTapRecognizer.Tapped += (sender, eventArgs) =>
             {
                 NewPassword.IsPassword = !NewPassword.IsPassword;
             };
-            ShowNewPassword.GestureRecognizers.Add(newPasswordShowTapRecognizer);
+            if (!_tapRecognizersAdded)
+                ShowNewPassword.GestureRecognizers.Add(newPasswordShowTapRecognizer);
 
             var confirmPasswordShowTapRecognizer = new TapGestureRecognizer { NumberOfTapsRequired = 1 };
             confirmPasswordShowTapRecognizer.Tapped += (sender, eventArgs) =>
             {
                 ConfirmPassword.IsPassword = !ConfirmPassword.IsPassword;
             };
-            ShowConfirmNewPassword.GestureRecognizers.Add(confirmPasswordShowTapRecognizer);
+            if (!_tapRecognizersAdded)
+                ShowConfirmNewPassword.GestureRecognizers.Add(confirmPasswordShowTapRecognizer);
+            _tapRecognizersAdded = true;
 
             ViewElementTransitionInitializer.InitializeFields(StackLayout);
 
