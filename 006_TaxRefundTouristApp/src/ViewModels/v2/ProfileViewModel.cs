@@ -370,9 +370,8 @@ namespace TaxRefund_TouristApp.ViewModels.v2
             {
                 result += LocalizationService.Localize("RequiredMessage", LocalizationService.Localize("LastNameLabel")) + System.Environment.NewLine;
             }
-            // Only calendar years are compared, so someone born in December 2006 passes from 1
-            // January 2024 before turning 18; the error reuses the required-field message.
-            if (BirthDate == System.DateTime.MinValue || System.DateTime.Today.Year - BirthDate.Year < 18)
+            // Someone under 18 on this day fails; the error reuses the required-field message.
+            if (BirthDate == System.DateTime.MinValue || BirthDate.Date > System.DateTime.Today.AddYears(-18))
             {
                 result += LocalizationService.Localize("RequiredMessage", LocalizationService.Localize("BirthDateLabel")) + System.Environment.NewLine;
             }
