@@ -384,6 +384,7 @@ namespace TaxRefund_TouristApp.Views.v2
                                 RemoteReceiptProperties = TaxRegionFactory
                                     .Construct(APIService.TaxCompany.ID)
                                     .ParseiDealBarcode(result.Text);
+                                APIService.Pop(true);
                             }
                             else
                             {
@@ -435,7 +436,8 @@ namespace TaxRefund_TouristApp.Views.v2
                 }
                 else
                 {
-                    APIService.PopModal();
+                    ButtonsGrid.IsEnabled = true;
+                    CreateButton.IsEnabled = true;
                 }
             }
             catch (Exception except)
@@ -518,7 +520,8 @@ namespace TaxRefund_TouristApp.Views.v2
                 }
                 else
                 {
-                    APIService.PopModal();
+                    ButtonsGrid.IsEnabled = true;
+                    CreateButton.IsEnabled = true;
                 }
             }
             catch (Exception except)
@@ -593,7 +596,8 @@ namespace TaxRefund_TouristApp.Views.v2
                 }
                 else
                 {
-                    APIService.PopModal();
+                    ButtonsGrid.IsEnabled = true;
+                    CreateButton.IsEnabled = true;
                 }
             }
             catch (Exception except)
