@@ -77,7 +77,7 @@ namespace JALDAREL.Common.DTOModels.Uniconta
             this.Name = customer.Name;
             this.MobilPhone = customer.PhoneNumber;
             this.ContactEmail = customer.EmailAddress;
-            this.CompanyRegNo = customer.VATRegNumber;
+            this.CompanyRegNo = customer.CompanyRegNumber;
             this.City = customer.City;
             // With no IBAN the type becomes "Bank account" and BankAccount is left empty or null.
             this.BankAccountType = string.IsNullOrEmpty(customer.IBAN) ? "Bank account" : "IBAN";
@@ -86,7 +86,7 @@ namespace JALDAREL.Common.DTOModels.Uniconta
             // set.
             this.InvoiceAccount = headOfficeId >= 0 ? headOfficeId.ToString() : "";
             this.InvoiceEmail = customer.InvoiceEmailAddress;
-            this.VatNumber = customer.CompanyRegNumber;
+            this.VatNumber = customer.VATRegNumber;
             // Trailing semicolon matches the split done when a debtor is read back.
             this.Products = productCategory + ";";
             // Get currency and vatzone from CountryCode
