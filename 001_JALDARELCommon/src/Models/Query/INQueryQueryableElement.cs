@@ -47,7 +47,7 @@ namespace JALDAREL.Common.Models.Query
             }
             catch (Exception)
             {
-                return query;
+                throw;
             }
         }
     }
