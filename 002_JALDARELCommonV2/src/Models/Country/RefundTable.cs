@@ -142,10 +142,9 @@ namespace JALDAREL.Common.V2.Models.Country
             // lines.
             var IsMaxRefundFeePercentile = refundLine1?.MaxRefundFeePercentage == true || refundLine2?.MaxRefundFeePercentage == true || refundLine3?.MaxRefundFeePercentage == true;
             var MaxRefundFee = refundLine1?.MaxRefundFee ?? refundLine2?.MaxRefundFee ?? refundLine3?.MaxRefundFee;
-            // A fixed cap is divided by 100 here but a percentage cap is not, the reverse of
-            // MinRefundFee; {MaxRefundFee} is also not in the SetFormula list, so a stored formula
-            // only reaches this if it was set without it.
-            formula = formula.Replace("{MaxRefundFee}", MaxRefundFee != null ? (!IsMaxRefundFeePercentile ? (MaxRefundFee.Value / 100.0) : MaxRefundFee.Value).ToString(CultureInfo.GetCultureInfo("en-US")) : "0");
+            // A percentage cap is divided by 100, as MinRefundFee; {MaxRefundFee} is not in the
+            // SetFormula list, so a stored formula only reaches this if it was set without it.
+            formula = formula.Replace("{MaxRefundFee}", MaxRefundFee != null ? (IsMaxRefundFeePercentile ? (MaxRefundFee.Value / 100.0) : MaxRefundFee.Value).ToString(CultureInfo.GetCultureInfo("en-US")) : "0");
 
             // Any brace left after replacement means an unknown placeholder remained, so
             // evaluation is refused rather than given a bad expression.
