@@ -18,14 +18,15 @@ namespace JALDAREL.Common.Extensions
         }
 
         /// <summary>
-        /// Removes only the first claim of the type. ClaimsIdentity.RemoveClaim throws when no
-        /// claim of that type exists.
+        /// Removes only the first claim of the type; when no claim of that type exists, nothing is
+        /// removed.
         /// </summary>
         public static void RemoveClaim(this IIdentity identity, string type)
         {
             ClaimsIdentity ci = (ClaimsIdentity)identity;
             Claim claim = ci.FindFirst(type);
-            ci.RemoveClaim(claim);
+            if (claim != null)
+                ci.RemoveClaim(claim);
         }
 
         public static string GetUserId(this IIdentity identity)
