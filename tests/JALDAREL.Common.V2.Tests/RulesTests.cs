@@ -23,6 +23,21 @@ namespace JALDAREL.Common.V2.Tests
             Assert.Equal(expected, refund);
         }
 
+        [Fact]
+        public void CalculateRefundAndTouristFee_SkipAnExpiredLineOfTheSameRate()
+        {
+            var table = new RefundTable { TouristPays = 100 };
+            table.SetFormula("{SalesAmount1} * {RefundAmount1}");
+            var lines = new[]
+            {
+                new RefundTableLine { SISFrom = 0, SISTo = null, RefundAmount = 10, VATAmount = 21, ValidFrom = new DateTime(2020, 1, 1), ValidTo = new DateTime(2023, 12, 31) },
+                new RefundTableLine { SISFrom = 0, SISTo = null, RefundAmount = 12, VATAmount = 21, ValidFrom = new DateTime(2024, 1, 1) }
+            };
+
+            Assert.Equal(14.52, table.CalculateRefund(121, 0, 0, lines, null, 21, 0, 0, new DateTime(2024, 5, 1)));
+            Assert.Equal(6.48, RefundTable.CalculateTouristFee(21, 14.52, null, 100, false, 121, lines, 21, 0, 0, null, new DateTime(2024, 5, 1)), 2);
+        }
+
         [Theory]
         [InlineData(ExportWithInFromEnum.MonthsFromDOS, false)]
         [InlineData(ExportWithInFromEnum.RunMonthFromDOS, true)]
