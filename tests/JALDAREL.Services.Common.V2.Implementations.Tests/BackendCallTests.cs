@@ -112,7 +112,7 @@ namespace JALDAREL.Services.Common.V2.Implementations.Tests
             const string feed = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<gesmes:Envelope xmlns:gesmes=\"http://www.gesmes.org/xml/2002-08-01\" xmlns=\"http://www.ecb.int/vocabulary/2002-08-01/eurofxref\">\n" +
                 "\t<gesmes:subject>Reference rates</gesmes:subject>\n\t<gesmes:Sender>\n\t\t<gesmes:name>European Central Bank</gesmes:name>\n\t</gesmes:Sender>\n" +
                 "\t<Cube>\n\t\t<Cube time='2024-05-02'>\n\t\t\t<Cube currency='USD' rate='1.0708'/>\n\t\t\t<Cube currency='GBP' rate='0.85553'/>\n\t\t</Cube>\n\t</Cube>\n</gesmes:Envelope>";
-            _backend.Reset(r => r.Url == "http://www.ecb.int/stats/eurofxref/eurofxref-daily.xml" ? (200, feed) : (404, ""));
+            _backend.Reset(r => r.Url == "https://www.ecb.int:443/stats/eurofxref/eurofxref-daily.xml" ? (200, feed) : (404, ""));
 
             var rates = await new ECBCurrencyExchangeService().GetCurrencyRates();
 
