@@ -107,6 +107,22 @@ namespace JALDAREL.Services.Common.V2.Implementations.Tests
         }
 
         [Fact]
+        public async Task AListOfEntities_IsCreatedAndUpdatedAsABundle()
+        {
+            _backend.Reset(_ => (200, "{\"IsSuccess\":true,\"Content\":[{\"TransactionId\":\"LT-1\"},{\"TransactionId\":\"LT-2\"}]}"));
+            var vouchers = new List<Voucher> { new Voucher { TransactionId = "LT-1" }, new Voucher { TransactionId = "LT-2" } };
+            var api = new CrudAPI(new TokenProvider("t1"));
+
+            var created = await api.CreateAsync(vouchers);
+            var updated = await api.UpdateAsync(vouchers);
+
+            Assert.Equal(new[] { $"POST {Api}/Voucher.API/api/v2/Voucher/Bundle", $"PUT {Api}/Voucher.API/api/v2/Voucher/Bundle" }, _backend.Requests.Select(x => $"{x.Method} {x.Url}"));
+            Assert.Equal(new[] { "LT-1", "LT-2" }, JArray.Parse(_backend.Requests[0].Body).Select(x => (string)x["TransactionId"]));
+            Assert.Equal(new[] { "LT-1", "LT-2" }, created.Content.Select(x => x.TransactionId));
+            Assert.True(updated.IsSuccess);
+        }
+
+        [Fact]
         public async Task CurrencyRates_AreReadFromTheReferenceFeed()
         {
             const string feed = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<gesmes:Envelope xmlns:gesmes=\"http://www.gesmes.org/xml/2002-08-01\" xmlns=\"http://www.ecb.int/vocabulary/2002-08-01/eurofxref\">\n" +
