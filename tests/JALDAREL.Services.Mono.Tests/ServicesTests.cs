@@ -5,9 +5,11 @@ using JALDAREL.Common.Models;
 using JALDAREL.Services.Mono.Implementations;
 using JALDAREL.Services.Mono.Interfaces;
 using Newtonsoft.Json;
+using RestSharp.Authenticators;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
@@ -128,6 +130,26 @@ namespace JALDAREL.Services.Mono.Tests
             Assert.Equal("http://services.example:8098/api/Voucher/Get/" + id, requests[1].Url);
             Assert.True(result.isSuccessful);
             Assert.Equal("LT0002", result.result.VoucherNumber);
+        }
+
+        [Fact]
+        public void UnauthorizedOnASynchronousCallRetriesOnceTheActionHasEnded()
+        {
+            var calls = new List<int>();
+            HttpClientService.UnauthorizedAction = async (retry, client) =>
+            {
+                await Task.Delay(200);
+                client.Authenticator = new JwtAuthenticator("token-2");
+                calls.Add(retry);
+            };
+            answers.Enqueue((HttpStatusCode.Unauthorized, ""));
+            answers.Enqueue((HttpStatusCode.OK, "{}"));
+
+            var result = new DeviceService().GetDeviceByUserId("user-7");
+
+            Assert.Equal(new[] { 1 }, calls);
+            Assert.Equal(new[] { "Bearer token-1", "Bearer token-2" }, requests.Select(x => x.Authorization));
+            Assert.True(result.isSuccessful);
         }
     }
 }
