@@ -5,6 +5,7 @@ using JALDAREL.Services.Mono.Interfaces;
 using JALDAREL.Tests;
 using System;
 using System.Linq;
+using System.Net;
 using System.Threading.Tasks;
 
 namespace JALDAREL.Services.Mono.Tests
@@ -12,6 +13,7 @@ namespace JALDAREL.Services.Mono.Tests
     public class LibraryJobsTests : IClassFixture<StandInBackend>
     {
         private const string ShopAgent = "bfd81bb2-352f-4451-9f93-1b6d71f500cc";
+        private readonly StandInBackend _backend;
 
         private class TokenProvider : IAccessTokenProvider
         {
@@ -21,6 +23,7 @@ namespace JALDAREL.Services.Mono.Tests
 
         public LibraryJobsTests(StandInBackend backend)
         {
+            _backend = backend;
             HttpClientService.accessTokenProvider = new TokenProvider();
             HttpClientService.UnauthorizedAction = null;
         }
@@ -60,6 +63,21 @@ namespace JALDAREL.Services.Mono.Tests
             // Both seeded forms lack the passport number; only the first is stamped.
             Assert.Equal("The tourist's passport number is required.", (await rules.CheckCountryRulesAsync(forms[0])).result);
             Assert.Equal("The tourist's passport number is required. The form needs a customs stamp.", (await rules.CheckCountryRulesAsync(forms[1])).result);
+        }
+
+        [Fact]
+        public async Task ProfileFieldChange_IsSavedAndARefusalIsAFailure()
+        {
+            const string tourist = "ab28aeb8-c276-4286-8e76-ada47efdbcd8";
+            var profiles = new ProfileService();
+
+            var changed = await profiles.ChangeFieldAsync("tourist+new@example.com", "Email", tourist);
+            var refused = await profiles.ChangeFieldAsync("tourist+new@example.com", "Email", Guid.NewGuid().ToString());
+
+            Assert.True(changed.isSuccessful);
+            Assert.Equal("tourist+new@example.com", (string)_backend.Host.Store.Get("User", tourist)["Email"]);
+            Assert.False(refused.isSuccessful);
+            Assert.Equal(HttpStatusCode.NotFound, refused.errors.Single().code);
         }
     }
 }
