@@ -88,6 +88,24 @@ namespace JALDAREL.Services.Mono.Tests
             Assert.Empty(await service.QueryEntitiesAsync<DynamicTableEntity>());
         }
 
+        [Fact]
+        public async Task TableService_ReadsEveryEntityOfATableLargerThanOneSegment()
+        {
+            var name = "exports" + Guid.NewGuid().ToString("N");
+            var service = new TableService(LocalServers.Setting("AZURE_STORAGE_CONNECTION_STRING"), name);
+            var table = account.CreateCloudTableClient().GetTableReference(name);
+            await table.CreateAsync();
+            for (int batch = 0; batch < 11; batch++)
+            {
+                var insert = new TableBatchOperation();
+                for (int i = 0; i < 100; i++)
+                    insert.Insert(new DynamicTableEntity("2026-12", "journal-" + (batch * 100 + i).ToString("D4")));
+                await table.ExecuteBatchAsync(insert);
+            }
+
+            Assert.Equal(1100, (await service.QueryEntitiesAsync<DynamicTableEntity>()).Count);
+        }
+
         private void UnicontaSeed()
         {
             File.WriteAllText(unicontaData, "{ \"Companies\": [ { \"CompanyId\": 7, \"Name\": \"JALDAREL LT\" } ], \"Users\": [ "
@@ -116,6 +134,15 @@ namespace JALDAREL.Services.Mono.Tests
             var record = Assert.Single(JsonNode.Parse(File.ReadAllText(unicontaData))["Records"].AsArray());
             Assert.Equal(("CreditorClient", 7, "2c7e9a14-5d3b", "Airport desk T2"), ((string)record["Table"], (int)record["CompanyId"], (string)record["Fields"]["Account"], (string)record["Fields"]["Name"]));
             Assert.Equal("2c7e9a14-5d3b-4e8f-a1c6-7b9d0e2f4a63", (string)record["UserFields"]["JALDARELId"]);
+        }
+
+        [Fact]
+        public async Task Uniconta_CredentialCheckWithoutAConnectionNamesTheLoginError()
+        {
+            var result = await new UnicontaManager(Guid.Empty, "api", "pw", 7).CheckForValidCredentials();
+
+            Assert.False(result.isSuccessful);
+            Assert.Equal("NoConnection", result.messages);
         }
 
         [Theory]
