@@ -123,6 +123,16 @@ namespace JALDAREL.Services.Common.V2.Implementations.Tests
         }
 
         [Fact]
+        public async Task CardCheck_SendsOnlyTheLeadingDigitsOfTheCard()
+        {
+            _backend.Reset(_ => (200, "{\"scheme\":\"visa\",\"type\":\"credit\"}"));
+
+            Assert.True(await new BinListCCDebitCardValidationService().IsCCCard("4111111111111111"));
+            var sent = Assert.Single(_backend.Requests);
+            Assert.Equal("GET https://lookup.binlist.net:443/411111", $"{sent.Method} {sent.Url}");
+        }
+
+        [Fact]
         public async Task CurrencyRates_AreReadFromTheReferenceFeed()
         {
             const string feed = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<gesmes:Envelope xmlns:gesmes=\"http://www.gesmes.org/xml/2002-08-01\" xmlns=\"http://www.ecb.int/vocabulary/2002-08-01/eurofxref\">\n" +
