@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using SixLabors.ImageSharp;
+using SixLabors.ImageSharp.PixelFormats;
 
 namespace TaxRefund_TouristApp.Droid.Tests
 {
@@ -22,6 +24,22 @@ namespace TaxRefund_TouristApp.Droid.Tests
 
             Assert.True(File.Exists(Path.Combine(folder, "CachedVouchers.txt")));
             Assert.Equal(text, gzip ? service.ReadFromFileWithGZip() : service.ReadFromFile());
+        }
+
+        [Fact]
+        public void ImageServiceKeepsAPhotoWithoutOrientationTagUpright()
+        {
+            var file = Path.Combine(Directory.CreateTempSubdirectory().FullName, "photo.jpg");
+            using (var photo = new Image<Rgba32>(40, 20, Color.White))
+                photo.SaveAsJpeg(file);
+
+            var bytes = new DroidImageService().ResizeAndRotate(file, 700, 700, 1);
+
+            using (var result = Image.Load(bytes))
+            {
+                Assert.Equal(40, result.Width);
+                Assert.Equal(20, result.Height);
+            }
         }
 
         [Theory]
