@@ -26,6 +26,7 @@ namespace Jobs.Tests
                 var report = run.Printed("page-*.html");
                 Assert.Contains("50.4 EUR", report);   // refunded
                 Assert.Contains("48 EUR", report);     // paid out: each form less the cash fee of 1 EUR, floored to 0.5
+                Assert.Equal(2, report.Split("50.4 EUR").Length - 1);   // refunded, on the agent's and the tourist's copy
             }
         }
 
