@@ -107,6 +107,10 @@ namespace Jobs.Tests
                 var screen = run.Run(Account + "tap Contact ticket\ntap App question\ntype 1 Any news?\ntap <f061>");
                 Assert.Contains("> Me  Any news?", screen);
                 Assert.Equal((string)ticket["Id"], (string)run.Backend.Store.All("Message").Single()["TicketId"]);
+
+                // The answer's sender has two spaces between the names; it shows with the initials.
+                run.Backend.Store.Add("Message", new JObject { ["TicketId"] = ticket["Id"], ["Content"] = "We will call you.", ["SenderTitle"] = "Anna  Berg", ["SenderId"] = Guid.NewGuid().ToString(), ["Date"] = DateTime.UtcNow }, typeof(Guid));
+                Assert.Contains("> AB  We will call you.", run.Run(Account + "tap Contact ticket\ntap App question"));
             }
         }
 
