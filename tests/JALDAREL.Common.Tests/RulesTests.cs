@@ -1,3 +1,4 @@
+using JALDAREL.Common.DTOModels.Country;
 using JALDAREL.Common.DTOModels.Customer;
 using JALDAREL.Common.DTOModels.Device;
 using JALDAREL.Common.DTOModels.RefundAgentCashFeeTable;
@@ -11,6 +12,7 @@ using JALDAREL.Common.Enums.Rules;
 using JALDAREL.Common.Enums.Voucher;
 using JALDAREL.Common.Helpers;
 using System;
+using System.Collections.Generic;
 
 namespace JALDAREL.Common.Tests
 {
@@ -46,6 +48,19 @@ namespace JALDAREL.Common.Tests
             Assert.Equal(fee, line.CalculateCashFee(refund));
             Assert.Equal(touristPays, line.CalculateTouristPays(fee));
             Assert.Equal(payout, RefundAgentHelpers.CalculatePaymentAmount(refund, touristPays));
+        }
+
+        // A sale of 121 at 21 % VAT holds 21 VAT; the line refunds 80 % of it, with or without a fee cap.
+        [Theory]
+        [InlineData("{VAT1} * {RefundAmount1} + {TouristPays}", null, false, 16.8)]
+        [InlineData("{VAT1} - {MaxRefundFee}", 2.0, false, 19)]
+        [InlineData("{VAT1} - {MaxRefundFee}", 2.0, true, 20.98)]
+        public void RefundFromTableFormula(string formula, double? maxFee, bool maxFeePercentage, double refund)
+        {
+            var table = new RefundTable { Formula = formula, TouristPays = null };
+            var line = new RefundTableLine { SISFrom = 0, RefundAmount = 80, VATAmount = 21, MaxRefundFee = maxFee, MaxRefundFeePercentage = maxFeePercentage };
+
+            Assert.Equal(refund, table.CalculateRefund(121, 0, 0, new List<RefundTableLine> { line }, 21, 0, 0));
         }
 
         [Fact]
