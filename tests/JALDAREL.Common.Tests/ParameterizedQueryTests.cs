@@ -69,6 +69,16 @@ namespace JALDAREL.Common.Tests
         }
 
         [Fact]
+        public void ElementThatCannotApplyFailsTheQuery()
+        {
+            var query = new ParameterizedQuery(false, false);
+            query.AddInQueryElement("Country_Id", "LT");
+            query.AddSkipAndTakeQueryElement(0, 2);
+
+            Assert.Throws<ArgumentException>(() => query.CompileQuery(Vouchers).ToList());
+        }
+
+        [Fact]
         public void CountQueryLeavesOutOrderAndPaging()
         {
             var query = new ParameterizedQuery(true, false);
