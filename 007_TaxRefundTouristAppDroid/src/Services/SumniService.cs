@@ -240,25 +240,23 @@ namespace TaxRefund_TouristApp.Droid.Services
                 var address = Config.SumniPrinterBluetoothAddress;
                 var device = GetDevice(adapter, address);
                 var MY_UUID = Java.Util.UUID.FromString("00001101-0000-1000-8000-00805F9B34FB");
-                var notFound = device == null;
-                if (notFound)
+                if (device == null)
                 {
                     Android.Widget.Toast.MakeText(CrossCurrentActivity.Current.Activity, "Printer not paired with device. Retrying....", Android.Widget.ToastLength.Short).Show();
                     result = null;
                 }
                 else
                 {
-                    var device2 = device.CreateRfcommSocketToServiceRecord(MY_UUID);
-                    var notFound2 = device2 == null;
-                    if (notFound2)
+                    var socket = device.CreateRfcommSocketToServiceRecord(MY_UUID);
+                    if (socket == null)
                     {
                         result = null;
                     }
                     else
                     {
                         // Connect blocks until the link is made or fails.
-                        device2.Connect();
-                        result = device2;
+                        socket.Connect();
+                        result = socket;
                     }
                 }
             }
