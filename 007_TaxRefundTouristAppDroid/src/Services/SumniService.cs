@@ -141,9 +141,8 @@ namespace TaxRefund_TouristApp.Droid.Services
             int num = bitmap.Width;
             int height = bitmap.Height;
             int[] array = new int[num * height];
-            bool flag = mode == 0 || mode == 1;
             byte[] result;
-            if (flag)
+            if (mode == 0 || mode == 1)
             {
                 // Each 8-dot band takes 5 command bytes plus one byte per column.
                 byte[] array2 = new byte[num * height / 8 + 5 * height / 8];
@@ -176,8 +175,7 @@ namespace TaxRefund_TouristApp.Droid.Services
             }
             else
             {
-                bool flag2 = mode == 32 || mode == 33;
-                if (flag2)
+                if (mode == 32 || mode == 33)
                 {
                     // Each 24-dot band takes 5 command bytes plus 3 bytes per column, stacked top
                     // to bottom.
