@@ -272,15 +272,12 @@ namespace TaxRefund_TouristApp.Droid.Services
         
         public string ConvertBitmapToBase64(Bitmap bitmap)
         {
-            string text = "";
             using (MemoryStream memoryStream = new MemoryStream())
             {
                 // PNG is lossless, so the quality argument of 0 has no effect.
                 bitmap.Compress(Bitmap.CompressFormat.Png, 0, memoryStream);
-                byte[] inArray = memoryStream.ToArray();
-                text = Convert.ToBase64String(inArray);
+                return Convert.ToBase64String(memoryStream.ToArray());
             }
-            return text;
         }
         public Bitmap createBitmapFromView(Android.Views.View view)
         {
