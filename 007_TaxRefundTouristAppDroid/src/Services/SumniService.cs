@@ -69,33 +69,33 @@ namespace TaxRefund_TouristApp.Droid.Services
         /// </summary>
         public byte[] getBytesFromBitMap(Bitmap bitmap)
         {
-            int num = bitmap.Width;
+            int width = bitmap.Width;
             int height = bitmap.Height;
             // Rounds the width up to whole bytes. For example, a width of 384 gives 48 bytes and a
             // width of 10 gives 2.
-            int num2 = (num - 1) / 8 + 1;
-            byte[] array = new byte[height * num2 + 4];
-            array[0] = (byte)num2;
-            array[1] = (byte)(num2 >> 8);
-            array[2] = (byte)height;
-            array[3] = (byte)(height >> 8);
-            int[] array2 = new int[num * height];
-            bitmap.GetPixels(array2, 0, num, 0, 0, num, height);
+            int bytesPerRow = (width - 1) / 8 + 1;
+            byte[] raster = new byte[height * bytesPerRow + 4];
+            raster[0] = (byte)bytesPerRow;
+            raster[1] = (byte)(bytesPerRow >> 8);
+            raster[2] = (byte)height;
+            raster[3] = (byte)(height >> 8);
+            int[] pixels = new int[width * height];
+            bitmap.GetPixels(pixels, 0, width, 0, 0, width, height);
             for (int i = 0; i < height; i++)
             {
-                for (int j = 0; j < num; j++)
+                for (int j = 0; j < width; j++)
                 {
-                    int num3 = array2[num * i + j];
-                    int r = (num3 & 16711680) >> 16;
-                    int g = (num3 & 65280) >> 8;
-                    int b = num3 & 255;
-                    byte b2 = RGB2Gray(r, g, b);
-                    int num4 = num2 * i + j / 8 + 4;
+                    int pixel = pixels[width * i + j];
+                    int r = (pixel & 16711680) >> 16;
+                    int g = (pixel & 65280) >> 8;
+                    int b = pixel & 255;
+                    byte dot = RGB2Gray(r, g, b);
+                    int byteIndex = bytesPerRow * i + j / 8 + 4;
                     // Bit 7 of each byte is the leftmost pixel of that group of eight.
-                    array[num4] = (byte)(array[num4] | (byte)(b2 << 7 - j % 8));
+                    raster[byteIndex] = (byte)(raster[byteIndex] | (byte)(dot << 7 - j % 8));
                 }
             }
-            return array;
+            return raster;
         }
 
         /// <summary>
@@ -138,40 +138,40 @@ namespace TaxRefund_TouristApp.Droid.Services
         /// </summary>
         public byte[] getBytesFromBitMap(Bitmap bitmap, int mode)
         {
-            int num = bitmap.Width;
+            int width = bitmap.Width;
             int height = bitmap.Height;
-            int[] array = new int[num * height];
+            int[] pixels = new int[width * height];
             byte[] result;
             if (mode == 0 || mode == 1)
             {
                 // Each 8-dot band takes 5 command bytes plus one byte per column.
-                byte[] array2 = new byte[num * height / 8 + 5 * height / 8];
-                bitmap.GetPixels(array, 0, num, 0, 0, num, height);
+                byte[] commands = new byte[width * height / 8 + 5 * height / 8];
+                bitmap.GetPixels(pixels, 0, width, 0, 0, width, height);
                 // Rows past the last full band are not encoded.
                 for (int i = 0; i < height / 8; i++)
                 {
-                    array2[i * (num + 5)] = 27;
-                    array2[1 + i * (num + 5)] = 42;
-                    array2[2 + i * (num + 5)] = (byte)mode;
+                    commands[i * (width + 5)] = 27;
+                    commands[1 + i * (width + 5)] = 42;
+                    commands[2 + i * (width + 5)] = (byte)mode;
                     // The width is sent as a low byte and then a high byte. For example, 384
                     // becomes 128 and 1.
-                    array2[3 + i * (num + 5)] = (byte)(num % 256);
-                    array2[4 + i * (num + 5)] = (byte)(num / 256);
-                    for (int j = 0; j < num; j++)
+                    commands[3 + i * (width + 5)] = (byte)(width % 256);
+                    commands[4 + i * (width + 5)] = (byte)(width / 256);
+                    for (int j = 0; j < width; j++)
                     {
-                        byte b = 0;
+                        byte dots = 0;
                         for (int k = 0; k < 8; k++)
                         {
-                            int num2 = array[j + num * (i * 8 + k)];
-                            int r = (num2 & 16711680) >> 16;
-                            int g = (num2 & 65280) >> 8;
-                            int b2 = num2 & 255;
-                            b = (byte)(RGB2Gray(r, g, b2) << 7 - k | b);
+                            int pixel = pixels[j + width * (i * 8 + k)];
+                            int r = (pixel & 16711680) >> 16;
+                            int g = (pixel & 65280) >> 8;
+                            int b = pixel & 255;
+                            dots = (byte)(RGB2Gray(r, g, b) << 7 - k | dots);
                         }
-                        array2[5 + j + i * (num + 5)] = b;
+                        commands[5 + j + i * (width + 5)] = dots;
                     }
                 }
-                result = array2;
+                result = commands;
             }
             else
             {
@@ -179,33 +179,33 @@ namespace TaxRefund_TouristApp.Droid.Services
                 {
                     // Each 24-dot band takes 5 command bytes plus 3 bytes per column, stacked top
                     // to bottom.
-                    byte[] array3 = new byte[num * height / 8 + 5 * height / 24];
-                    bitmap.GetPixels(array, 0, num, 0, 0, num, height);
+                    byte[] commands = new byte[width * height / 8 + 5 * height / 24];
+                    bitmap.GetPixels(pixels, 0, width, 0, 0, width, height);
                     for (int l = 0; l < height / 24; l++)
                     {
-                        array3[l * (num * 3 + 5)] = 27;
-                        array3[1 + l * (num * 3 + 5)] = 42;
-                        array3[2 + l * (num * 3 + 5)] = (byte)mode;
-                        array3[3 + l * (num * 3 + 5)] = (byte)(num % 256);
-                        array3[4 + l * (num * 3 + 5)] = (byte)(num / 256);
-                        for (int m = 0; m < num; m++)
+                        commands[l * (width * 3 + 5)] = 27;
+                        commands[1 + l * (width * 3 + 5)] = 42;
+                        commands[2 + l * (width * 3 + 5)] = (byte)mode;
+                        commands[3 + l * (width * 3 + 5)] = (byte)(width % 256);
+                        commands[4 + l * (width * 3 + 5)] = (byte)(width / 256);
+                        for (int m = 0; m < width; m++)
                         {
                             for (int n = 0; n < 3; n++)
                             {
-                                byte b3 = 0;
-                                for (int num3 = 0; num3 < 8; num3++)
+                                byte dots = 0;
+                                for (int bit = 0; bit < 8; bit++)
                                 {
-                                    int num2 = array[m + num * (l * 24 + num3 + n * 8)];
-                                    int r = (num2 & 16711680) >> 16;
-                                    int g = (num2 & 65280) >> 8;
-                                    int b2 = num2 & 255;
-                                    b3 = (byte)(RGB2Gray(r, g, b2) << 7 - num3 | b3);
+                                    int pixel = pixels[m + width * (l * 24 + bit + n * 8)];
+                                    int r = (pixel & 16711680) >> 16;
+                                    int g = (pixel & 65280) >> 8;
+                                    int b = pixel & 255;
+                                    dots = (byte)(RGB2Gray(r, g, b) << 7 - bit | dots);
                                 }
-                                array3[5 + m * 3 + l * (num * 3 + 5) + n] = b3;
+                                commands[5 + m * 3 + l * (width * 3 + 5) + n] = dots;
                             }
                         }
                     }
-                    result = array3;
+                    result = commands;
                 }
                 else
                 {
