@@ -36,18 +36,18 @@ namespace TaxRefund_TouristApp.Droid.Services
             // spacing to zero.
             byte[] header = new byte[]
             {
-                27,
+                ESC,
                 51,
                 0,
-                27,
-                32,
+                ESC,
+                SP,
                 0
             };
             // A line feed flushes the last band, then ESC 2 restores the default line spacing.
             byte[] footer = new byte[]
             {
-                10,
-                27,
+                LF,
+                ESC,
                 50
             };
             return this.byteMerger(this.byteMerger(header, getBytesFromBitMap(bitmap, mode)), footer);
@@ -150,7 +150,7 @@ namespace TaxRefund_TouristApp.Droid.Services
                 // Rows past the last full band are not encoded.
                 for (int i = 0; i < height / 8; i++)
                 {
-                    commands[i * (width + 5)] = 27;
+                    commands[i * (width + 5)] = ESC;
                     commands[1 + i * (width + 5)] = 42;
                     commands[2 + i * (width + 5)] = (byte)mode;
                     // The width is sent as a low byte and then a high byte. For example, 384
@@ -183,7 +183,7 @@ namespace TaxRefund_TouristApp.Droid.Services
                     bitmap.GetPixels(pixels, 0, width, 0, 0, width, height);
                     for (int l = 0; l < height / 24; l++)
                     {
-                        commands[l * (width * 3 + 5)] = 27;
+                        commands[l * (width * 3 + 5)] = ESC;
                         commands[1 + l * (width * 3 + 5)] = 42;
                         commands[2 + l * (width * 3 + 5)] = (byte)mode;
                         commands[3 + l * (width * 3 + 5)] = (byte)(width % 256);
@@ -211,7 +211,7 @@ namespace TaxRefund_TouristApp.Droid.Services
                 {
                     result = new byte[]
                     {
-                        10
+                        LF
                     };
                 }
             }
