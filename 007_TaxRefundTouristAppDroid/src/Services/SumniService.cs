@@ -13,18 +13,18 @@ namespace TaxRefund_TouristApp.Droid.Services
         /// <summary>
         /// ESC/POS control bytes, shared by the command builders below.
         /// </summary>
-        public static byte ESC = (byte)27;
-        public static byte FS = (byte)28;
-        public static byte GS = (byte)29;
-        public static byte DLE = (byte)16;
-        public static byte EOT = (byte)4;
-        public static byte ENQ = (byte)5;
-        public static byte SP = (byte)32;
-        public static byte HT = (byte)9;
-        public static byte LF = (byte)10;
-        public static byte CR = (byte)13;
-        public static byte FF = (byte)12;
-        public static byte CAN = (byte)24;
+        public static byte ESC = 27;
+        public static byte FS = 28;
+        public static byte GS = 29;
+        public static byte DLE = 16;
+        public static byte EOT = 4;
+        public static byte ENQ = 5;
+        public static byte SP = 32;
+        public static byte HT = 9;
+        public static byte LF = 10;
+        public static byte CR = 13;
+        public static byte FF = 12;
+        public static byte CAN = 24;
 
         /// <summary>
         /// Wraps column-mode image data in line-spacing commands so consecutive image bands print
@@ -127,7 +127,7 @@ namespace TaxRefund_TouristApp.Droid.Services
                 GS,
                 118,
                 48,
-                (byte)0
+                0
             };
             return byteMerger(header, getBytesFromBitMap(bitmap));
         }
