@@ -1,7 +1,7 @@
 using Android.Content;
 using Android.Runtime;
 using Xamarin.Forms.Platform.Android;
-using Pal = TaxRefund_TouristApp.ContentViews.PlaceholderDatePicker;
+using TaxRefund_TouristApp.ContentViews;
 using DatePickerRenderer = Xamarin.Forms.Platform.Android.DatePickerRenderer;
 
 [assembly: Xamarin.Forms.ExportRenderer(typeof(TaxRefund_TouristApp.ContentViews.PlaceholderDatePicker), typeof(TaxRefund_TouristApp.Droid.Renderers.PlaceholderDatePickerRenderer))]
@@ -23,8 +23,8 @@ namespace TaxRefund_TouristApp.Droid.Renderers
             if (Control != null)
             {
                 // The cast throws if the element is not a PlaceholderDatePicker.
-                var pal = (Pal)e.NewElement;
-                Control.Text = pal.Placeholder;
+                var picker = (PlaceholderDatePicker)e.NewElement;
+                Control.Text = picker.Placeholder;
             }
         }
     }
