@@ -136,8 +136,8 @@ namespace JALDAREL.Services.Common.V2.Implementations
                 var dateOfExpirationString = mrzFields.FirstOrDefault(x => x.Key == "DateOfExpiration").Value?.Content;
                 if (!string.IsNullOrEmpty(dateOfExpirationString))
                 {
-                    var isDobValid = DateTime.TryParseExact(dateOfExpirationString, "yyMMdd", null, System.Globalization.DateTimeStyles.None, out DateTime dox);
-                    if (isDobValid)
+                    var isDoxValid = DateTime.TryParseExact(dateOfExpirationString, "yyMMdd", null, System.Globalization.DateTimeStyles.None, out DateTime dox);
+                    if (isDoxValid)
                         dateOfExpiration = dox;
                 }
 
