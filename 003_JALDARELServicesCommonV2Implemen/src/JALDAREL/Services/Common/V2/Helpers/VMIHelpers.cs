@@ -120,13 +120,7 @@ namespace JALDAREL.Services.Common.V2.Helpers
         /// </summary>
         public static IsoCountryCode_Type ConvertISO2ToVMIEnum(string iso2)
         {
-            var temp = IsoCountryCode_Type.LT;
-
-            var result = Enum.TryParse<IsoCountryCode_Type>(iso2, out var t);
-            if (result)
-                temp = t;
-
-            return temp;
+            return Enum.TryParse(iso2, out IsoCountryCode_Type code) ? code : IsoCountryCode_Type.LT;
         }
 
         /// <summary>
@@ -135,13 +129,7 @@ namespace JALDAREL.Services.Common.V2.Helpers
         /// </summary>
         public static NonEuCountryCode_Type ConvertISO2ToVMINonEuEnum(string iso2)
         {
-            var temp = NonEuCountryCode_Type.BY;
-
-            var result = Enum.TryParse<NonEuCountryCode_Type>(iso2, out var t);
-            if (result)
-                temp = t;
-
-            return temp;
+            return Enum.TryParse(iso2, out NonEuCountryCode_Type code) ? code : NonEuCountryCode_Type.BY;
         }
     }
 }
