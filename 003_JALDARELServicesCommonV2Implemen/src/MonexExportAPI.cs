@@ -171,7 +171,7 @@ namespace JALDAREL.Services.Common.V2.Implementations
                 file.ConversionRateToEUR = usedCurrencyExchange.Rate;
             }
 
-            var lns = new List<MonexFileContentLine>();
+            var contentLines = new List<MonexFileContentLine>();
 
             foreach (var line in lines)
             {
@@ -197,12 +197,12 @@ namespace JALDAREL.Services.Common.V2.Implementations
                 // not allowed.
                 if (ccType == CreditCardEnum.ChinaUnionPay) { errors.Add(new KeyValuePair<string, string>(line.TransactionId, _localizationService.Localize("CannotRefundToChinaUnionPay"))); continue; }
 
-                var l = new MonexFileContentLine();
-                l.InvoiceDate = DateTime.UtcNow;
-                l.CurrencyCode = "EUR";
-                l.CustomerTransactionRefNumber = line.TransactionId;
-                l.CreditCardNumber = formatedNumber;
-                l.CCType = ccType;
+                var contentLine = new MonexFileContentLine();
+                contentLine.InvoiceDate = DateTime.UtcNow;
+                contentLine.CurrencyCode = "EUR";
+                contentLine.CustomerTransactionRefNumber = line.TransactionId;
+                contentLine.CreditCardNumber = formatedNumber;
+                contentLine.CCType = ccType;
 
                 var paymentAmount = line.PaymentAmount;
 
@@ -212,22 +212,22 @@ namespace JALDAREL.Services.Common.V2.Implementations
                     // otherwise the rate may be missing or belong to a different currency.
                     var convertedAmount = usedCurrencyExchange.ConvertFromToAmount(paymentAmount, 2);
 
-                    l.ConversionRateToEUR = usedCurrencyExchange.Rate;
-                    l.TransactionAmountEUR = convertedAmount;
+                    contentLine.ConversionRateToEUR = usedCurrencyExchange.Rate;
+                    contentLine.TransactionAmountEUR = convertedAmount;
                 }
                 else
                 {
-                    l.TransactionAmountEUR = paymentAmount;
+                    contentLine.TransactionAmountEUR = paymentAmount;
                 }
 
                 // The original amount is kept beside the EUR amount so the response can report
                 // both totals.
-                l.TransactionAmount = paymentAmount;
+                contentLine.TransactionAmount = paymentAmount;
 
-                lns.Add(l);
+                contentLines.Add(contentLine);
             }
 
-            file.Content.Lines = lns;
+            file.Content.Lines = contentLines;
 
             // Totals, count and hash are computed only after all lines are gathered, so the footer
             // matches the content.
