@@ -450,11 +450,11 @@ namespace JALDAREL.Services.Mono.Implementations
         [Obsolete("Use CalculateVAT() with two arguments instead", true)]
         public static double CalculateVATAmount(double VAT)
         {
-            // Worked example: with VAT = 20, ab = 100 / 1.2 ≈ 83.33, so the result is about 16.67.
+            // Worked example: with VAT = 20, netPrice = 100 / 1.2 ≈ 83.33, so the result is about 16.67.
             // That is the VAT share of a gross price of 100. The method is marked obsolete with
             // error = true, so any call to it fails to compile.
-            var ab = 100 / (1 + VAT / 100);
-            var VATAmount = 100 - ab;
+            var netPrice = 100 / (1 + VAT / 100);
+            var VATAmount = 100 - netPrice;
             return VATAmount;
         }
 
