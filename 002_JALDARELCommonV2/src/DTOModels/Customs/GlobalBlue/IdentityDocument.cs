@@ -1,3 +1,4 @@
+using JALDAREL.Common.V2.Constants.GB;
 using JALDAREL.Common.V2.Enums.Customs.GlobalBlue;
 using System;
 using System.ComponentModel.DataAnnotations;
@@ -19,7 +20,7 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
         /// Document number  
         /// </summary> 
         [Required]
-        [StringLength(20)]
+        [StringLength(FieldLimits.IdentityDocumentNumberMaxLength)]
         [RegularExpression("^[A-Za-z0-9]+$")]
         public string Number { get; set; }
         
@@ -27,7 +28,7 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
         /// Alpha-3 code in ISO 3166-1 of a country, or its ICAO code (3 characters) of the country of issue of the tourist  
         /// </summary> 
         [Required]
-        [StringLength(3)]
+        [StringLength(FieldLimits.IdentityDocumentIssuerIcaoCodeMaxLength)]
         [RegularExpression("^[A-Za-z]+$")]
         public string IssuerIcaoCode { get; set; }
         

@@ -1,4 +1,5 @@
 using JALDAREL.Common.V2.Abstractions;
+using JALDAREL.Common.V2.Constants.GB;
 using System.ComponentModel.DataAnnotations;
 
 namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
@@ -9,7 +10,7 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
         /// At most 30 characters. The same limit applies to TransactionResult.DocId.
         /// </summary>
         [Required]
-        [StringLength(30)]
+        [StringLength(FieldLimits.DocIdMaxLength)]
         /// generated document id
         public string DocId { get; set; }
     }

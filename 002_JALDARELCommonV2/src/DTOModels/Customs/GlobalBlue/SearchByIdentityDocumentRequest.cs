@@ -1,4 +1,5 @@
 using JALDAREL.Common.V2.Abstractions;
+using JALDAREL.Common.V2.Constants.GB;
 using JALDAREL.Common.V2.Enums.Customs.GlobalBlue;
 using System.ComponentModel.DataAnnotations;
 
@@ -17,7 +18,7 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
         /// Between 3 and 20 letters or digits, with no spaces or symbols.
         /// </summary>
         [Required]
-        [StringLength(20, MinimumLength = 3)]
+        [StringLength(FieldLimits.IdentityDocumentNumberMaxLength, MinimumLength = FieldLimits.IdentityDocumentNumberMinLength)]
         [RegularExpression("^[A-Za-z0-9]+$")]
         /// identity document number, without any special symbols
         public string DocumentNumber { get; set; }
@@ -25,7 +26,7 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
         /// Between 1 and 3 letters only.
         /// </summary>
         [Required]
-        [StringLength(3, MinimumLength = 1)]
+        [StringLength(FieldLimits.IdentityDocumentIssuerIcaoCodeMaxLength, MinimumLength = FieldLimits.IdentityDocumentIssuerIcaoCodeMinLength)]
         [RegularExpression("^[A-Za-z]+$")]
         /// nationality of the traveller in short name form
         public string DocumentIssuerIcaoCode { get; set; }

@@ -1,4 +1,5 @@
 using JALDAREL.Common.V2.Abstractions;
+using JALDAREL.Common.V2.Constants.GB;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 
@@ -30,7 +31,7 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
         }
 
         [Required]
-        [StringLength(50)]
+        [StringLength(FieldLimits.TransactionIdMaxLength)]
         public string TransactionId { get; set; }
 
         public IEnumerable<PurchaseItemOverride> PurchaseItemOverrides { get; set; }

@@ -1,4 +1,5 @@
 using JALDAREL.Common.V2.Abstractions;
+using JALDAREL.Common.V2.Constants.GB;
 using JALDAREL.Common.V2.Enums.Customs.GlobalBlue;
 using System;
 using System.Collections.Generic;
@@ -22,7 +23,7 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
         /// validation.
         /// </summary>
         [Required]
-        [StringLength(50)]
+        [StringLength(FieldLimits.ApprovalSetIdMaxLength)]
         /// expected to be null, only set for merchants with white labels
         public string ApprovalSetId { get; set; }
 

@@ -1,4 +1,5 @@
 using JALDAREL.Common.V2.Abstractions;
+using JALDAREL.Common.V2.Constants.GB;
 using System.ComponentModel.DataAnnotations;
 
 namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
@@ -9,7 +10,7 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
     public class UndoStampRequest : IDTFDTOBaseEntity
     {
         [Required]
-        [StringLength(50)] 
+        [StringLength(FieldLimits.TransactionIdMaxLength)] 
         /// transaction to undo stamping 
         public string TransactionId { get; set; }
     }

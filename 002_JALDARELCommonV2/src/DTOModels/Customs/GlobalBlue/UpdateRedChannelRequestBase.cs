@@ -1,4 +1,5 @@
 using JALDAREL.Common.V2.Abstractions;
+using JALDAREL.Common.V2.Constants.GB;
 using System.ComponentModel.DataAnnotations;
 
 namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
@@ -10,7 +11,7 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
     public class UpdateRedChannelRequestBase:IDTFDTOBaseEntity
     {
         [Required]
-        [StringLength(50)] 
+        [StringLength(FieldLimits.ExitpointUriMaxLength)] 
         /// airport or country
         public string ExitpointUri { get; set; }
         
