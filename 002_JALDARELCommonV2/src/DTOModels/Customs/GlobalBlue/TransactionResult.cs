@@ -1,4 +1,5 @@
 using JALDAREL.Common.V2.Abstractions;
+using JALDAREL.Common.V2.Constants.GB;
 using JALDAREL.Common.V2.Enums.Customs.GlobalBlue;
 using System;
 using System.Collections.Generic;
@@ -21,7 +22,7 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
         /// At most 50 characters, the same limit used by request TransactionId fields.
         /// </summary>
         [Required]
-        [MaxLength(50)]
+        [MaxLength(FieldLimits.TransactionIdMaxLength)]
         /// transaction id
         public string TransactionId { get; set; }
 
@@ -50,7 +51,7 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
         public IEnumerable<PurchaseItem> PurchaseItems { get; set; }
 
         [Required]
-        [MaxLength(30)]
+        [MaxLength(FieldLimits.DocIdMaxLength)]
         /// Generated document Id   
         public string DocId { get; set; }
         
@@ -59,12 +60,12 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
         public DateTime IssuingDateLocal { get; set; }
         
         [Required]
-        [MaxLength(50)]
+        [MaxLength(FieldLimits.ShopVatRegistrationNumberMaxLength)]
         /// VAT registration number of the shop  
         public string ShopVatRegistrationNumber { get; set; }
         
         [Required]
-        [MaxLength(50)]
+        [MaxLength(FieldLimits.ShopNameMaxLength)]
         /// Name of the shop 
         public string ShopName { get; set; }
         
@@ -77,7 +78,7 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
         public string ShopCountryISOCode { get; set; }
         
         [Required]
-        [MaxLength(100)]
+        [MaxLength(FieldLimits.ShopStreetAddressMaxLength)]
         /// Street address of the shop 
         public string ShopStreetAddress { get; set; }
         
@@ -106,11 +107,11 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
         /// Exactly 3 characters.
         /// </summary>
         [Required]
-        [StringLength(3, MinimumLength = 3)]
+        [StringLength(FieldLimits.CurrencyIsoCodeMaxLength, MinimumLength = FieldLimits.CurrencyIsoCodeMinLength)]
         /// Currency code a transaction  
         public string CurrencyIsoCode { get; set; }
         
-        [MaxLength(30)]
+        [MaxLength(FieldLimits.ShopInvoiceNumberMaxLength)]
         /// Cashier invoice number  
         public string ShopInvoiceNumber { get; set; }
         
@@ -134,30 +135,30 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
     /// </summary>
     public class Traveller
     {
-        [StringLength(40)]
+        [StringLength(FieldLimits.TravelerFirstNameMaxLength)]
         /// First name of the tourist 
         public string FirstName { get; set; }
         
-        [StringLength(40)]
+        [StringLength(FieldLimits.TravelerLastNameMaxLength)]
         /// Last name of the tourist 
         public string LastName { get; set; }
         
         /// Date of birth of the tourist 
         public DateTime? DateOfBirth { get; set; }
         
-        [StringLength(100)]
+        [StringLength(FieldLimits.TravelerAddressMaxLength)]
         /// Street address of the tourist 
         public string Address { get; set; }
         
-        [StringLength(50)]
+        [StringLength(FieldLimits.TravelerCityMaxLength)]
         /// City of the tourist 
         public string City { get; set; }
         
-        [StringLength(20)]
+        [StringLength(FieldLimits.TravelerPostalCodeMaxLength)]
         /// Postal code of the tourist 
         public string PostalCode { get; set; }
         
-        [StringLength(3)]
+        [StringLength(FieldLimits.TravelerCountryOfResidenceIcaoCodeMaxLength)]
         [RegularExpression("^[A-Za-z]+$")]
         /// Alpha-3 code in ISO 3166-1 of a country, or its ICAO code (3 characters) of the tourist's country of residence  
         public string CountryOfResidenceIcaoCode { get; set; }
@@ -179,7 +180,7 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
         [RegularExpression(@"^[A-Za-z]{1,3}(\s*/\s*[A-Za-z]{1,3})*$")]
         /// 3-letter country code in ISO 3166-1, or in case of multiple final destinations country codes separated by '/' (e.g. NOR / FIN)  
         public string FinalDestinationCountryIcaoCode { get; set; }
-        [StringLength(10)]
+        [StringLength(FieldLimits.TripFlightNumberMaxLength)]
         /// Flight information (e.g. Lufthansa LH111)  
         public string FlightNumber { get; set; }
     }

@@ -1,3 +1,4 @@
+using JALDAREL.Common.V2.Constants.GB;
 using System.ComponentModel.DataAnnotations;
 
 namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
@@ -7,11 +8,11 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
     /// </summary>
     public class UpdateTraveller : Traveller
     {
-        [MaxLength(20)]
+        [MaxLength(FieldLimits.MobilePhoneNumberMaxLength)]
         /// Mobile phone number of the tourist 
         public string MobilePhoneNumber { get; set; }
         
-        [MaxLength(100)]
+        [MaxLength(FieldLimits.EMailAddressMaxLength)]
         /// Email address of the tourist 
         public string EMail { get; set; }
     }
