@@ -98,9 +98,9 @@ namespace JALDAREL.Common.V2.Models.Query
 
                 var method = specificType.GetMethod("Contains", new Type[] {prop.PropertyType});
                 var constant = Expression.Constant(list, specificType);
-                var fnct = Expression.Call(constant, method, exp);
+                var containsCall = Expression.Call(constant, method, exp);
 
-                return Expression.Lambda<Func<T, bool>>(fnct, param);
+                return Expression.Lambda<Func<T, bool>>(containsCall, param);
             }
 
             return null;
