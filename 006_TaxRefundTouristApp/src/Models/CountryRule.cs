@@ -40,12 +40,12 @@ namespace TaxRefund_TouristApp.Models
 
                     if (ExportTimeUnit == ExportTimeEnum.Days)
                     {
-                        lastExportDate = lastExportDate.AddDays((double)ExportWithIn);
+                        lastExportDate = lastExportDate.AddDays(ExportWithIn);
                     }
                     // A unit that is neither Days nor Months leaves the date unchanged.
                     if (ExportTimeUnit == ExportTimeEnum.Months)
                     {
-                        lastExportDate = lastExportDate.AddMonths((int)ExportWithIn);
+                        lastExportDate = lastExportDate.AddMonths(ExportWithIn);
                     }
 
                     break;
@@ -55,11 +55,11 @@ namespace TaxRefund_TouristApp.Models
                     lastExportDate = new DateTime(issueDateTime.Year, issueDateTime.Month, DateTime.DaysInMonth(issueDateTime.Year, issueDateTime.Month));
                     if (ExportTimeUnit == ExportTimeEnum.Days)
                     {
-                        lastExportDate = lastExportDate.AddDays((double)ExportWithIn);
+                        lastExportDate = lastExportDate.AddDays(ExportWithIn);
                     }
                     if (ExportTimeUnit == ExportTimeEnum.Months)
                     {
-                        lastExportDate = lastExportDate.AddMonths((int)ExportWithIn);
+                        lastExportDate = lastExportDate.AddMonths(ExportWithIn);
                     }
                     break;
             }
