@@ -210,10 +210,10 @@ namespace TaxRefund_TouristApp
                             // Union drops receipts already in the list, so SkipSize counts
                             // distinct items. Example: 20 loaded plus a page of 20 gives 40; a
                             // page of 0 keeps 20, making PrevSkipSize equal SkipSize.
-                            List<Receipt> tmpList = _viewModel.Receipts.Union(result.result).ToList();
+                            List<Receipt> mergedReceipts = _viewModel.Receipts.Union(result.result).ToList();
                             _viewModel.PrevSkipSize = _viewModel.SkipSize;
-                            _viewModel.SkipSize = tmpList.Count;
-                            _viewModel.Receipts = new System.Collections.ObjectModel.ObservableCollection<Receipt>(tmpList);
+                            _viewModel.SkipSize = mergedReceipts.Count;
+                            _viewModel.Receipts = new System.Collections.ObjectModel.ObservableCollection<Receipt>(mergedReceipts);
                         });
                     }
 
