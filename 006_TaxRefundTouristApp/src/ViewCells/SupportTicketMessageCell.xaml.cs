@@ -47,13 +47,13 @@ namespace TaxRefund_TouristApp.ViewCells
         /// constructor. Nothing here turns the frames back to gray when the value changes from true
         /// to false.
         /// </summary>
-        public static readonly BindableProperty IsSenderProperty = BindableProperty.Create("IsSender", typeof(bool), typeof(SupportTicketMessageViewCell), false, BindingMode.OneWay, null, (bindable, oldVal, newval) =>
+        public static readonly BindableProperty IsSenderProperty = BindableProperty.Create("IsSender", typeof(bool), typeof(SupportTicketMessageViewCell), false, BindingMode.OneWay, null, (bindable, oldVal, newVal) =>
         {
             SupportTicketMessageViewCell viewCell = (SupportTicketMessageViewCell)bindable;
 
             // NameFrame and ContentFrame are assigned in the constructor, and IsSender can only be
             // bound after construction, so both frames already exist here.
-            if ((bool)newval)
+            if ((bool)newVal)
             {
                 viewCell.NameFrame.BackgroundColor = Color.Orange;
                 viewCell.ContentFrame.BackgroundColor = Color.Orange;
