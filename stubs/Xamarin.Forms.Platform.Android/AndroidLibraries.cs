@@ -40,10 +40,8 @@ namespace AndroidX.Core.App
             public Builder(Context context, string channelId)
                 : this(context)
             {
-                ChannelId = channelId;
             }
 
-            public string ChannelId { get; private set; }
             public int SmallIcon { get; private set; }
             public Style NotificationStyle { get; private set; }
             public int Visibility { get; private set; }
