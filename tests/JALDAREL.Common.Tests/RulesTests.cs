@@ -134,5 +134,15 @@ namespace JALDAREL.Common.Tests
             Assert.Equal((salesPrice, 6.0, 20.0, 2.0, 150.0), (item.SalesPrice1, item.VAT, item.RefundAmount, item.Fee, item.SIS));
             Assert.Equal(("TX1", "TX1", new DateTime(2024, 5, 1)), (item.Item, item.TransID, item.TransDate));
         }
+
+        // A Monthly schedule built with the default Custom day stores -1 and gives no invoice date.
+        [Fact]
+        public void InvoiceScheduleWithoutADayGivesNoDate()
+        {
+            var schedule = new JALDAREL.Common.DTOModels.Invoice.InvoiceSchedule(JALDAREL.Common.Enums.Invoice.InvoiceScheduleFrequencyEnum.Monthly, 1, "", "", "");
+
+            Assert.Equal(DateTime.MinValue, schedule.GetNextInvoiceDate(new DateTime(2024, 3, 20)));
+            Assert.Equal(DateTime.MinValue, schedule.GetLastInvoiceDate(new DateTime(2024, 3, 20)));
+        }
     }
 }

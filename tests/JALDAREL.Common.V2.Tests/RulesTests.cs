@@ -57,5 +57,16 @@ namespace JALDAREL.Common.V2.Tests
             Assert.Equal(new[] { "Sales amount 1 is required." }, rule.ValidateSalesAmounts(LineOfBusinessEnum.A, null, null, null, "EUR").ToArray());
             Assert.Equal(new[] { "Sales amount 21% must be at least 50 EUR." }, rule.ValidateSalesAmounts(LineOfBusinessEnum.A, 20, null, null, "EUR", 21).ToArray());
         }
+
+        // A Monthly schedule built with the default Custom day stores -1 and gives no invoice date.
+        [Fact]
+        public void InvoiceScheduleWithoutADayGivesNoDate()
+        {
+            var schedule = new JALDAREL.Common.V2.Models.Invoice.InvoiceSchedule(JALDAREL.Common.V2.Enums.Invoice.InvoiceScheduleFrequencyEnum.Monthly, 1, "", "", "");
+
+            Assert.Equal(DateTime.MinValue, schedule.GetNextInvoiceDate(new DateTime(2024, 3, 20)));
+            Assert.Equal(DateTime.MinValue, schedule.GetLastInvoiceDate(new DateTime(2024, 3, 20)));
+        }
+
     }
 }

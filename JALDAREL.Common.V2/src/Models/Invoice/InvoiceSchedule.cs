@@ -64,7 +64,8 @@ public class InvoiceSchedule : IDTFBaseEntity
             startingDate = initialDate.Value;
         }
 
-        // Only Monthly schedules are computed. Any other frequency returns default(DateTime).
+        // Only Monthly schedules are computed, Custom ones only with a day set (not -1). Anything
+        // else returns default(DateTime).
         if (InvoiceScheduleFrequency == InvoiceScheduleFrequencyEnum.Monthly)
         {
             if (DayOfMonth == InvoiceScheduleDayOfMonthEnum.EndOfMonth)
@@ -75,7 +76,7 @@ public class InvoiceSchedule : IDTFBaseEntity
                 return new DateTime(startingDate.Year, startingDate.Month, daysInMonth);
             }
 
-            if (DayOfMonth == InvoiceScheduleDayOfMonthEnum.Custom)
+            if (DayOfMonth == InvoiceScheduleDayOfMonthEnum.Custom && DayOfTheMonth >= 1)
             {
                 // A custom day later than today falls in this month. For example, start 10 March
                 // with day 15 gives 15 March. A custom day past the end of a short month falls on
@@ -125,7 +126,7 @@ public class InvoiceSchedule : IDTFBaseEntity
                 return new DateTime(startingDate.Month == 1 ? startingDate.Year - 1 : startingDate.Year, startingDate.Month == 1 ? 12 : startingDate.Month - 1, lastMonthDaysInMonth);
             }
 
-            if (DayOfMonth == InvoiceScheduleDayOfMonthEnum.Custom)
+            if (DayOfMonth == InvoiceScheduleDayOfMonthEnum.Custom && DayOfTheMonth >= 1)
             {
                 if (startingDate.Day < DayOfTheMonth)
                 {

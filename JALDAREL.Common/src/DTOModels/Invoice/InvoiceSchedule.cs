@@ -60,8 +60,8 @@ namespace JALDAREL.Common.DTOModels.Invoice
         }
 
         /// <summary>
-        /// Only Monthly schedules produce a date. Any other case returns DateTime.MinValue. The
-        /// result carries no time of day.
+        /// Only Monthly schedules produce a date, and a Custom one only with a day set (not -1). Any
+        /// other case returns DateTime.MinValue. The result carries no time of day.
         /// </summary>
         public DateTime GetNextInvoiceDate(DateTime? initialDate = null)
         {
@@ -76,7 +76,7 @@ namespace JALDAREL.Common.DTOModels.Invoice
                     int noOfDays = DateTime.DaysInMonth(startDate.Year, startDate.Month);
                     return new DateTime(startDate.Year, startDate.Month, noOfDays);
                 }
-                else if (DayOfMonth == InvoiceScheduleDayOfMonthEnum.Custom)
+                else if (DayOfMonth == InvoiceScheduleDayOfMonthEnum.Custom && DayOfTheMonth >= 1)
                 {
                     // Custom day 15: a start of 10 Mar gives 15 Mar, a start of 15 or 20 Mar gives
                     // 15 Apr, and a start of 20 Dec gives 15 Jan of the next year.
@@ -97,8 +97,8 @@ namespace JALDAREL.Common.DTOModels.Invoice
         }
 
         /// <summary>
-        /// Gives the most recent invoice date on or before the start. Non-Monthly schedules return
-        /// DateTime.MinValue.
+        /// Gives the most recent invoice date on or before the start. Non-Monthly schedules, and
+        /// Custom ones without a day (-1), return DateTime.MinValue.
         /// </summary>
         public DateTime GetLastInvoiceDate(DateTime? initialDate = null)
         {
@@ -113,7 +113,7 @@ namespace JALDAREL.Common.DTOModels.Invoice
                     int noOfDays = DateTime.DaysInMonth(startDate.Month == 1 ? startDate.Year - 1 : startDate.Year, startDate.Month == 1 ? 12 : startDate.Month - 1 );
                     return new DateTime(startDate.Month == 1 ? startDate.Year - 1 : startDate.Year, startDate.Month == 1 ? 12 : startDate.Month - 1, noOfDays);
                 }
-                else if (DayOfMonth == InvoiceScheduleDayOfMonthEnum.Custom)
+                else if (DayOfMonth == InvoiceScheduleDayOfMonthEnum.Custom && DayOfTheMonth >= 1)
                 {
                     // Custom day 15: a start of 10 Mar gives 15 Feb, 20 Mar gives 15 Mar, and
                     // exactly the 15th returns the start date itself, time included.
