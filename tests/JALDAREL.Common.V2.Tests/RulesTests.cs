@@ -68,5 +68,13 @@ namespace JALDAREL.Common.V2.Tests
             Assert.Equal(DateTime.MinValue, schedule.GetLastInvoiceDate(new DateTime(2024, 3, 20)));
         }
 
+        // A stamp request of a merchant without white labels leaves the approval set id null.
+        [Fact]
+        public void AStampRequestWithoutAnApprovalSetIsValid()
+        {
+            var request = new JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue.StampRequest { ExitpointUri = "exitpoints/LT-VNO", StampDateTimeOffset = new DateTime(2024, 3, 20) };
+
+            Assert.True(System.ComponentModel.DataAnnotations.Validator.TryValidateObject(request, new System.ComponentModel.DataAnnotations.ValidationContext(request), null, true));
+        }
     }
 }

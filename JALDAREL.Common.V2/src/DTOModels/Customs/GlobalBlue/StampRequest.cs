@@ -18,11 +18,6 @@ namespace JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue
             Transactions = new List<StampTransaction>();
         }
 
-        /// <summary>
-        /// This is marked Required even though it is expected to be null, so a null value fails
-        /// validation.
-        /// </summary>
-        [Required]
         [StringLength(FieldLimits.ApprovalSetIdMaxLength)]
         /// expected to be null, only set for merchants with white labels
         public string ApprovalSetId { get; set; }
