@@ -52,6 +52,7 @@ namespace JALDAREL.Services.Mono.Tests
             Assert.True(added.isSuccessful);
             Assert.Equal(Guid.Parse(ShopAgent), agent.result.Id);
             Assert.False((await new RefundAgentService().GetRefundAgentByUserIdAsync(Guid.NewGuid().ToString())).isSuccessful);
+            Assert.Equal(Guid.Parse(ShopAgent), (await new RefundAgentUserService().GetRefundAgentsByUserIdAsync(userId)).result.Single().RefundAgentId);
         }
 
         [Fact]

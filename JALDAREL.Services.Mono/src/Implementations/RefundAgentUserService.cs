@@ -1,6 +1,7 @@
 using JALDAREL.Common.API;
 using JALDAREL.Common.DTOModels;
 using JALDAREL.Common.DTOModels.RefundAgent;
+using JALDAREL.Common.Enums.Query;
 using JALDAREL.Common.Models;
 using JALDAREL.Services.Mono.Interfaces;
 using Newtonsoft.Json;
@@ -85,9 +86,10 @@ namespace JALDAREL.Services.Mono.Implementations
             {
                 try
                 {
-                    // This uses the same by-agent-id endpoint as the method above, so both methods
-                    // return the same list for the same id.
-                    var response = await httpClient.GetAsync<List<RefundAgentUser>>($"{RefundAgentUserAPIEndPoints.GetRefundAgentUsersByAgentIdEndPoint}{id}");
+                    // No route lists the records of a user, so they are queried by UserId.
+                    var query = new ParameterizedQuery(false);
+                    query.AddSingleWhereQueryElement(nameof(RefundAgentUser.UserId), id, CompareOperatorEnum.Equals);
+                    var response = await httpClient.PostAsync<List<RefundAgentUser>, ParameterizedQuery>(RefundAgentUserAPIEndPoints.ParameterizedQueryRefundAgentUsersEndPoint, query, true);
                     return response;
                 }
                 catch (Exception)
