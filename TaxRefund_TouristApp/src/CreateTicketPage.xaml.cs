@@ -108,7 +108,8 @@ namespace TaxRefund_TouristApp
         {
             // Leading zeros are stripped so that the typed number, the scanned number and the
             // lookup key match. If the text is empty or all zeros, no lookup runs and the ticket
-            // keeps whatever receiver it already had. The lookup is started without being awaited.
+            // keeps whatever receiver it already had. The lookup is started without being awaited;
+            // only the one for the number last typed is kept.
             if (!string.IsNullOrEmpty(e.NewTextValue?.TrimStart('0')))
             {
                 CheckFormExistance(e.NewTextValue.TrimStart('0'));
@@ -263,6 +264,11 @@ namespace TaxRefund_TouristApp
                 });
 
                 var formResult = await GetFormAsync(transactionId);
+                // A lookup for a number that has since been changed is dropped; the lookup of the
+                // number now in the entry sets the receiver and enables Create.
+                var typedId = TicketEnterFormTransactionId.Text?.TrimStart('0');
+                if (!string.IsNullOrEmpty(typedId) && typedId != transactionId)
+                    return;
                 if (!formResult.isSuccessful)
                 {
                     _viewModel.Ticket.Receiver = TicketReceiverEnum.Administrator;
