@@ -754,8 +754,9 @@ namespace TaxRefund_TouristApp
                     // the new language. The Detail set by the constructor is then overwritten just
                     // below.
                     MainPage rootPage = new MainPage();
-                    // IsTourist is tested before LoggedIn, so a tourist always lands on the
-                    // tourist login page after a language change. Others get the retailer home
+                    // IsTourist is tested before LoggedIn, so a signed-out tourist lands on the
+                    // tourist login page after a language change; a signed-in tourist keeps the
+                    // home page that the new MainPage made the root. Others get the retailer home
                     // page when signed in and the retailer login page otherwise.
                     rootPage.Detail = Settings.IsTourist
                         ? new NavigationPage(new LoginPageTourist())
@@ -774,7 +775,8 @@ namespace TaxRefund_TouristApp
                                 BarBackgroundColor = App.MasterDetailPageBarColor,
                                 BarTextColor = App.MasterDetailPageTextColor
                             };
-                    app.MainPage = rootPage;
+                    if (!Settings.LoggedIn || !Settings.IsTourist)
+                        app.MainPage = rootPage;
                 });
             }, new Grid {VerticalOptions = LayoutOptions.End}), 0, 0);
 
