@@ -12,7 +12,8 @@ namespace TaxRefund_TouristApp.Tests
     /// <summary>
     /// Runs before any test: the plugin stand-ins keep their settings in a fresh folder, outgoing
     /// HTTP goes to the local proxy the tests listen on, and Xamarin.Forms gets the least platform
-    /// it needs (a platform name; main-thread work runs at once).
+    /// it needs (a platform name; main-thread work runs at once; no assemblies to search for
+    /// services).
     /// </summary>
     internal static class TestHost
     {
@@ -36,6 +37,8 @@ namespace TaxRefund_TouristApp.Tests
                 {
                     case "get_RuntimePlatform":
                         return "Test";
+                    case "GetAssemblies":
+                        return Array.Empty<Assembly>();
                     case "BeginInvokeOnMainThread":
                         ((Action)args[0])();
                         return null;

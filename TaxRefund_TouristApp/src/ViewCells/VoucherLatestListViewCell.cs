@@ -46,10 +46,11 @@ namespace TaxRefund_TouristApp.ViewCells
 
         /// <summary>
         /// Assigning Status rewrites StatusDisplay, so if Status is set after PaymentDate the
-        /// refunded text is replaced again.
+        /// refunded text is replaced again. The default is no status (-1), so any bound status,
+        /// Issued too, runs the handler.
         /// </summary>
         public static readonly BindableProperty StatusProperty =
-    BindableProperty.Create(nameof(Status), typeof(StatusEnum), typeof(VoucherLatestListViewCell), StatusEnum.Issued, propertyChanged: (bindable, oldVal, newVal) =>
+    BindableProperty.Create(nameof(Status), typeof(StatusEnum), typeof(VoucherLatestListViewCell), (StatusEnum)(-1), propertyChanged: (bindable, oldVal, newVal) =>
     {
         VoucherLatestListViewCell cell = (VoucherLatestListViewCell)bindable;
         StatusEnum status = (StatusEnum)newVal;
