@@ -89,7 +89,7 @@ namespace JALDAREL.Services.Mono.Implementations
                     // No route lists the records of a user, so they are queried by UserId.
                     var query = new ParameterizedQuery(false);
                     query.AddSingleWhereQueryElement(nameof(RefundAgentUser.UserId), id, CompareOperatorEnum.Equals);
-                    var response = await httpClient.PostAsync<List<RefundAgentUser>, ParameterizedQuery>(RefundAgentUserAPIEndPoints.ParameterizedQueryRefundAgentUsersEndPoint, query, true);
+                    var response = await QueryRefundAgentUsersAsync(query);
                     return response;
                 }
                 catch (Exception)
