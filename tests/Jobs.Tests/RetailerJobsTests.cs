@@ -81,6 +81,15 @@ namespace Jobs.Tests
                 Assert.Contains("> " + FirstForm + "  150 €", screen);
                 Assert.Equal(2, Directory.GetFiles(run.Folder, "page-*.html", SearchOption.AllDirectories).Length);
                 Assert.Equal(6, (int)run.Backend.Store.All("Voucher").Single(x => (string)x["TransactionId"] == FirstForm)["Status"]);
+                Assert.DoesNotContain("Void text", screen.Split("> tap Yes")[1]);
+
+                // Offline (only loopback, in a network namespace of its own) the listed form's details cannot be loaded.
+                screen = run.Run("tap menu\ntap NAVIGATION FORMS TEXT\ntap " + FirstForm, serial: "WNET0001", change: start =>
+                {
+                    start.Arguments = "-rn sh -c \"ip link set lo up; exec dotnet " + start.Arguments.Replace('"', '\'') + "\"";
+                    start.FileName = "unshare";
+                });
+                Assert.Contains("*** Generic error message", screen.Split("> tap " + FirstForm)[1]);
             }
         }
 

@@ -72,13 +72,24 @@ namespace TaxRefund_TouristApp.Views.v2
             BindingContext = _viewModel;
         }
 
-        protected override void OnAppearing()
+        protected override async void OnAppearing()
         {
-            // Not awaited, so base.OnAppearing runs before the data arrives, and any exception
-            // thrown inside the task is not observed here.
-            FillInInformationAsync();
+            // Awaited only after base.OnAppearing, so that runs before the data arrives. A load
+            // that throws clears busy and shows the error.
+            var loading = FillInInformationAsync();
 
             base.OnAppearing();
+
+            try
+            {
+                await loading;
+            }
+            catch (Exception ex)
+            {
+                _viewModel.IsBusy = false;
+
+                await DisplayAlert(LocalizationService.Localize("GenericErrorMessage"), ex.Message, LocalizationService.Localize("OK"));
+            }
         }
 
         private async Task FillInInformationAsync()
@@ -95,9 +106,22 @@ namespace TaxRefund_TouristApp.Views.v2
                 CrossLocalNotifications.Current.Show("Debug info", $"Request took {stopWatch.Elapsed.Seconds} seconds.");
             var voucher = result.Content;
 
-            // Toolbar items are appended on every load. FillInInformationAsync runs on each
-            // OnAppearing and again after a void, so the same buttons can be added more than once
-            // unless the page is rebuilt.
+            // FillInInformationAsync runs on each OnAppearing and again after a void, so what the
+            // last load added is cleared first.
+            ToolbarItems.Clear();
+            MainGrid.Children.Clear();
+
+            // With no voucher (a failed or empty reply, for example offline) nothing is shown but
+            // the error.
+            if (voucher == null)
+            {
+                _viewModel.IsBusy = false;
+
+                await DisplayAlert(LocalizationService.Localize("GenericErrorMessage"), result.IsSuccess ? LocalizationService.Localize("NotFound", LocalizationService.Localize("Form")) : result.AsErrorString(), LocalizationService.Localize("OK"));
+
+                return;
+            }
+
             if (Settings.IsRetailer && voucher.Status == StatusEnum.Issued)
                 ToolbarItems.Add(new ToolbarItem(LocalizationService.Localize("VoidText"), null, async () =>
                 {
