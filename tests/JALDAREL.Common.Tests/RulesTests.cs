@@ -1,3 +1,4 @@
+using JALDAREL.Common.DTOModels;
 using JALDAREL.Common.DTOModels.Country;
 using JALDAREL.Common.DTOModels.Customer;
 using JALDAREL.Common.DTOModels.Device;
@@ -8,11 +9,14 @@ using JALDAREL.Common.DTOModels.Uniconta;
 using JALDAREL.Common.DTOModels.Voucher;
 using JALDAREL.Common.Enums.Country;
 using JALDAREL.Common.Enums.Customer;
+using JALDAREL.Common.Enums.Query;
 using JALDAREL.Common.Enums.Rules;
 using JALDAREL.Common.Enums.Voucher;
 using JALDAREL.Common.Helpers;
+using JALDAREL.Common.Models.Query;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace JALDAREL.Common.Tests
 {
@@ -143,6 +147,20 @@ namespace JALDAREL.Common.Tests
 
             Assert.Equal(DateTime.MinValue, schedule.GetNextInvoiceDate(new DateTime(2024, 3, 20)));
             Assert.Equal(DateTime.MinValue, schedule.GetLastInvoiceDate(new DateTime(2024, 3, 20)));
+        }
+
+        // PaymentDate is a DateTime, so comparing it with null cannot be built: the query fails
+        // instead of dropping the country filter beside it.
+        [Fact]
+        public void AWhereFilterThatCannotBeBuiltFailsInsteadOfReturningEveryRow()
+        {
+            var vouchers = new[] { new Voucher { Country_Id = 130 }, new Voucher { Country_Id = 15 } }.AsQueryable();
+            var paymentDateIsNull = ParameterizedQuery.GenerateWhereQueryElement("PaymentDate", "", CompareOperatorEnum.Null);
+            var group = ParameterizedQuery.GenerateWhereQueryElementGroup(false, WhereOperationEnum.And, paymentDateIsNull,
+                ParameterizedQuery.GenerateWhereQueryElement("Country_Id", "130", CompareOperatorEnum.Equals));
+
+            Assert.ThrowsAny<Exception>(() => new WhereQueryQueryableElementGroup(group).Compile(vouchers));
+            Assert.ThrowsAny<Exception>(() => new WhereQueryQueryableElement(paymentDateIsNull).Compile(vouchers));
         }
     }
 }

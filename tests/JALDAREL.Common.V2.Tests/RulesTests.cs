@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
+using JALDAREL.Common.V2.Enums;
 using JALDAREL.Common.V2.Enums.CountryRule;
 using JALDAREL.Common.V2.Enums.Customer;
+using JALDAREL.Common.V2.Models;
 using JALDAREL.Common.V2.Models.Country;
 using JALDAREL.Common.V2.Models.CountryRule;
 
@@ -75,6 +77,20 @@ namespace JALDAREL.Common.V2.Tests
             var request = new JALDAREL.Common.V2.DTOModels.Customs.GlobalBlue.StampRequest { ExitpointUri = "exitpoints/LT-VNO", StampDateTimeOffset = new DateTime(2024, 3, 20) };
 
             Assert.True(System.ComponentModel.DataAnnotations.Validator.TryValidateObject(request, new System.ComponentModel.DataAnnotations.ValidationContext(request), null, true));
+        }
+
+        // The app's refunded filter compares PaymentDate, a DateTime, with null, which cannot be
+        // built: the query fails instead of dropping the device filter beside it.
+        [Fact]
+        public void AWhereFilterThatCannotBeBuiltFailsInsteadOfReturningEveryRow()
+        {
+            var forms = new[] { new Models.Voucher.Voucher { Device_Id = Guid.NewGuid() }, new Models.Voucher.Voucher { Device_Id = Guid.NewGuid() } }.AsQueryable();
+            var paymentDateIsNull = ParameterizedQuery.GenerateWhereQueryElement("PaymentDate", "", CompareOperatorEnum.Null);
+            var group = ParameterizedQuery.GenerateWhereQueryElementGroup(false, WhereOperatorEnum.And, paymentDateIsNull,
+                ParameterizedQuery.GenerateWhereQueryElement("Device_Id", forms.First().Device_Id.ToString()));
+
+            Assert.ThrowsAny<Exception>(() => group.Compile(forms));
+            Assert.ThrowsAny<Exception>(() => paymentDateIsNull.Compile(forms));
         }
     }
 }

@@ -34,7 +34,7 @@ namespace JALDAREL.Common.V2.Models.Query
 
         /// <summary>
         /// Any exception, including an unknown property name or a value that cannot be converted,
-        /// returns the query unfiltered.
+        /// is thrown to the caller instead of returning the query unfiltered.
         /// </summary>
         public IQueryable<T> Compile<T>(IQueryable<T> query, bool ignoreNotMappedProperties = true) where T : IDTFBaseEntity
         {
@@ -49,7 +49,7 @@ namespace JALDAREL.Common.V2.Models.Query
             }
             catch (Exception)
             {
-                return query;
+                throw;
             }
         }
 
@@ -140,8 +140,8 @@ namespace JALDAREL.Common.V2.Models.Query
                     fnct = Expression.LessThanOrEqual(exp, compareValue);
                     break;
                 // Comparing with a null constant of the property's type only builds for property
-                // types that accept null. For other types the exception makes Compile return the
-                // query unfiltered.
+                // types that accept null. For other types the exception is thrown to the caller of
+                // Compile.
                 case CompareOperatorEnum.Null:
                     fnct = Expression.Equal(exp, Expression.Constant(null, exp.Type));
                     break;

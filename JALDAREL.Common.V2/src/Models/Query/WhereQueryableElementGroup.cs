@@ -51,7 +51,7 @@ namespace JALDAREL.Common.V2.Models.Query
         {
             try
             {
-                // A null Elements throws here, and the catch then returns the query unchanged.
+                // A null Elements throws here, and the exception goes on to the caller.
                 if (!Elements.Any())
                     return query;
 
@@ -64,7 +64,7 @@ namespace JALDAREL.Common.V2.Models.Query
             }
             catch (Exception)
             {
-                return query;
+                throw;
             }
         }
 

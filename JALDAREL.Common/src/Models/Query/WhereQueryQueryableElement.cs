@@ -32,7 +32,7 @@ namespace JALDAREL.Common.Models.Query
             }
             catch (Exception)
             {
-                return query;
+                throw;
             }
         }
 

@@ -29,7 +29,7 @@ namespace JALDAREL.Common.Models.Query
             }
             catch (Exception)
             {
-                return query;
+                throw;
             }
         }
 
