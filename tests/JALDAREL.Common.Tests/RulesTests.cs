@@ -4,6 +4,7 @@ using JALDAREL.Common.DTOModels.Customer;
 using JALDAREL.Common.DTOModels.Device;
 using JALDAREL.Common.DTOModels.RefundAgentCashFeeTable;
 using JALDAREL.Common.DTOModels.Rules;
+using JALDAREL.Common.DTOModels.Table;
 using JALDAREL.Common.DTOModels.Tourist;
 using JALDAREL.Common.DTOModels.Uniconta;
 using JALDAREL.Common.DTOModels.Voucher;
@@ -161,6 +162,17 @@ namespace JALDAREL.Common.Tests
 
             Assert.ThrowsAny<Exception>(() => new WhereQueryQueryableElementGroup(group).Compile(vouchers));
             Assert.ThrowsAny<Exception>(() => new WhereQueryQueryableElement(paymentDateIsNull).Compile(vouchers));
+        }
+
+        [Fact]
+        public void VoucherUpdateWrittenToATableRowReadsBack()
+        {
+            var update = new VoucherUpdateViewModel { Purpose = WebJobPurpose.StampExisting, Voucher = new Voucher { Provider_Id = "P1", TransactionId = "T1", RefundAmount = 12.5, Status = StatusEnum.Issued } };
+
+            var read = new VoucherUpdateViewModelTableEntity();
+            read.ReadEntity(new VoucherUpdateViewModelTableEntity(update).WriteEntity(null), null);
+
+            Assert.Equal((WebJobPurpose.StampExisting, "T1", 12.5, StatusEnum.Issued), (read.Purpose, read.Voucher.TransactionId, read.Voucher.RefundAmount, read.Voucher.Status));
         }
     }
 }

@@ -16,6 +16,10 @@ namespace JALDAREL.Common.DTOModels.Table
         
         private TableEntity _internalTableEntity { get; set; }
 
+        // Voucher's properties are stored as Voucher__<name>: its names hold single underscores
+        // (Branch_Id), which the default "_" delimiter refuses.
+        private static readonly EntityPropertyConverterOptions _flattenOptions = new EntityPropertyConverterOptions { PropertyNameDelimiter = "__" };
+
         #endregion
 
         #region Table entity properties
@@ -50,9 +54,9 @@ namespace JALDAREL.Common.DTOModels.Table
 
         public VoucherUpdateViewModelTableEntity() : base()
         {
-             // Keys come from Voucher as set by the base constructor: partition by provider id,
-             // row by transaction id. Assigning Voucher later does not update these keys.
-             _internalTableEntity = new TableEntity(Voucher.Provider_Id, Voucher.TransactionId);
+             // There is no Voucher yet: the keys are set by the table client when a row is read
+             // into this entity.
+             _internalTableEntity = new TableEntity();
         }
 
         public VoucherUpdateViewModelTableEntity(VoucherUpdateViewModel model) : base()
@@ -69,14 +73,16 @@ namespace JALDAREL.Common.DTOModels.Table
 
         public void ReadEntity(IDictionary<string, EntityProperty> properties, OperationContext operationContext)
         {
-            // Reads and writes only the wrapped entity's properties, so Purpose and Voucher are
-            // not stored in the table row.
+            // Purpose and Voucher are read back from the flattened properties WriteEntity writes.
             _internalTableEntity.ReadEntity(properties, operationContext);
+            var model = TableEntity.ConvertBack<VoucherUpdateViewModel>(properties, _flattenOptions, operationContext);
+            Purpose = model.Purpose;
+            Voucher = model.Voucher;
         }
 
         public IDictionary<string, EntityProperty> WriteEntity(OperationContext operationContext)
         {
-            return _internalTableEntity.WriteEntity(operationContext);
+            return TableEntity.Flatten(new VoucherUpdateViewModel { Purpose = Purpose, Voucher = Voucher }, _flattenOptions, operationContext);
         }
 
         public override string ToString()
