@@ -150,6 +150,14 @@ namespace JALDAREL.Common.Tests
             Assert.Equal(DateTime.MinValue, schedule.GetLastInvoiceDate(new DateTime(2024, 3, 20)));
         }
 
+        [Fact]
+        public void DebtorOfAnIsraeliCustomerIsInvoicedInShekels()
+        {
+            var customer = new Customer { CountryId = 15 };
+
+            Assert.Equal("ILS", new DebtorAccount(customer, 27758, "Jewellery", "shop1", "RT1", -1).Currency);
+        }
+
         // PaymentDate is a DateTime, so comparing it with null cannot be built: the query fails
         // instead of dropping the country filter beside it.
         [Fact]

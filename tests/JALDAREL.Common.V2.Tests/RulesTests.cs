@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
+using JALDAREL.Common.V2.DTOModels.Uniconta;
 using JALDAREL.Common.V2.Enums;
+using JALDAREL.Common.V2.Enums.Country;
 using JALDAREL.Common.V2.Enums.CountryRule;
 using JALDAREL.Common.V2.Enums.Customer;
 using JALDAREL.Common.V2.Models;
@@ -91,6 +93,16 @@ namespace JALDAREL.Common.V2.Tests
 
             Assert.ThrowsAny<Exception>(() => group.Compile(forms));
             Assert.ThrowsAny<Exception>(() => paymentDateIsNull.Compile(forms));
+        }
+
+        [Theory]
+        [InlineData(CountryEnum.Lithuania, "EUR")]
+        [InlineData(CountryEnum.Israel, "ILS")]
+        public void ADebtorIsInvoicedInTheCurrencyOfItsCountry(CountryEnum country, string currency)
+        {
+            var debtor = new DebtorAccount(new Models.Customer.Customer { CountryId = (int)country }, 1, "Jewellery", "shop1", "RT1", -1);
+
+            Assert.Equal(currency, debtor.Currency);
         }
     }
 }

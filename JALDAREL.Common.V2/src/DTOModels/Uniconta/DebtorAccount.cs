@@ -107,7 +107,7 @@ namespace JALDAREL.Common.V2.DTOModels.Uniconta
             }
             if (customer.CountryId == (int)JALDAREL.Common.V2.Enums.Country.CountryEnum.Israel)
             {
-                Currency = "EUR";
+                Currency = "ILS";
                 Group = "IL";
                 VatZone = "Domestic";
             }

@@ -98,7 +98,7 @@ namespace JALDAREL.Common.DTOModels.Uniconta
             }
             if (customer.CountryId == 15)
             {
-                this.Currency = "EUR";
+                this.Currency = "ILS";
                 this.Group = "IL";
                 this.VatZone = "Domestic";
             }
