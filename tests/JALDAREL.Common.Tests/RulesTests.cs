@@ -17,6 +17,7 @@ using JALDAREL.Common.Helpers;
 using JALDAREL.Common.Models.Query;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 namespace JALDAREL.Common.Tests
@@ -181,6 +182,23 @@ namespace JALDAREL.Common.Tests
             read.ReadEntity(new VoucherUpdateViewModelTableEntity(update).WriteEntity(null), null);
 
             Assert.Equal((WebJobPurpose.StampExisting, "T1", 12.5, StatusEnum.Issued), (read.Purpose, read.Voucher.TransactionId, read.Voucher.RefundAmount, read.Voucher.Status));
+        }
+
+        // On a German server a US date keeps its own names and separators.
+        [Fact]
+        public void DatesAreWrittenInTheGivenCulture()
+        {
+            var serverCulture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("Monday, February 5, 2024", CultureInfoHelper.ConvertDateTimeToLongDateCultureSpecific(new DateTime(2024, 2, 5), "en-US"));
+                Assert.Equal("2/5/2024", CultureInfoHelper.ConvertDateTimeToShortDateCultureSpecific(new DateTime(2024, 2, 5), "en-US"));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = serverCulture;
+            }
         }
     }
 }

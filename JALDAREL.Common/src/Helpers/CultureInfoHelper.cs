@@ -145,8 +145,7 @@ namespace JALDAREL.Common.Helpers
         }
 
         /// <summary>
-        /// Formats with the culture's pattern, but month and day names still come from the current
-        /// thread culture because only the pattern string is passed to ToString.
+        /// Formats with the culture's pattern, month and day names and separators.
         /// </summary>
         public static string ConvertDateTimeToShortDateCultureSpecific(DateTime dateTime, CultureInfo cultureInfo)
         {
@@ -154,7 +153,7 @@ namespace JALDAREL.Common.Helpers
                 return string.Empty;
 
             var format = GetDateShortFormatByGivenCulture(cultureInfo);
-            return dateTime.ToString(format);
+            return dateTime.ToString(format, cultureInfo);
         }
 
         public static string GetTimeShortFormatByGivenCulture(string culture)
@@ -188,8 +187,7 @@ namespace JALDAREL.Common.Helpers
         }
 
         /// <summary>
-        /// Only the pattern comes from the culture. The AM/PM designators and separators come from
-        /// the current thread culture.
+        /// The pattern, the AM/PM designators and the separators come from the culture.
         /// </summary>
         public static string ConvertDateTimeToShortTimeCultureSpecific(DateTime dateTime, CultureInfo cultureInfo)
         {
@@ -197,7 +195,7 @@ namespace JALDAREL.Common.Helpers
                 return string.Empty;
 
             var format = GetTimeShortFormatByGivenCulture(cultureInfo);
-            return dateTime.ToString(format);
+            return dateTime.ToString(format, cultureInfo);
         }
 
         public static string GetDateLongFormatByGivenCulture(string culture)
@@ -231,8 +229,7 @@ namespace JALDAREL.Common.Helpers
         }
 
         /// <summary>
-        /// The pattern comes from the culture, but day and month names in it are rendered in the
-        /// current thread culture.
+        /// The pattern and the day and month names in it come from the culture.
         /// </summary>
         public static string ConvertDateTimeToLongDateCultureSpecific(DateTime dateTime, CultureInfo cultureInfo)
         {
@@ -240,7 +237,7 @@ namespace JALDAREL.Common.Helpers
                 return string.Empty;
 
             var format = GetDateLongFormatByGivenCulture(cultureInfo);
-            return dateTime.ToString(format);
+            return dateTime.ToString(format, cultureInfo);
         }
 
         public static string GetTimeLongFormatByGivenCulture(string culture)
@@ -279,7 +276,7 @@ namespace JALDAREL.Common.Helpers
                 return string.Empty;
 
             var format = GetTimeLongFormatByGivenCulture(cultureInfo);
-            return dateTime.ToString(format);
+            return dateTime.ToString(format, cultureInfo);
         }
 
         public static string GetFullDateTimeFormatByGivenCulture(string culture)
@@ -314,7 +311,7 @@ namespace JALDAREL.Common.Helpers
 
         /// <summary>
         /// Uses the full pattern, meaning the long date plus the long time. Names are rendered in
-        /// the current thread culture.
+        /// the culture.
         /// </summary>
         public static string ConvertDateTimeToCultureSpecific(DateTime dateTime, CultureInfo cultureInfo)
         {
@@ -322,7 +319,7 @@ namespace JALDAREL.Common.Helpers
                 return string.Empty;
 
             var format = GetFullDateTimeFormatByGivenCulture(cultureInfo);
-            return dateTime.ToString(format);
+            return dateTime.ToString(format, cultureInfo);
         }
     }
 }
