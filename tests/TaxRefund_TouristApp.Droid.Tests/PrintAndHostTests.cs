@@ -6,6 +6,7 @@ using JALDAREL.Common.DTOModels.Customer;
 using JALDAREL.Common.DTOModels.Device;
 using JALDAREL.Common.DTOModels.Voucher;
 using JALDAREL.Common.Enums.Device;
+using JALDAREL.Common.Enums.Voucher;
 using TaxRefund_TouristApp.ViewModels;
 
 namespace TaxRefund_TouristApp.Droid.Tests
@@ -29,8 +30,34 @@ namespace TaxRefund_TouristApp.Droid.Tests
                 Tourist_LastName = "Lovelace",
                 Tourist_BirthDate = new DateTime(1990, 1, 2),
             };
+
+            var html = new DroidPrintService().GetHtmlForTemplate("SlipTemplate", SlipModel(voucher));
+
+            Assert.Contains("DEU01001001001000042", html);
+            Assert.Contains("Ada", html);
+            Assert.Contains("Lovelace", html);
+            Assert.Contains("23.95", html);
+            Assert.Contains("17.5", html);
+        }
+
+        [Theory]
+        [InlineData(typeof(PrintTemplates.CrossBorderSlipTemplate), RefundMethodEnum.BankTransfer)]
+        [InlineData(typeof(PrintTemplates.CrossBorderSlipTemplate), RefundMethodEnum.CreditCard)]
+        public void SlipTemplatesRenderARefundMethodWithNoAccountStored(Type templateType, RefundMethodEnum refundMethod)
+        {
+            Settings.DeviceProfile = new Device { Language = DeviceSlipLanguageEnum.English };
+            var template = (PrintTemplates.PrintTemplateBase)Activator.CreateInstance(templateType);
+            templateType.GetProperty("Model").SetValue(template, SlipModel(new Voucher { TransactionId = "DEU01001001001000043", IssueDateTime = new DateTime(2024, 5, 6, 10, 30, 0), Currency = "EUR", Tourist_RefundMethod = refundMethod }));
+
+            var html = template.GenerateString();
+
+            Assert.Contains("DEU01001001001000043", html);
+        }
+
+        static SlipTemplateViewModel SlipModel(Voucher voucher)
+        {
             var germany = new Country { Name = "Germany", ISO2 = "DE" };
-            var model = new SlipTemplateViewModel
+            return new SlipTemplateViewModel
             {
                 Form = voucher,
                 Branch = new Customer { Name = "Example Shop", Street1 = "Main St 1", City = "Berlin", ZipCode = "10115" },
@@ -40,14 +67,6 @@ namespace TaxRefund_TouristApp.Droid.Tests
                 FontSize = 20,
                 QRBaseCode64 = "data:image/png;base64,AA==",
             };
-
-            var html = new DroidPrintService().GetHtmlForTemplate("SlipTemplate", model);
-
-            Assert.Contains("DEU01001001001000042", html);
-            Assert.Contains("Ada", html);
-            Assert.Contains("Lovelace", html);
-            Assert.Contains("23.95", html);
-            Assert.Contains("17.5", html);
         }
 
         [Fact]

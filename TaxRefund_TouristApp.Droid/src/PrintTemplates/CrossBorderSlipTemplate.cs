@@ -1114,8 +1114,8 @@ WriteLiteral(">");
                                    // The label and value cells use different tests. The label
                                    // falls back to the combined card-or-IBAN caption when both
                                    // fields are null or empty. The value cell chooses by
-                                   // Tourist_RefundMethod alone, so when only the method is set
-                                   // the label can name IBAN or card while the value stays blank.
+                                   // Tourist_RefundMethod and that method's field, so the label
+                                   // can name IBAN or card while the value stays blank.
                                    Write((String.IsNullOrEmpty(Model.Form.Tourist_IBAN) && String.IsNullOrEmpty(Model.Form.Tourist_CreditCard)) ? TaxRefund_TouristApp.Services.LocalizationService.Localize("SlipCCIBAN", cultureInfo) : Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.BankTransfer ? TaxRefund_TouristApp.Services.LocalizationService.Localize("SlipIBAN", cultureInfo) : TaxRefund_TouristApp.Services.LocalizationService.Localize("SlipCC", cultureInfo));
 
 #line default
@@ -1138,8 +1138,8 @@ WriteLiteral(">");
                                                                                     // and masks the rest with
                                                                                     // ReplaceCharsFromTheStart('*', 4); a card number is
                                                                                     // masked from its first character. For any other
-                                                                                    // refund method the value cell is left empty.
-                                                                                    Write(Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.BankTransfer ? Model.Form.Tourist_IBAN.Substring(0,2) + Model.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*',4) : Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.CreditCard ? Model.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "");
+                                                                                    // refund method, or with no account stored, it is empty.
+                                                                                    Write(Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.BankTransfer && !String.IsNullOrEmpty(Model.Form.Tourist_IBAN) ? Model.Form.Tourist_IBAN.Substring(0,2) + Model.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*',4) : Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.CreditCard && !String.IsNullOrEmpty(Model.Form.Tourist_CreditCard) ? Model.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "");
 
 #line default
 #line hidden
