@@ -43,6 +43,8 @@ namespace TaxRefund_TouristApp.Droid.Tests
         [Theory]
         [InlineData(typeof(PrintTemplates.CrossBorderSlipTemplate), RefundMethodEnum.BankTransfer)]
         [InlineData(typeof(PrintTemplates.CrossBorderSlipTemplate), RefundMethodEnum.CreditCard)]
+        [InlineData(typeof(PrintTemplates.SlipTemplateWelriRen), RefundMethodEnum.BankTransfer)]
+        [InlineData(typeof(PrintTemplates.SlipTemplateWelriRen), RefundMethodEnum.CreditCard)]
         public void SlipTemplatesRenderARefundMethodWithNoAccountStored(Type templateType, RefundMethodEnum refundMethod)
         {
             Settings.DeviceProfile = new Device { Language = DeviceSlipLanguageEnum.English };

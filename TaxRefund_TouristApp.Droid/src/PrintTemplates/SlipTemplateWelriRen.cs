@@ -910,7 +910,7 @@ WriteLiteral(">");
 
             
             #line 105 "SlipTemplateWelriRen.cshtml"
-                                                                                         Write((Model.Form.Tourist_RefundMethod == RefundMethodEnum.BankTransfer) ? Model.Form.Tourist_IBAN.Substring(0, 2) + Model.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*', 4) : (Model.Form.Tourist_RefundMethod == RefundMethodEnum.CreditCard) ? Model.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "");
+                                                                                         Write((Model.Form.Tourist_RefundMethod == RefundMethodEnum.BankTransfer && !string.IsNullOrEmpty(Model.Form.Tourist_IBAN)) ? Model.Form.Tourist_IBAN.Substring(0, 2) + Model.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*', 4) : (Model.Form.Tourist_RefundMethod == RefundMethodEnum.CreditCard && !string.IsNullOrEmpty(Model.Form.Tourist_CreditCard)) ? Model.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "");
             
             #line default
             #line hidden
