@@ -41,6 +41,8 @@ namespace TaxRefund_TouristApp.Droid.Tests
         }
 
         [Theory]
+        [InlineData(typeof(PrintTemplates.SlipTemplate), RefundMethodEnum.BankTransfer)]
+        [InlineData(typeof(PrintTemplates.SlipTemplate), RefundMethodEnum.CreditCard)]
         [InlineData(typeof(PrintTemplates.CrossBorderSlipTemplate), RefundMethodEnum.BankTransfer)]
         [InlineData(typeof(PrintTemplates.CrossBorderSlipTemplate), RefundMethodEnum.CreditCard)]
         [InlineData(typeof(PrintTemplates.SlipTemplateWelriRen), RefundMethodEnum.BankTransfer)]

@@ -1241,12 +1241,11 @@ WriteLiteral(">");
             #line 143 "SlipTemplate.cshtml"
                                                                                      // For IBAN, the first two characters stay unmasked
                                                                                      // and the rest goes through
-                                                                                     // ReplaceCharsFromTheStart('*', 4). Substring(0,2)
-                                                                                     // requires Tourist_IBAN to be non-null and at least
-                                                                                     // two characters long, or it throws. A CreditCard
+                                                                                     // ReplaceCharsFromTheStart('*', 4). A CreditCard
                                                                                      // value goes through the same helper whole. Any
-                                                                                     // other refund method prints an empty cell.
-                                                                                     Write(Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.BankTransfer ? Model.Form.Tourist_IBAN.Substring(0,2) + Model.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*', 4) : Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.CreditCard ? Model.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "");
+                                                                                     // other refund method, or one with no account
+                                                                                     // stored, prints an empty cell.
+                                                                                     Write(Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.BankTransfer && !string.IsNullOrEmpty(Model.Form.Tourist_IBAN) ? Model.Form.Tourist_IBAN.Substring(0,2) + Model.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*', 4) : Model.Form.Tourist_RefundMethod == JALDAREL.Common.Enums.Voucher.RefundMethodEnum.CreditCard && !string.IsNullOrEmpty(Model.Form.Tourist_CreditCard) ? Model.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "");
 
             
             #line default
