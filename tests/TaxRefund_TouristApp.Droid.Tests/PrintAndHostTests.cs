@@ -43,6 +43,8 @@ namespace TaxRefund_TouristApp.Droid.Tests
         [Theory]
         [InlineData(typeof(PrintTemplates.SlipTemplate), RefundMethodEnum.BankTransfer)]
         [InlineData(typeof(PrintTemplates.SlipTemplate), RefundMethodEnum.CreditCard)]
+        [InlineData(typeof(PrintTemplates.SlipTemplateOld), RefundMethodEnum.BankTransfer)]
+        [InlineData(typeof(PrintTemplates.SlipTemplateOld), RefundMethodEnum.CreditCard)]
         [InlineData(typeof(PrintTemplates.CrossBorderSlipTemplate), RefundMethodEnum.BankTransfer)]
         [InlineData(typeof(PrintTemplates.CrossBorderSlipTemplate), RefundMethodEnum.CreditCard)]
         [InlineData(typeof(PrintTemplates.SlipTemplateWelriRen), RefundMethodEnum.BankTransfer)]

@@ -481,8 +481,8 @@ WriteLiteral("</td>\r\n                <td colspan=\"4\" align=\"right\"");
 WriteAttribute("style", " style=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", FontStyle, false)});
 WriteLiteral(">");
 
-Write(Model.Form.Tourist_RefundMethod == RefundMethodEnum.BankTransfer ? Model.Form.Tourist_IBAN.Substring(0, 2) + Model.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*', 4) :
-Model.Form.Tourist_RefundMethod == RefundMethodEnum.CreditCard ? Model.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "");
+Write(Model.Form.Tourist_RefundMethod == RefundMethodEnum.BankTransfer && !string.IsNullOrEmpty(Model.Form.Tourist_IBAN) ? Model.Form.Tourist_IBAN.Substring(0, 2) + Model.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*', 4) :
+Model.Form.Tourist_RefundMethod == RefundMethodEnum.CreditCard && !string.IsNullOrEmpty(Model.Form.Tourist_CreditCard) ? Model.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "");
 
 WriteLiteral("</td>\r\n            </tr>\r\n");
 
