@@ -1,18 +1,24 @@
+using JALDAREL.Common.DTOModels;
 using JALDAREL.Common.DTOModels.Country;
 using JALDAREL.Common.DTOModels.Customer;
 using JALDAREL.Common.DTOModels.Device;
 using JALDAREL.Common.DTOModels.RefundAgentCashFeeTable;
 using JALDAREL.Common.DTOModels.Rules;
+using JALDAREL.Common.DTOModels.Table;
 using JALDAREL.Common.DTOModels.Tourist;
 using JALDAREL.Common.DTOModels.Uniconta;
 using JALDAREL.Common.DTOModels.Voucher;
 using JALDAREL.Common.Enums.Country;
 using JALDAREL.Common.Enums.Customer;
+using JALDAREL.Common.Enums.Query;
 using JALDAREL.Common.Enums.Rules;
 using JALDAREL.Common.Enums.Voucher;
 using JALDAREL.Common.Helpers;
+using JALDAREL.Common.Models.Query;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 
 namespace JALDAREL.Common.Tests
 {
@@ -143,6 +149,56 @@ namespace JALDAREL.Common.Tests
 
             Assert.Equal(DateTime.MinValue, schedule.GetNextInvoiceDate(new DateTime(2024, 3, 20)));
             Assert.Equal(DateTime.MinValue, schedule.GetLastInvoiceDate(new DateTime(2024, 3, 20)));
+        }
+
+        [Fact]
+        public void DebtorOfAnIsraeliCustomerIsInvoicedInShekels()
+        {
+            var customer = new Customer { CountryId = 15 };
+
+            Assert.Equal("ILS", new DebtorAccount(customer, 27758, "Jewellery", "shop1", "RT1", -1).Currency);
+        }
+
+        // PaymentDate is a DateTime, so comparing it with null cannot be built: the query fails
+        // instead of dropping the country filter beside it.
+        [Fact]
+        public void AWhereFilterThatCannotBeBuiltFailsInsteadOfReturningEveryRow()
+        {
+            var vouchers = new[] { new Voucher { Country_Id = 130 }, new Voucher { Country_Id = 15 } }.AsQueryable();
+            var paymentDateIsNull = ParameterizedQuery.GenerateWhereQueryElement("PaymentDate", "", CompareOperatorEnum.Null);
+            var group = ParameterizedQuery.GenerateWhereQueryElementGroup(false, WhereOperationEnum.And, paymentDateIsNull,
+                ParameterizedQuery.GenerateWhereQueryElement("Country_Id", "130", CompareOperatorEnum.Equals));
+
+            Assert.ThrowsAny<Exception>(() => new WhereQueryQueryableElementGroup(group).Compile(vouchers));
+            Assert.ThrowsAny<Exception>(() => new WhereQueryQueryableElement(paymentDateIsNull).Compile(vouchers));
+        }
+
+        [Fact]
+        public void VoucherUpdateWrittenToATableRowReadsBack()
+        {
+            var update = new VoucherUpdateViewModel { Purpose = WebJobPurpose.StampExisting, Voucher = new Voucher { Provider_Id = "P1", TransactionId = "T1", RefundAmount = 12.5, Status = StatusEnum.Issued } };
+
+            var read = new VoucherUpdateViewModelTableEntity();
+            read.ReadEntity(new VoucherUpdateViewModelTableEntity(update).WriteEntity(null), null);
+
+            Assert.Equal((WebJobPurpose.StampExisting, "T1", 12.5, StatusEnum.Issued), (read.Purpose, read.Voucher.TransactionId, read.Voucher.RefundAmount, read.Voucher.Status));
+        }
+
+        // On a German server a US date keeps its own names and separators.
+        [Fact]
+        public void DatesAreWrittenInTheGivenCulture()
+        {
+            var serverCulture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("Monday, February 5, 2024", CultureInfoHelper.ConvertDateTimeToLongDateCultureSpecific(new DateTime(2024, 2, 5), "en-US"));
+                Assert.Equal("2/5/2024", CultureInfoHelper.ConvertDateTimeToShortDateCultureSpecific(new DateTime(2024, 2, 5), "en-US"));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = serverCulture;
+            }
         }
     }
 }
