@@ -81,18 +81,31 @@ namespace JALDAREL.Common.V2.Tests
             Assert.True(System.ComponentModel.DataAnnotations.Validator.TryValidateObject(request, new System.ComponentModel.DataAnnotations.ValidationContext(request), null, true));
         }
 
-        // The app's refunded filter compares PaymentDate, a DateTime, with null, which cannot be
-        // built: the query fails instead of dropping the device filter beside it.
+        // A filter on a column the entity lacks cannot be built: the query fails instead of
+        // dropping the device filter beside it.
         [Fact]
         public void AWhereFilterThatCannotBeBuiltFailsInsteadOfReturningEveryRow()
         {
             var forms = new[] { new Models.Voucher.Voucher { Device_Id = Guid.NewGuid() }, new Models.Voucher.Voucher { Device_Id = Guid.NewGuid() } }.AsQueryable();
-            var paymentDateIsNull = ParameterizedQuery.GenerateWhereQueryElement("PaymentDate", "", CompareOperatorEnum.Null);
-            var group = ParameterizedQuery.GenerateWhereQueryElementGroup(false, WhereOperatorEnum.And, paymentDateIsNull,
+            var noSuchColumn = ParameterizedQuery.GenerateWhereQueryElement("NoSuchColumn", "1");
+            var group = ParameterizedQuery.GenerateWhereQueryElementGroup(false, WhereOperatorEnum.And, noSuchColumn,
                 ParameterizedQuery.GenerateWhereQueryElement("Device_Id", forms.First().Device_Id.ToString()));
 
             Assert.ThrowsAny<Exception>(() => group.Compile(forms));
-            Assert.ThrowsAny<Exception>(() => paymentDateIsNull.Compile(forms));
+            Assert.ThrowsAny<Exception>(() => noSuchColumn.Compile(forms));
+        }
+
+        // The forms list's refunded filter: PaymentDate, a DateTime, is never null, as in C#.
+        [Fact]
+        public void ANullCheckOnADateKeepsTheRefundedForms()
+        {
+            var forms = new[] { new Models.Voucher.Voucher { PaymentDate = DateTime.UtcNow, PaymentAmount = 10 }, new Models.Voucher.Voucher() }.AsQueryable();
+            var refunded = ParameterizedQuery.GenerateWhereQueryElementGroup(false, WhereOperatorEnum.And,
+                ParameterizedQuery.GenerateWhereQueryElement("PaymentDate", "", CompareOperatorEnum.NotNull),
+                ParameterizedQuery.GenerateWhereQueryElement("PaymentAmount", "0", CompareOperatorEnum.Greater));
+
+            Assert.Equal(10, Assert.Single(refunded.Compile(forms)).PaymentAmount);
+            Assert.Empty(ParameterizedQuery.GenerateWhereQueryElement("PaymentDate", "", CompareOperatorEnum.Null).Compile(forms));
         }
 
         [Theory]

@@ -117,6 +117,7 @@ namespace JALDAREL.Common.V2.Models.Query
             }
 
             Expression fnct;
+            var nullableType = exp.Type.IsValueType && Nullable.GetUnderlyingType(exp.Type) == null ? typeof(Nullable<>).MakeGenericType(exp.Type) : exp.Type;
 
             switch (CompareOperator)
             {
@@ -139,14 +140,13 @@ namespace JALDAREL.Common.V2.Models.Query
                 case CompareOperatorEnum.LessOrEquals:
                     fnct = Expression.LessThanOrEqual(exp, compareValue);
                     break;
-                // Comparing with a null constant of the property's type only builds for property
-                // types that accept null. For other types the exception is thrown to the caller of
-                // Compile.
+                // A property whose type cannot hold null (a DateTime, say) is compared in its
+                // nullable form, as C# lifts it: it is never null.
                 case CompareOperatorEnum.Null:
-                    fnct = Expression.Equal(exp, Expression.Constant(null, exp.Type));
+                    fnct = Expression.Equal(Expression.Convert(exp, nullableType), Expression.Constant(null, nullableType));
                     break;
                 case CompareOperatorEnum.NotNull:
-                    fnct = Expression.NotEqual(exp, Expression.Constant(null, exp.Type));
+                    fnct = Expression.NotEqual(Expression.Convert(exp, nullableType), Expression.Constant(null, nullableType));
                     break;
                 // StartsWith, EndsWith and StartsEndsMiddle (Contains) only build for string
                 // properties.
