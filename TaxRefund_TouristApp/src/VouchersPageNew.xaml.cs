@@ -608,7 +608,7 @@ namespace TaxRefund_TouristApp
 			        GroupWithParentesis = true,
 			        Elements = new List<IWhereQueryGroupElement>()
 			        {
-				        ParameterizedQuery.GenerateWhereQueryElement("PaymentDate",string.Empty,CompareOperatorEnum.Null),
+				        ParameterizedQuery.GenerateWhereQueryElement("PaymentDate",string.Empty,CompareOperatorEnum.NotNull),
 				        ParameterizedQuery.GenerateWhereQueryElement("PaymentDate",DateTime.MinValue.ToString(LocalizationService.EnglishCultureInfo),CompareOperatorEnum.NotEquals),
 				        ParameterizedQuery.GenerateWhereQueryElement("PaymentAmount",0.ToString(),CompareOperatorEnum.Greater)
 			        },
@@ -717,8 +717,8 @@ namespace TaxRefund_TouristApp
 			        GroupWithParentesis = true,
 			        Elements = new List<IWhereQueryableGroupElement>()
 			        {
-				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("PaymentDate",string.Empty,JALDAREL.Common.V2.Enums.CompareOperatorEnum.Null),
-				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("PaymentDate",DateTime.MinValue.ToString(LocalizationService.GetCurrentLocale()),JALDAREL.Common.V2.Enums.CompareOperatorEnum.NotEquals),
+				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("PaymentDate",string.Empty,JALDAREL.Common.V2.Enums.CompareOperatorEnum.NotNull),
+				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("PaymentDate",DateTime.MinValue.ToString(LocalizationService.EnglishCultureInfo),JALDAREL.Common.V2.Enums.CompareOperatorEnum.NotEquals),
 				        JALDAREL.Common.V2.Models.ParameterizedQuery.GenerateWhereQueryElement("PaymentAmount",0.ToString(),JALDAREL.Common.V2.Enums.CompareOperatorEnum.Greater)
 			        },
 			        Operation = JALDAREL.Common.V2.Enums.WhereOperatorEnum.And
