@@ -347,12 +347,12 @@ namespace TaxRefund_TouristApp.Droid.Services
                 // The label is the combined CC/IBAN text when neither value is set. Otherwise it
                 // is IBAN or card, chosen by RefundMethod. The IBAN keeps its first two
                 // characters, and the rest goes through ReplaceCharsFromTheStart('*', 4), as does
-                // the card number. When RefundMethod is BankTransfer, an IBAN shorter than 2 characters
-                // makes Substring throw.
+                // the card number. With no account stored for the method, the value is empty; an IBAN of
+                // one character makes Substring throw.
                 _printer.Print2StringInLineFixed((string.IsNullOrEmpty(viewModel.Form.Tourist_IBAN) && string.IsNullOrEmpty(viewModel.Form.Tourist_CreditCard) ? LocalizationService.Localize("SlipCCIBAN", locale) : viewModel.Form.Tourist_RefundMethod == RefundMethodEnum.BankTransfer ? LocalizationService.Localize("SlipIBAN", locale) : LocalizationService.Localize("SlipCC", locale)) + ":",
-                    viewModel.Form.Tourist_RefundMethod == RefundMethodEnum.BankTransfer ?
+                    viewModel.Form.Tourist_RefundMethod == RefundMethodEnum.BankTransfer && !string.IsNullOrEmpty(viewModel.Form.Tourist_IBAN) ?
                         viewModel.Form.Tourist_IBAN.Substring(0, 2) + viewModel.Form.Tourist_IBAN.Substring(2).ReplaceCharsFromTheStart('*', 4) :
-                        viewModel.Form.Tourist_RefundMethod == RefundMethodEnum.CreditCard ? viewModel.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "", 2f, font, 18, Printer.Align.Left, false, false);
+                        viewModel.Form.Tourist_RefundMethod == RefundMethodEnum.CreditCard && !string.IsNullOrEmpty(viewModel.Form.Tourist_CreditCard) ? viewModel.Form.Tourist_CreditCard.ReplaceCharsFromTheStart('*', 4) : "", 2f, font, 18, Printer.Align.Left, false, false);
                 // When no account is set, an extra blank line leaves room to write one in. The
                 // same is done for the name below.
                 if (string.IsNullOrEmpty(viewModel.Form.Tourist_IBAN) && string.IsNullOrEmpty(viewModel.Form.Tourist_CreditCard))
