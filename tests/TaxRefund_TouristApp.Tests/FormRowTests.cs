@@ -1,5 +1,7 @@
 using JALDAREL.Common.DTOModels.Voucher;
 using JALDAREL.Common.Enums.Voucher;
+using System;
+using TaxRefund_TouristApp.Services;
 using TaxRefund_TouristApp.ViewCells;
 using Xamarin.Forms;
 
@@ -20,6 +22,23 @@ namespace TaxRefund_TouristApp.Tests
             cell.BindingContext = new Voucher { Status = StatusEnum.Issued };
 
             Assert.Equal(Color.White, cell.StatusLabel.TextColor);
+        }
+
+        /// <summary>
+        /// A paid form's row shows the refunded status, its status bound after its payment date
+        /// too.
+        /// </summary>
+        [Fact]
+        public void APaidFormsRowShowsTheRefundedStatus()
+        {
+            Settings.AccessToken = "access";   // signed in, so status names are shown
+            var cell = new VoucherLatestListViewCell();
+            cell.SetBinding(VoucherLatestListViewCell.PaymentDateProperty, nameof(Voucher.PaymentDate));
+            cell.SetBinding(VoucherLatestListViewCell.StatusProperty, nameof(Voucher.Status));
+
+            cell.BindingContext = new Voucher { Status = StatusEnum.Completed, PaymentDate = DateTime.Today };
+
+            Assert.Equal(VoucherService.GetRefundedStatusName(), cell.StatusLabel.Text);
         }
     }
 }

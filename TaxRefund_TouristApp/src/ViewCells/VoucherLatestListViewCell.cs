@@ -45,16 +45,16 @@ namespace TaxRefund_TouristApp.ViewCells
         }
 
         /// <summary>
-        /// Assigning Status rewrites StatusDisplay, so if Status is set after PaymentDate the
-        /// refunded text is replaced again. The default is no status (-1), so any bound status,
-        /// Issued too, runs the handler.
+        /// Assigning Status rewrites StatusDisplay, keeping the refunded text while a payment date
+        /// is set, so Status and PaymentDate can be bound in either order. The default is no
+        /// status (-1), so any bound status, Issued too, runs the handler.
         /// </summary>
         public static readonly BindableProperty StatusProperty =
     BindableProperty.Create(nameof(Status), typeof(StatusEnum), typeof(VoucherLatestListViewCell), (StatusEnum)(-1), propertyChanged: (bindable, oldVal, newVal) =>
     {
         VoucherLatestListViewCell cell = (VoucherLatestListViewCell)bindable;
         StatusEnum status = (StatusEnum)newVal;
-        cell.StatusDisplay = VoucherService.GetStatusName(status);
+        cell.StatusDisplay = cell.PaymentDate != DateTime.MinValue ? VoucherService.GetRefundedStatusName() : VoucherService.GetStatusName(status);
         if (status == StatusEnum.Voided)
         {
             // The labels are created in the constructor before any binding can set Status, so they
