@@ -21,10 +21,20 @@ namespace TaxRefund_TouristApp.ViewElements
             ProgressBar.OnPropertyChanged(bindable, oldValue, newValue);
             ((IndeterminateProgressBar)bindable).Initialize();
         }
+
+        private bool _steppingNodes;
+
         public override void Initialize()
         {
-            // Calls base.Initialize with NumberOfCurrentNode set to each node index in turn. When
+            // Calls base.Initialize with NumberOfCurrentNode set to each node index in turn; the
+            // rebuild that each change of NumberOfCurrentNode starts is left to this loop. When
             // NumberOfNodes is zero or less, nothing runs.
+            if (_steppingNodes)
+            {
+                return;
+            }
+
+            _steppingNodes = true;
             for (int i = 0; i < NumberOfNodes; i++)
             {
                 // Check if it's last animation node of segment
@@ -38,6 +48,7 @@ namespace TaxRefund_TouristApp.ViewElements
                     break;
                 }
             }
+            _steppingNodes = false;
         }
     }
 }
