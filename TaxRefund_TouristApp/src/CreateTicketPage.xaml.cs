@@ -125,6 +125,7 @@ namespace TaxRefund_TouristApp
             }
             catch (Exception ex)
             {
+                _viewModel.IsBusy = false;
                 Device.BeginInvokeOnMainThread(async () => await DisplayAlert(LocalizationService.Localize("DigitizeFormTitle"), ex.Message, LocalizationService.Localize("OK")));
             }
         }
