@@ -156,9 +156,10 @@ namespace TaxRefund_TouristApp
                     return;
                 }     
 
-                // A form that already has both tourist names is treated as claimed and is not
-                // overwritten. A form with only one name filled still proceeds.
-                if(!string.IsNullOrEmpty(form.Tourist_FirstName) && !string.IsNullOrEmpty(form.Tourist_LastName))
+                // A form that already has both tourist names of another tourist is treated as
+                // claimed and is not overwritten. A form with only one name filled, or saved for
+                // this tourist before its queueing failed, still proceeds.
+                if(!string.IsNullOrEmpty(form.Tourist_FirstName) && !string.IsNullOrEmpty(form.Tourist_LastName) && form.Tourist_Id != Settings.TouristProfile.Id)
                 {
                     Device.BeginInvokeOnMainThread(() => { _viewModel.IsBusy = false; });
                     Device.BeginInvokeOnMainThread(() =>
@@ -240,8 +241,8 @@ namespace TaxRefund_TouristApp
                     (JALDAREL.Common.API.EndPoints.IsTesting ? "fillformsfortourist-testing" : "fillformsfortourist", new JALDAREL.Common.DTOModels.Queue.FormsFillForTouristObject
                     { TouristPhoneNumber = null, OriginalVoucher = null, FormsToBeLifted = new System.Collections.Generic.List<JALDAREL.Common.DTOModels.Voucher.Voucher> { form } });
 
-                // If enqueueing fails, the form has already been saved with the tourist's details,
-                // so a retry stops at the already-digitized check above.
+                // If enqueueing fails, the form has already been saved with the tourist's details;
+                // a retry by the same tourist passes the already-digitized check above and queues it.
                 if (!result.isSuccessful)
                 {
                     Device.BeginInvokeOnMainThread(() => { _viewModel.IsBusy = false; });

@@ -56,6 +56,18 @@ namespace Jobs.Tests
                 var stored = run.Backend.Store.Where("Voucher", "TransactionId", form).Single();
                 Assert.Equal("Dana", (string)stored["Tourist_FirstName"]);
                 Assert.Equal("0037060000001", (string)stored["Tourist_PhoneNumber"]);
+
+                // A form saved with the tourist's data whose fill message the queue refused (its
+                // store can't be written) is queued when it is digitized again.
+                var refused = Issue(run, null);
+                var queue = Path.Combine(run.Backend.Store.Folder, "Queue.json");
+                File.Delete(queue);
+                Directory.CreateDirectory(queue);
+                run.Run(Login + "tap <f067>\ntype 1 " + refused);
+                Directory.Delete(queue);
+                var retried = DateTime.UtcNow;
+                run.Run(Login + "tap <f067>\ntype 1 " + refused);
+                Assert.Contains(run.Backend.Store.All("Queue"), x => (DateTime)x["Date"] >= retried && ((string)x["Message"]).Contains(refused));
             }
         }
 
