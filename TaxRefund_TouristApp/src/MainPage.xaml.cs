@@ -115,8 +115,9 @@ namespace TaxRefund_TouristApp
 
                     // The order of these checks decides the retailer start page. Without
                     // CREATE_EXTERNAL_VOUCHERS_CODES the retailer home page wins, even when agent
-                    // flags are also set. The agent scan pages are chosen only when that flag is
-                    // present, and REFUND_AGENT is checked before GLOBAL_REFUND_AGENT.
+                    // flags are also set. With that flag, REFUND_AGENT gets the refund agent scan
+                    // page and any other device the global refund agent scan page, as the logo
+                    // tap does.
                     if (!Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum
                         .CREATE_EXTERNAL_VOUCHERS_CODES))
                     {
@@ -134,8 +135,7 @@ namespace TaxRefund_TouristApp
                             BarTextColor = App.MasterDetailPageTextColor
                         };
                     }
-                    else if (Settings.DeviceProfile.Functionalities.HasFlag(DeviceFunctionalitiesEnum
-                        .GlobalRefundAgent))
+                    else
                     {
                         Detail = new NavigationPage(new GlobalRefundAgentScanPage())
                         {

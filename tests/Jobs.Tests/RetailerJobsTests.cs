@@ -1,3 +1,4 @@
+using Newtonsoft.Json.Linq;
 using System.IO;
 using System.Linq;
 
@@ -10,13 +11,16 @@ namespace Jobs.Tests
         const string IssueForm = "tap Start tax free\ntype 1 150\ntap Israel\ntap Create button text\n";
         const string FirstForm = "LTU010010010010000001";
 
-        [Fact]
-        public void ActivatingTheSeededDeviceReachesTheRetailersHomePage()
+        [Theory]
+        [InlineData(3, "[ Start tax free ]")]   // the seed's flags (VIPs, calculator): the retailer's home page
+        [InlineData(16777216, "[ Search ]")]    // external codes without an agent flag: the global refund agent scan, as the logo opens it
+        public void ActivatingTheSeededDeviceReachesTheStartPageOfItsFlags(int functionalities, string shown)
         {
             using (var run = new AppRun())
             {
+                run.Backend.Store.Update("Device", new JObject { ["Id"] = "907acdab-716c-41d7-b3dc-84856947f537", ["Functionalities"] = functionalities });
                 var screen = run.Run("tap trolly_icon_big.png\nscan " + AppRun.DeviceQr, serial: "WNET0001");
-                Assert.Contains("[ Start tax free ]", screen);
+                Assert.Contains(shown, screen);
             }
         }
 
