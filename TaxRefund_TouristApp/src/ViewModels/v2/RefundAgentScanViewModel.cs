@@ -241,9 +241,9 @@ namespace TaxRefund_TouristApp.ViewModels.v2
             // is entered.
             _currentResult = res;
 
-            // The VIP question is asked only when AskForVIP is present and false; null or true
+            // The VIP question is asked only when AskForVIP is present and true; null or false
             // skips it.
-            if (res.AskForVIP.HasValue && !res.AskForVIP.Value)
+            if (res.AskForVIP.HasValue && res.AskForVIP.Value)
             {
                 TaskCompletionSource<bool> addToVIPListResultTask = new TaskCompletionSource<bool>();
                 // The alert is shown on the main thread, and the result is handed back through the
