@@ -210,9 +210,7 @@ namespace TaxRefund_TouristApp
                         else if (primaryRefundMethod.Type == JALDAREL.Common.Enums.Tourist.RefundMethodEnum.CreditCard)
                         {
                             form.Tourist_RefundMethod = JALDAREL.Common.Enums.Voucher.RefundMethodEnum.CreditCard;
-                            // Card numbers are stored in the Tourist_IBAN field; the form has no
-                            // separate card field here.
-                            form.Tourist_IBAN = primaryRefundMethod.CreditCardNumber;
+                            form.Tourist_CreditCard = primaryRefundMethod.CreditCardNumber;
                         }
                     }
                 }
